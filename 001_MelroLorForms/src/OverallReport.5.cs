@@ -1,0 +1,187 @@
+using MelroLor.SharedObjects;
+using System;
+using System.Drawing;
+using System.Diagnostics;
+using System.Windows.Forms;
+
+namespace MelroLor.Forms
+{
+    public partial class OverallReport : Form
+    {        
+        /// <summary>
+        /// Builds the per-user report: for each user, a header row, that user's transaction-type
+        /// rows, a subtotal row and a blank spacer row.
+        /// </summary>
+        private void Getbyuser(DateTime startDate, DateTime finishDate)
+        {
+            try
+            {
+
+                // Nothing is cleared or rebound if the connection fails, so the grid keeps
+                // whatever it showed before.
+                if (DatabaseManager.ConnectToDataBase() == true)
+                {
+                    System.Data.DataTable htable = new System.Data.DataTable();
+                    System.Data.DataTable t = new System.Data.DataTable();
+
+                    var cmd = DatabaseManager.fbcon.CreateCommand();
+                    // BETWEEN includes both ends, so orders stamped exactly at startDate or
+                    // finishDate are counted. Rows come one per trans type and user, ordered by
+                    // user, so each user's rows are contiguous, which the grouping loop below
+                    // depends on.
+                    cmd.CommandText = @"
+                SELECT COUNT(oh.order_id), SUM(oh.total), SUM(oh.nett_value), SUM(oh.disc_value), oh.trans_type, oh.user_id
+                FROM order_header oh
+                WHERE (oh.order_date BETWEEN @START_DATE AND @FINISH_DATE) 
+                AND (oh.order_canceled = @ORDER_CANCEL) 
+                AND ((oh.is_deleted = 0) OR (@IS_MANAGER = 1))
+                GROUP BY oh.trans_type, oh.user_id
+                ORDER BY oh.user_id";
+                    cmd.Parameters.AddWithValue("@START_DATE", startDate);
+                    // The button's image acts as the toggle: any image selects cancelled orders
+                    // (1), no image selects live orders (0). Cancelled and live orders are never
+                    // mixed in one run.
+                    cmd.Parameters.AddWithValue("@ORDER_CANCEL", btninccancelorders.Image == null ? 0 : 1);
+                    cmd.Parameters.AddWithValue("@FINISH_DATE", finishDate);
+                    // With 1 here the is_deleted test always passes, so deleted orders are
+                    // included.
+                    cmd.Parameters.AddWithValue("@IS_MANAGER", 1);
+                    var r = cmd.ExecuteReader(); 
+t.Load(r);
+r.Close();
+// Clone copies only the schema, so htable starts empty and receives just the rows built below.
+htable = t.Clone();
+// DataSource is cleared before the rows, because Rows.Clear is not allowed on a data-bound grid.
+// The headers are renamed after binding, and columns 0 to 4 must exist in htable for this to work.
+dgvOverAllReport.DataSource = null; dgvOverAllReport.Rows.Clear();   htable.Columns.RemoveAt(6);                 htable.Columns.RemoveAt(5);                   dgvOverAllReport.DataSource = htable;                int count2 = 0;   htable.Columns[count2].ColumnName = "Trans Type";            
+count2++;           
+htable.Columns[count2].ColumnName = "Order Count";            
+count2++;          
+htable.Columns[count2].ColumnName = "Net Value";            
+count2++;           
+htable.Columns[count2].ColumnName = "Disc Value";           
+count2++;          
+htable.Columns[count2].ColumnName = "Total";           
+count2++;                  htable.Columns[0].MaxLength = 200;            dgvOverAllReport.Columns[0].FillWeight = 70;            
+dgvOverAllReport.Columns[0].Width = 350; foreach (DataGridViewColumn c in dgvOverAllReport.Columns) {                     
+// Sorting is turned off because the header, subtotal and spacer rows only make sense in the order
+// they are inserted.
+c.DefaultCellStyle.Font = new
+Font("Microsoft Sans Serif", 13, GraphicsUnit.Pixel);                     c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;                     c.SortMode = DataGridViewColumnSortMode.NotSortable;                }  dgvOverAllReport.Columns[0].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;                 bool flag = true;                 int num2 = t.Rows.Count;  decimal num3 = 0.0M;decimal num4 = 0.0M;decimal num5 = 0.0M;  string text = "";
+System.Data.DataTable alltable = new System.Data.DataTable();
+alltable = htable.Clone();
+// A change in the grouping key closes the previous group. flag starts true, so the first row only
+// records the key and no empty subtotal is written before any data.
+for (
+int i = 0;
+i < num2;
+i++)
+                                 {                                     if (text != t.Rows[i][6].ToString())                                     {                                         if (!flag)                                         {
+System.Data.DataRow dataRow;
+System.Data.DataRow dataRow2;
+// The header shows the user's total (num3, the sum of column 2) in brackets, for example "User
+// Name: x (120.50)".
+System.Data.DataRow dataRow3= htable.NewRow();                                             dataRow3[0] = "User Name: " + text + " (" + num3.ToString("0.00") + ")";                                             htable.Rows.Add(dataRow3);
+// Each Color... call follows the row it styles. Adding or moving rows between them changes which
+// row gets which band.
+Colorheaderdatagrid(5); count2 = 0;                                             while (count2 < alltable.Rows.Count)                                             {  dataRow = htable.NewRow();
+// The copy reorders columns, so output columns 0 to 4 take source columns 0, 1, 3, 4, 2. In the
+// subtotal row, num3 (sum of source column 2) goes to column 4, num4 (source 4) to column 3 and
+// num5 (source 3) to column 2. For example, group rows with column 2 values 10.00 and 5.50 give
+// 15.50 in column 4.
+int count5 = 0;                                                 dataRow[count5] = alltable.Rows[count2][0]; count5++;                                                 dataRow[count5] = alltable.Rows[count2][1]; count5++;                                                 dataRow[count5] = alltable.Rows[count2][3];  count5++;                                                 dataRow[count5] = alltable.Rows[count2][4];  count5++;                                                 dataRow[count5] = alltable.Rows[count2][2]; count5++;                                                 htable.Rows.Add(dataRow);                                                 count2++;                                             }                                          dataRow2 = htable.NewRow();                                             dataRow2[4] = num3.ToString("0.00");                                             dataRow2[3] = num4.ToString("0.00");                                            dataRow2[2] = num5.ToString("0.00");                                             htable.Rows.Add(dataRow2);
+Coloritemsdatagrid(5); dataRow2 = htable.NewRow();  htable.Rows.Add(dataRow2);
+// The buffer and running sums are reset for every new key, including the first.
+Colorlinedatagrid(5);  text = t.Rows[i][6].ToString();                                         }                                         else                                         {                                              flag = false;                                              text = t.Rows[i][6].ToString();                                         }                                         alltable.Rows.Clear();                                         num3 = 0.0M; num4 = 0.0M;num5 = 0.0M;                                         }   
+System.Data.DataRow dataRow4 = alltable.NewRow();
+                                     // Every row is buffered in alltable and added to the sums.
+                                     // The buffer is only written out when the key changes or
+                                     // after the loop.
+                                     int num6 = 0;    dataRow4[num6] = t.Rows[i][num6];  num6++;    dataRow4[num6] = t.Rows[i][num6];  num6++;    dataRow4[num6] = t.Rows[i][num6];  num6++;    dataRow4[num6] = t.Rows[i][num6];  num6++;    dataRow4[num6] = t.Rows[i][num6];num6++;    alltable.Rows.Add(dataRow4); num3 += Convert.ToDecimal(t.Rows[i][2]);  num4 += Convert.ToDecimal(t.Rows[i][4]);  num5 += Convert.ToDecimal(t.Rows[i][3]);                                 }  if (text != "")                 {
+System.Data.DataRow dataRow;
+System.Data.DataRow dataRow2;
+// This flushes the last group, which no key change closes. An empty text means no rows were read,
+// so nothing is written.
+System.Data.DataRow dataRow3 = htable.NewRow();                     dataRow3[0] = "User Name: " + text + " (" + num3.ToString("0.00") + ")";                     htable.Rows.Add(dataRow3);
+Colorheaderdatagrid(5);                     count2 = 0;  while (count2 < alltable.Rows.Count) {  dataRow = htable.NewRow();                                  int num11 = 0;                                  dataRow[num11] = alltable.Rows[count2][0];num11++; dataRow[num11] = alltable.Rows[count2][1];num11++;  dataRow[num11] = alltable.Rows[count2][3]; num11++;  dataRow[num11] = alltable.Rows[count2][4]; num11++;                                  dataRow[num11] = alltable.Rows[count2][2]; num11++;htable.Rows.Add(dataRow); count2++;  }     dataRow2 = htable.NewRow();             dataRow2[4] = num3.ToString("0.00");             dataRow2[3] = num4.ToString("0.00");             dataRow2[2] = num5.ToString("0.00");             htable.Rows.Add(dataRow2);
+Coloritemsdatagrid(5);               dataRow2 = htable.NewRow();               htable.Rows.Add(dataRow2);
+// Every failure is only logged. The grid can be left partly filled and no message is shown.
+Colorlinedatagrid(5);  }}}catch (Exception exception1) {ErrorManager.WriteToErrorLog(exception1.Message, exception1.StackTrace, "GetbyUser Overall Report");}}
+        /// <summary>
+        /// Builds the per-workstation report. Cancelled orders are always excluded here, whatever
+        /// the toggle button shows.
+        /// </summary>
+        private void GetbyWorkstation(DateTime startDate, DateTime finishDate)
+        {
+            try
+            {
+
+                if (DatabaseManager.ConnectToDataBase() == true)
+                {
+                    System.Data.DataTable htable = new System.Data.DataTable();
+                    System.Data.DataTable t = new System.Data.DataTable();
+
+                    var cmd = DatabaseManager.fbcon.CreateCommand();
+                    cmd.CommandText = @"
+    SELECT COUNT(oh.order_id), 
+       SUM(oh.total), 
+       SUM(oh.nett_value), 
+       SUM(oh.disc_value), 
+       oh.trans_type, 
+       oh.ws_id
+FROM order_header oh
+WHERE oh.order_date BETWEEN @START_DATE AND @FINISH_DATE 
+  AND oh.order_canceled = @ORDER_CANCEL
+  AND (oh.is_deleted = 0 OR @IS_MANAGER = 1)
+GROUP BY oh.trans_type, oh.ws_id
+ORDER BY oh.ws_id;";
+
+
+                    cmd.Parameters.AddWithValue("@START_DATE", startDate);
+                    cmd.Parameters.AddWithValue("@FINISH_DATE", finishDate);
+                    // This value is fixed, unlike the per-user report, which reads it from the
+                    // button.
+                    cmd.Parameters.AddWithValue("@ORDER_CANCEL", 0);
+                    cmd.Parameters.AddWithValue("@IS_MANAGER", 1);
+
+                    // Only column 5 is removed here, leaving the five displayed columns.
+                    var r = cmd.ExecuteReader();                     t.Load(r);                     r.Close();                     htable = t.Clone();                     dgvOverAllReport.DataSource = null;dgvOverAllReport.Rows.Clear();                   htable.Columns.RemoveAt(5);                   dgvOverAllReport.DataSource = htable;int count2 = 0;   htable.Columns[count2].ColumnName = "Trans Type";count2++;  htable.Columns[count2].ColumnName = "Order Count";  count2++; htable.Columns[count2].ColumnName = "Net Value";  count2++;    htable.Columns[count2].ColumnName = "Disc Value";count2++; htable.Columns[count2].ColumnName = "Total";count2++;   dgvOverAllReport.Columns[0].FillWeight = 70;dgvOverAllReport.Columns[0].Width = 350; foreach (DataGridViewColumn c in dgvOverAllReport.Columns) {   c.DefaultCellStyle.Font = new Font("Microsoft Sans Serif", 13, GraphicsUnit.Pixel);                     c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;                     c.SortMode = DataGridViewColumnSortMode.NotSortable;                }  dgvOverAllReport.Columns[0].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;                 bool flag = true;int num2 = t.Rows.Count;  decimal num3 = 0.0M;decimal num4 = 0.0M;decimal num5 = 0.0M; string text = "";System.Data.DataTable alltable = new System.Data.DataTable();alltable = htable.Clone(); for (int i = 0; i < num2; i++){                                 
+// Every row goes into alltable, and the sums run across all workstations together.
+System.Data.DataRow dataRow4 = alltable.NewRow();int num6 = 0;dataRow4[num6] = t.Rows[i][num6];num6++;  dataRow4[num6] = t.Rows[i][num6]; num6++; dataRow4[num6] = t.Rows[i][num6]; num6++;   dataRow4[num6] = t.Rows[i][num6]; num6++;   dataRow4[num6] = t.Rows[i][num6];num6++;   alltable.Rows.Add(dataRow4); num3 += Convert.ToDecimal(t.Rows[i][2]);  num4 += Convert.ToDecimal(t.Rows[i][4]);  num5 += Convert.ToDecimal(t.Rows[i][3]);                }    if (text != "") {
+System.Data.DataRow dataRow;
+System.Data.DataRow dataRow2;
+System.Data.DataRow dataRow3 = htable.NewRow();                     dataRow3[0] = "Workstation Name: " + text + " (" + num3.ToString("0.00") + ")";                     htable.Rows.Add(dataRow3);
+// The layout is the same as the per-user block: header, reordered detail rows, subtotal, colouring
+// in step with each row.
+Colorheaderdatagrid(5);                     count2 = 0; while (count2 < alltable.Rows.Count) {  dataRow = htable.NewRow();               int num11 = 0;  dataRow[num11] = alltable.Rows[count2][0]; num11++; dataRow[num11] = alltable.Rows[count2][1]; num11++;      dataRow[num11] = alltable.Rows[count2][3]; num11++;  dataRow[num11] = alltable.Rows[count2][4];num11++;                  dataRow[num11] = alltable.Rows[count2][2];num11++;                  htable.Rows.Add(dataRow); count2++;  }  dataRow2 = htable.NewRow();                 dataRow2[4] = num3.ToString("0.00");                 dataRow2[3] = num4.ToString("0.00");                 dataRow2[2] = num5.ToString("0.00");                 htable.Rows.Add(dataRow2);
+Coloritemsdatagrid(5);               dataRow2 = htable.NewRow();               htable.Rows.Add(dataRow2);
+// This last assignment rebinds the grid to alltable, replacing the htable binding set earlier.
+Colorlinedatagrid(5);  }dgvOverAllReport.DataSource = alltable;}}catch (Exception exception1) {ErrorManager.WriteToErrorLog(exception1.Message, exception1.StackTrace, "GetbyWorkstation Overall Report");}}
+        /// <summary>
+        /// Lists till openings in the range, using alternating colour bands and no totals.
+        /// </summary>
+        private void GetTillOpen(DateTime startDate, DateTime finishDate)
+        {
+            try
+            {
+                if (DatabaseManager.ConnectToDataBase() == true)
+                {
+                    System.Data.DataTable htable = new System.Data.DataTable();
+                    System.Data.DataTable t = new System.Data.DataTable();
+
+                    var cmd = DatabaseManager.fbcon.CreateCommand();
+                    // Rows come back in no stated order, because the query has no ORDER BY.
+                    cmd.CommandText = @"
+    SELECT ot.open_till_id, ot.opening_date, ot.opened_by
+    FROM open_till ot
+    WHERE (ot.opening_date BETWEEN @START_DATE AND @FINISH_DATE)";
+                    
+                    cmd.Parameters.AddWithValue("@START_DATE", startDate);
+                    cmd.Parameters.AddWithValue("@FINISH_DATE", finishDate);
+
+                    // The id column is dropped by name, so it has to match the column name the
+                    // reader returns. The flag swaps after every row, so the bands alternate,
+                    // starting with Coloritemsdatagrid.
+                    var r = cmd.ExecuteReader();                     t.Load(r);                     r.Close();                     t.Columns.Remove("OPEN_TILL_ID");  t.Columns[0].ColumnName = "Opening Date/Time ";   t.Columns[1].ColumnName = "Opened By  ";                     dgvOverAllReport.DataSource = null; dgvOverAllReport.Rows.Clear();                     htable = t.Clone();                     dgvOverAllReport.DataSource = htable;                     foreach (DataGridViewColumn c in dgvOverAllReport.Columns)                     {                         c.DefaultCellStyle.Font = new Font("Microsoft Sans Serif", 13, GraphicsUnit.Pixel);                         c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;                     }                     dgvOverAllReport.Columns[0].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;                    dgvOverAllReport.Columns[0].FillWeight = 50; dgvOverAllReport.Columns[0].Width = 100; dgvOverAllReport.Columns[0].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft; dgvOverAllReport.Columns[1].Width = 300;bool flag = true; foreach (System.Data.DataRow dr in t.Rows){ System.Data.DataRow row = htable.NewRow(); row[0] = dr[0]; row[1] = dr[1]; htable.Rows.Add(row); if (flag) { Coloritemsdatagrid(2); flag = false; } else { Colorheaderdatagrid(2); flag = true; }}}}catch (Exception ex) {ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "GetTillOpen Overall Report");}}
+    }
+}

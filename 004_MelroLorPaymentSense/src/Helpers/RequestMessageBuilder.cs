@@ -1,0 +1,116 @@
+using MelroLor.PaymentSense.Enums;
+using MelroLor.PaymentSense.Model;
+using MelroLor.PaymentSense.ResponseMessages;
+
+namespace MelroLor.PaymentSense.Helpers
+{
+    /// <summary>
+    /// Builds outgoing JSON-RPC request bodies. Every message carries jsonrpc "2.0".
+    /// </summary>
+    public class RequestMessageBuilder : IRequestMessageBuilder
+    {
+        private const string Jsonrpc = "2.0";
+
+        /// <summary>
+        /// Returns null here, so the engine serialises it to the text "null" and sends that.
+        /// </summary>
+        public RequestMessage BuildRequestMessage(string command, Parameter parameters)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Signature Verification Response Message
+        /// </summary>
+        public VerifySignatureResponseMessage BuildSignatureVarificationResponseMessage(string command, bool accepted, int transactionId)
+        {
+            // The command argument is not used; the method is always VerifySignature.
+            return VerifySignature(CommandId.VerifySignature, accepted, transactionId);
+        }
+
+        /// <summary>
+        /// Request for the list of connected terminals, with id taken from the CommandId.
+        /// </summary>
+        private RequestMessage GetConnectedTerminals(CommandId commandId)
+        {
+            return new RequestMessage()
+            {
+                jsonrpc = Jsonrpc,
+                method = "connectedTerminals",
+                id = (int)commandId
+            };
+        }
+
+        /// <summary>
+        /// Request for one terminal's details, tagged terminalDetails.
+        /// </summary>
+        private RequestMessage GetTerminalDetail(string terminalId, string status, CommandId commandId)
+        {
+            return new RequestMessage()
+            {
+                jsonrpc = Jsonrpc,
+                method = "terminalDetails",
+                id = (int)commandId
+            };
+        }
+
+        /// <summary>
+        /// Transaction request whose method name comes from the caller, such as a sale or refund.
+        /// </summary>
+        private RequestMessage PerformTransaction(Parameter parameters, string requestMethod, CommandId commandId)
+        {
+            return new RequestMessage()
+            {
+                jsonrpc = Jsonrpc,
+                method = requestMethod,
+                id = (int)commandId
+            };
+        }
+
+        private RequestMessage CancelTransaction(string terminalId, CommandId commandId)
+        {
+            return new RequestMessage()
+            {
+                jsonrpc = Jsonrpc,
+                method = "cancelTransaction",
+                id = (int)commandId
+            };
+        }
+
+        private RequestMessage DuplicateTransaction(string terminalId, CommandId commandId)
+        {
+            return new RequestMessage()
+            {
+                jsonrpc = Jsonrpc,
+                method = "duplicate",
+                id = (int)commandId
+            };
+        }
+
+        /// <summary>
+        /// Signature answer; id is the terminal's transaction id, not a CommandId, so the terminal
+        /// can match it to its request.
+        /// </summary>
+        private VerifySignatureResponseMessage VerifySignature(CommandId commandId, bool accepted, int transactionId)
+        {
+            return new VerifySignatureResponseMessage()
+            {
+                jsonrpc = Jsonrpc,
+                id = transactionId,
+            };
+        }
+
+        /// <summary>
+        /// Report request whose method name is the report type passed in.
+        /// </summary>
+        private RequestMessage GenerateReport(string terminalId, string requestMethod, CommandId commandId)
+        {
+            return new RequestMessage()
+            {
+                jsonrpc = Jsonrpc,
+                method = requestMethod,
+                id = (int)commandId
+            };
+        }
+    }
+}

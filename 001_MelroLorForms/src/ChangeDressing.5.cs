@@ -1,14 +1,11 @@
 using MelroLor.ExternalResources;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Controls;
-using MelroLor.SharedObjects.Models.Menu;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Npgsql;
 
-using Stimulsoft.Base.Serializing;
-using MelroLor.SharedObjects.Models.Menu.Market;
 using System.Data.OleDb;
 
 namespace MelroLor.Forms

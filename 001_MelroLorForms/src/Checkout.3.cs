@@ -1,14 +1,10 @@
-using MelroLor.Devices;
 using MelroLor.SharedObjects;
-using MelroLor.SharedObjects.Base;
 using MelroLor.SharedObjects.YasnaLoggerCore;
 using Newtonsoft.Json;
 using Npgsql;
 using RestSharp;
 using Kjs.AppLife.Update.Controller;
-using Stimulsoft.Base.Serializing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.SaveOptions;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,24 +1,18 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using MelroLor.BusinessLogicLayer;
 using MelroLor.SharedObjects;
-using PXCManaged;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using Telerik.WinControls;
-using Telerik.WinControls.UI;
 using RestSharp;
 using Stimulsoft.Report;
 using Newtonsoft.Json;
 using System.Net.Sockets;
-using MelroLor.PrinterSpace;
 using MelroLor.Forms;
 using MelroLor.ExternalResources;
 using EasyPosButtonLib;
 using System.Net.Http.Json;
 using System.Windows.Interop;
-using MelroLor.Printing.Receipts;
 
 namespace MelroLor.Forms
 {

@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using MelroLor.Devices;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.CustomerManagement;
 using MelroLor.SharedObjects.CustomerManagement.Models;

@@ -1,15 +1,4 @@
-using MelroLor.AllClasses;
-using MelroLor.AllClasses.Model;
-using MelroLor.Controls;
-using MelroLor.DataAccess;
-using MelroLor.Forms.Printing;
-using MelroLor.Repository.Exceptions;
-using MelroLor.Repository.Interfaces.IMelrolor;
-using MelroLor.Repository.Repositories.Melrolor;
 using MelroLor.SharedObjects;
-using MelroLor.Validations;
-using MelroLor.WebSiteData;
-using MelroLor.WebSiteData.DataAccess;
 using Kjs.AppLife.Update.Controller;
 using Newtonsoft.Json;
 using QRCoder;

@@ -1,9 +1,4 @@
-using MelroLor.Business;
-using MelroLor.Forms.Forms;
-using MelroLor.Forms.Report;
-using MelroLor.Objects;
 using MelroLor.SharedObjects;
-using MelroLor.SharedObjects.DbUpdate.Updators;
 using MelroLor.SharedObjects.Helpers;
 using MelroLor.SharedObjects.Helpers.PostCodeApi;
 using Newtonsoft.Json;

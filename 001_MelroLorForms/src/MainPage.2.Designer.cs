@@ -2,15 +2,12 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using MelroLor.Offers;
-using MelroLor.Notifications;
 
 using System.Drawing.Imaging;
 using System.Net.NetworkInformation;
 using RestSharp;
 
 using MelroLor.Infra;
-using MelroLor.Infra.DataMapObjClasses;
-using MelroLor.Infra.Models;
 
 using Gurock.SmartInspect;
 using System.Web;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using EasyPosButtonLib;
 
 using System.Diagnostics;
-using MelroLor.Devices;
 using MelroLor.SharedObjects;
 
 using Newtonsoft.Json;

@@ -6,13 +6,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Diagnostics;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Engine;
 using Stimulsoft.Report.Viewer;
 using Npgsql;
-using static Telerik.WinControls.UI.ValueMapper;
 using System.Data.Common;
 using MelroLor.SharedObjects.Controls.ExButton;
-using MelroLor.Devices;
 using Newtonsoft.Json;
 
 using MelroLor.SharedObjects;

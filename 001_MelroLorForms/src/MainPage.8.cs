@@ -1,14 +1,8 @@
-using MelroLor.Devices;
 using MelroLor.Infra;
-using MelroLor.Infra.ShadowLog;
-using MelroLor.Infra.ShadowLog.Process;
 using MelroLor.Offers;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Controls.ExButton;
-using MelroLor.SharedObjects.Entities;
 using MelroLor.SharedObjects.Helpers;
-using MelroLor.SharedObjects.Printers;
-using MelroLor.SharedObjects.Resources;
 using MelroLor.SharedObjects.EltarelLoggerCore;
 using EasyPosButtonLib;
 using Gurock.SmartInspect;

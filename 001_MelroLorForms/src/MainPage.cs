@@ -1,16 +1,7 @@
-using block_library;
-using MelroLor.Assistance;
-using MelroLor.Devices;
-using MelroLor.Devices.AllDevices;
-using MelroLor.Devices.CallerId;
 using MelroLor.Devices.CallerId.PosWare;
-using MelroLor.Devices.Pole_Display;
 using MelroLor.Forms.SplashScreenForm;
-using MelroLor.Infrastructure;
 using MelroLor.Offers;
 using MelroLor.SharedObjects;
-using MelroLor.SharedObjects.CallerId;
-using MelroLor.SharedObjects.Devices.CallerId;
 using MelroLor.SharedObjects.DbMigration;
 using MelroLor.SharedObjects.Delivery;
 using MelroLor.SharedObjects.EasyposWeb;
@@ -19,21 +10,13 @@ using MelroLor.SharedObjects.Helpers;
 using MelroLor.SharedObjects.JustEatOrders;
 using MelroLor.SharedObjects.PatManager.Engine;
 using MelroLor.SharedObjects.Permission;
-using MelroLor.SharedObjects.Settings;
-using MelroLor.SharedObjects.Stock;
-using MelroLor.SharedObjects.Tables.Dal;
 using MelroLor.SharedObjects.ZPos;
-using MelroLor.SharedObjects.Zpos;
 using EasyPosButtonLib;
-using HeyRed.Mime;
 using Kjs.AppLife.Update.Controller;
 using Npgsql;
 using QRCoder;
 using RestSharp;
-using Self_Service_Kiosk;
-using Starksoft.Net.Ftp;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Print;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -55,12 +38,9 @@ using Form = System.Windows.Forms.Form;
 using Image = System.Drawing.Image;
 using Timer = System.Windows.Forms.Timer;
 using Control = System.Windows.Forms.Control;
-using CustomerVerificationResult = MelroLor.SharedObjects.Delivery.CustomerVerificationResult;
 
 using MelroLor.SharedObjects.YasnaLoggerCore;
 using Newtonsoft.Json;
-using engine;
-using SelfServiceKiosk.SharedObject;
 
 namespace MelroLor.Forms
 {

@@ -3,17 +3,11 @@ using System.Windows.Forms;
 using System.Data;
 using System.IO;
 using System.Collections.Generic;
-using MelroLor.Controls;
 using MelroLor.SharedObjects;
 using Stimulsoft.Report;
 using Npgsql;
-using MelroLor.Sections.Forms;
-using Telerik.WinControls.Primitives;
-using Telerik.WinControls.UI;
 using System.Linq;
-using MelroLor.Sections.Forms.Admin;
 using System.Drawing;
-using Telerik.WinControls.UI.Calendar;
 
 namespace MelroLor.Forms
 {

@@ -1,13 +1,8 @@
 using MelroLor;
 using MelroLor.ExternalResources;
-using MelroLor.FormModel;
 using MelroLor.Forms;
-using MelroLor.Forms.Layout;
-using MelroLor.Objects;
-using MelroLor.RegistryActions;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Controls.ExButton;
-using MelroLor.SharedObjects.Controls.ExGrid;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,17 +1,13 @@
-using MelroLor.Devices;
 using MelroLor.ExternalResources;
 using MelroLor.Infra;
 using MelroLor.Offers;
 using MelroLor.SharedObjects.Helpers;
 using MelroLor.SharedObjects.Controls;
-using MelroLor.SharedObjects.DataSets;
 using RestSharp;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Telerik.WinControls.UI;
-using static MelroLor.Infra.EPOS_Cls;
 
 namespace MelroLor.Forms
 {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Dynamic;
-using MelroLor.Datalayer;
 namespace MelroLor.Forms
 {
     public partial class MenuSettings : Form

@@ -5,28 +5,13 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Diagnostics;
 using System.IO;
-using Telerik.WinControls.UI;
-using Telerik.WinControls;
 using MelroLor.SharedObjects;
-using MelroLor.SharedObjects.MenuControls;
 using MelroLor.SharedObjects.CustomerManagement;
 using MelroLor.SharedObjects.Enums;
-using MelroLor.SharedObjects.ExchangeRateManagement;
-using MelroLor.SharedObjects.WebManagement;
 using MelroLor.SharedObjects.Permission;
-using MelroLor.SharedObjects.Printing;
-using MelroLor.SharedObjects.SecurityManagement;
-using MelroLor.SharedObjects.EposPrinters;
-using MelroLor.SharedObjects.UsyncManagment;
 using System.Web;
-using MelroLor.SharedObjects.ChromeCommunication;
-using MelroLor.SharedObjects.ZReportManagement;
-using Telerik.WinControls.Primitives;
-using MelroLor.SharedObjects.Email;
-using PostObjects = MelroLor.SharedObjects.Publisher.Classes.Objects;
 using System.Data.Common;
 using Npgsql;
-using static MelroLor.SharedObjects.MenuControls.TableLayoutManager;
 
 namespace MelroLor.Forms
 {

@@ -13,10 +13,7 @@ using Newtonsoft.Json.Linq;
 using Npgsql;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Extensions;
-using MelroLor.Caching;
 using System.Linq;
-using Stimulsoft.Base;
-using Telerik.WinControls.UI;
 using MelroLor.SharedObjects.Enums;
 using RestSharp;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Linq;
 using System.IO;
 using System.Drawing;
-using Telerik.WinControls.UI;
 using Stimulsoft.Report;
 
 using MelroLor.SharedObjects;

@@ -13,7 +13,6 @@ using Npgsql;
 using RestSharp;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
-using Telerik.WinControls.UI;
 
 namespace MelroLor.Forms
 {

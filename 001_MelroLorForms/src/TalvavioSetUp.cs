@@ -8,7 +8,6 @@ using MelroLor.SharedObjects.Diag.Update;
 using MelroLor.SharedObjects.Managment;
 using MelroLor.SharedObjects.Permission;
 using MelroLor.SharedObjects.SupplierManagement;
-using MelroLor.SharedObjects.tablesection;
 using Npgsql;
 
 namespace MelroLor.Forms

@@ -8,12 +8,9 @@ using EasyPosButtonLib;
 using MelroLor.SharedObjects.EasyposWeb;
 using System.ServiceModel;
 using MelroLor.SharedObjects;
-using MelroLor.Devices;
 using Microsoft.Win32;
 using MelroLor.SharedObjects.Dojo;
-using MelroLor.SharedObjects.Franchize.Services;
 using MelroLor.SharedObjects.Franchize.Helpers;
-using MelroLor.SharedObjects.Grubhub;
 using Npgsql;
 
 namespace MelroLor.Forms

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Telerik.WinControls;
 
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.EasyposWeb;

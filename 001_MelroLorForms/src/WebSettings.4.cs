@@ -16,13 +16,9 @@ using MelroLor.SharedObjects.Extensions;
 using MelroLor.SharedObjects.Franchize.Helpers;
 using MelroLor.SharedObjects.JustEatOrders.Helpers;
 using MelroLor.SharedObjects.YasnaLoggerCore;
-using Kjs.AppLife.Update.Controller.Controllers;
 using Npgsql;
 using QRCoder;
 using RestSharp;
-using YasnaSpark;
-using YasnaSpark.Base;
-using YasnaSpark.Licensing;
 
 namespace MelroLor.Forms
 {

@@ -1,10 +1,6 @@
 using System.Windows.Forms;
-using MelroLor.SharedObjects.Objects;
-using MelroLor.ExternalResources.Helpers;
 using MelroLor.SharedObjects.Enums;
 using MelroLor.SharedObjects;
-using MelroLor.SharedObjects.BBDBHandlers;
-using MelroLor.SharedObjects.Constants;
 
 namespace MelroLor.Offers
 {

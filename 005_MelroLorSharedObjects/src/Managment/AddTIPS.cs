@@ -6,7 +6,6 @@ using System.Runtime.Serialization.Json;
 using System.Globalization;
 using EasyPosButtonLib;
 using System.Data.Entity;
-using MelroLor.SharedObjects.Controls.HeadersDropDowns;
 using MelroLor.SharedObjects.Controls.ExButton;
 using MelroLor.SharedObjects.Controls.GlowingButton;
 

@@ -5,12 +5,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Gurock.SmartInspect;
-using MelroLor.SharedObjects.PosModel;
-using MelroLor.SharedObjects.LoginModel;
 using MelroLor.SharedObjects.Controls;
 using MelroLor.SharedObjects.Helpers.PostCodeApi;
 using System.Globalization;
-using MelroLor.SharedObjects.PostSaleModel;
 
 namespace MelroLor.SharedObjects.Managment
 {

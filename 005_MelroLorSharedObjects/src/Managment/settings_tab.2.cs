@@ -6,8 +6,6 @@ using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
-using MelroLor.SharedObjects.Managment.WiFi;
-using MelroLor.SharedObjects.Managment.EPOSManager;
 
 namespace MelroLor.SharedObjects.Managment
 {

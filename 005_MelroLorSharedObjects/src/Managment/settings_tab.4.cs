@@ -4,17 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using POS_Core.DataAccess;
 using System.Data.SqlClient;
-using POS_Core.CommonCode;
-using POS_Core.Resources;
-using Core.POS_Pickles;
-using POS_Core.TableViews;
-using SharedObjects.Class_Files;
 using System.Runtime.Remoting.Messaging;
-using POS_Core.ErrorLogging;
 
-using POS_Core;
 using System.Drawing.Drawing2D;
 
 namespace MelroLor.SharedObjects.Managment

@@ -1,12 +1,8 @@
-using MelroLor.SharedObjects.core;
 using MelroLor.SharedObjects.DbMigration;
-using BriraTia.Core;
-using BriraTia.Core.ExternalApi;
 using System.Data.SqlClient;
 using System.IO.Ports;
 using System.Windows.Forms;
 using MelroLor.ExternalResources;
-using static MelroLor.SharedObjects.core.data;
 
 namespace MelroLor.SharedObjects.Managment
 {

@@ -3,7 +3,6 @@ using MelroLor.PaymentSense.Helpers;
 using MelroLor.PaymentSense.RequestMessages.PAC;
 using MelroLor.PaymentSense.ResponseMessages;
 using MelroLor.SharedObjects.Enums;
-using MelroLor.SharedObjects.Messaging;
 using System;
 using System.Linq;
 using System.Threading.Tasks;

@@ -1,4 +1,3 @@
-using MelroLor.SharedObjects.Metrik;
 using System;
 using System.Net.Http;
 using System.ComponentModel.DataAnnotations;

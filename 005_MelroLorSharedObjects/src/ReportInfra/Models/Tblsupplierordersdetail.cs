@@ -1,7 +1,6 @@
 using System.Collections.Concurrent;
 using System.ComponentModel;
 using System.Data.Common;
-using MelroLor.PosObjects;
 
 
 namespace MelroLor.SharedObjects.ReportInfra.Models

@@ -1,6 +1,5 @@
 using System.Collections.Concurrent;
 using System.Data.Common;
-using MelroLor.PosObjects;
 
 
 namespace MelroLor.SharedObjects.ReportInfra.Models

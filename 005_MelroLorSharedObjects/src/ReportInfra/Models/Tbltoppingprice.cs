@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.Data.Common;
-using MelroLor.PosObjects;
 
 
 namespace MelroLor.SharedObjects.ReportInfra.Models

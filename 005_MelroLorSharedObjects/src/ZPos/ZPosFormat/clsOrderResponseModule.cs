@@ -5,9 +5,6 @@ using System.Net.Http.Headers;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System;
-using MelroLor.SharedObjects.httpRequest;
-using MelroLor.SharedObjects.SignalR;
-using MelroLor.SharedObjects.INetSpace;
 
 namespace MelroLor.SharedObjects.ZPos.ZPosFormat
 {

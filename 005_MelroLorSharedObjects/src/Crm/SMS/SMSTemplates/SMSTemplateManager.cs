@@ -1,4 +1,3 @@
-using MelroLor.Package.Component.Utilities;
 using System;
 using Npgsql;
 using System.ComponentModel;

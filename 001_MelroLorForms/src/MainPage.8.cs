@@ -3,7 +3,7 @@ using MelroLor.Offers;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Controls.ExButton;
 using MelroLor.SharedObjects.Helpers;
-using MelroLor.SharedObjects.EltarelLoggerCore;
+using MelroLor.SharedObjects.YasnaLoggerCore;
 using EasyPosButtonLib;
 using Gurock.SmartInspect;
 using Kjs.AppLife.Update.Controller;

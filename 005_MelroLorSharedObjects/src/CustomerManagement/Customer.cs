@@ -154,7 +154,7 @@ namespace MelroLor.SharedObjects.CustomerManagement
             }
             catch (Exception ex)
             {
-                Classes.ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "CheckForExistingAddress");
+                ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "CheckForExistingAddress");
             }
             return 0;
         }

@@ -9,7 +9,7 @@ using Session = Gurock.SmartInspect.Session;
 using SmartInspect = Gurock.SmartInspect.SmartInspect;
 
 
-namespace MelroLor.SharedObjects.EltarelLoggerCore
+namespace MelroLor.SharedObjects.YasnaLoggerCore
 {
     public class LogHelper
     {

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Npgsql;
 using System.IO.Ports;
-using MelroLor.SharedObjects.EltarelLoggerCore;
+using MelroLor.SharedObjects.YasnaLoggerCore;
 using System.Net.Sockets;
 using Newtonsoft.Json;
 

@@ -1,0 +1,76 @@
+using System;
+using System.IO;
+using MelroLor.SharedObjects;
+using MelroLor.SharedObjects.Order;
+using Xunit;
+
+namespace MelroLor.Tests
+{
+    public class DatabaseManagerTests
+    {
+        public DatabaseManagerTests()
+        {
+            TestDatabase.Run("DELETE FROM ORDER_HEADER");
+        }
+
+        [Fact]
+        public void NextOrderNumberFollowsTheLastOpenOrderOfTheDay()
+        {
+            Settings.ResetOrderAfterZ = false;
+            Settings.OrderStartNo = 1;
+            var today = DateTime.Today;
+            Assert.Equal(1, OrderHelper.GetNextOrderNo(today, today.AddDays(1)));
+
+            TestDatabase.Run($"INSERT INTO ORDER_HEADER (ORDER_NO, FLAG, ZREPORT_TAKEN, ORDER_DATE) VALUES (41, 0, 0, '{today.AddHours(12):yyyy-MM-dd HH:mm:ss}')");
+            TestDatabase.Run($"INSERT INTO ORDER_HEADER (ORDER_NO, FLAG, ZREPORT_TAKEN, ORDER_DATE) VALUES (7, 1, 0, '{today.AddHours(13):yyyy-MM-dd HH:mm:ss}')");
+
+            Assert.Equal(42, OrderHelper.GetNextOrderNo(today, today.AddDays(1)));
+            Assert.Equal(1, OrderHelper.GetNextOrderNo(today.AddDays(1), today.AddDays(2)));
+        }
+
+        [Fact]
+        public void UpdateIsReadBackAndInsertReturningGivesTheNewId()
+        {
+            TestDatabase.Connect();
+            Assert.True(DatabaseManager.ExecuteUpdateStatement("UPDATE SETTINGS SET ZREPORTPROGRESS = 1"));
+            Assert.Equal(1, Convert.ToInt32(DatabaseManager.ExecuteSelectStatement("SELECT ZREPORTPROGRESS FROM SETTINGS").Rows[0][0]));
+            DatabaseManager.ExecuteUpdateStatement("UPDATE SETTINGS SET ZREPORTPROGRESS = 0");
+
+            int first = Convert.ToInt32(DatabaseManager.ExecuteScalar("INSERT INTO CUSTOMERS (TELEPHONE_NO) VALUES ('0100') RETURNING CUSTOMER_ID"));
+            int second = Convert.ToInt32(DatabaseManager.ExecuteScalar("INSERT INTO CUSTOMERS (TELEPHONE_NO) VALUES ('0200') RETURNING CUSTOMER_ID"));
+            Assert.Equal(first + 1, second);
+            Assert.Equal("0200", DatabaseManager.ExecuteSelectStatement($"SELECT TELEPHONE_NO FROM CUSTOMERS WHERE CUSTOMER_ID = {second}").Rows[0][0]);
+        }
+
+        [Fact]
+        public void FailedStatementsAnswerEmptyAndAreLoggedWithoutBreakingTheConnection()
+        {
+            TestDatabase.Connect();
+            var log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ErrorLog", "ErrorLog" + DateTime.Now.ToString("yyyyMMdd") + ".txt");
+            if (File.Exists(log)) File.Delete(log);
+
+            Assert.Empty(DatabaseManager.ExecuteSelectStatement("SELECT NO_SUCH_COLUMN FROM SETTINGS").Rows);
+            Assert.False(DatabaseManager.ExecuteUpdateStatement("UPDATE NO_SUCH_TABLE SET A = 1"));
+            Assert.Null(DatabaseManager.ExecuteScalar("SELECT 1/0"));
+
+            Assert.Contains("ExecuteUpdateStatement: UPDATE NO_SUCH_TABLE", File.ReadAllText(log));
+            Assert.Equal(1, DatabaseManager.ExecuteSelectStatement("SELECT COUNT(*) FROM SETTINGS").Rows.Count);
+        }
+
+        [Fact]
+        public void ConnectFailsQuietlyWhenTheServerCannotBeReached()
+        {
+            DatabaseManager.fbcon?.Close();
+            DatabaseManager.ConnectionString = "Host=localhost;Port=1;Username=postgres;Password=YOUR_DB_PASSWORD;Database=POSDB;Timeout=2;";
+            try
+            {
+                Assert.False(DatabaseManager.ConnectToDataBase());
+                Assert.Empty(DatabaseManager.ExecuteSelectStatement("SELECT 1").Rows);
+            }
+            finally
+            {
+                TestDatabase.Connect();
+            }
+        }
+    }
+}

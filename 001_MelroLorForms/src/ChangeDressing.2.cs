@@ -1,6 +1,7 @@
 using MelroLor.ExternalResources;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Controls;
+using ExButton = MelroLor.SharedObjects.Controls.ExButton;
 using EasyPosButtonLib;
 using Npgsql;
 using System;

@@ -1,6 +1,7 @@
 using MelroLor.Forms;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Controls;
+using ExButton = MelroLor.SharedObjects.Controls.ExButton;
 using MelroLor.SharedObjects.Models;
 using EasyPosButtonLib;
 using Gurock.SmartInspect;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Npgsql;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Controls;
+using ExButton = MelroLor.SharedObjects.Controls.ExButton;
 
 namespace MelroLor.Forms
 {

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Controls;
+using ExButton = MelroLor.SharedObjects.Controls.ExButton;
 using System.Data;
 
 using System.Drawing.Imaging;

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Text;
 using System.Windows.Forms;
 using MelroLor.SharedObjects.Controls;
+using ExButton = MelroLor.SharedObjects.Controls.ExButton;
 
 namespace MelroLor.Forms
 {

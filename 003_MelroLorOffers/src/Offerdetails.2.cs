@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Controls;
+using ExButton = MelroLor.SharedObjects.Controls.ExButton;
 using Npgsql;
 using EasyPosButtonLib;
 

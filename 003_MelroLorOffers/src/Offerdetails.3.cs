@@ -7,6 +7,7 @@ using Npgsql;
 using EasyPosButtonLib;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Controls;
+using ExButton = MelroLor.SharedObjects.Controls.ExButton;
 
 namespace MelroLor.Offers
 {

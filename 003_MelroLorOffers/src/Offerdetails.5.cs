@@ -5,6 +5,7 @@ using System.Diagnostics;
 using MelroLor.ExternalResources;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Controls;
+using ExButton = MelroLor.SharedObjects.Controls.ExButton;
 using EasyPosButtonLib;
 using Npgsql;
 using System.Data;

@@ -643,7 +643,7 @@ namespace MelroLor.SharedObjects.Managment
 
     private void button16_Click(object sender, EventArgs e)
     {
-      MelroLor.SharedObjects.Forms.NumericKeyBoard numericKeyBoard = new MelroLor.SharedObjects.Forms.NumericKeyBoard();
+      MelroLor.SharedObjects.NumericKeyBoard numericKeyBoard = new MelroLor.SharedObjects.NumericKeyBoard();
       int num = (int) numericKeyBoard.ShowDialog();
       // The numeric keypad starts blank, not with the current value. FinalInputString has to parse
       // as a decimal within the control's range.

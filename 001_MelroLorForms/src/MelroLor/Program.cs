@@ -3,7 +3,6 @@ using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.DbMigration.Management;
 using MelroLor.SharedObjects.Helpers;
 using MelroLor.SharedObjects.YasnaLoggerCore;
-using MelroLor.Stimulsoft;
 using Stimulsoft.Report;
 using System;
 using System.Diagnostics;

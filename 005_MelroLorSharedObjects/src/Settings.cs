@@ -300,6 +300,8 @@ namespace MelroLor.SharedObjects
         public static string WebsiteVendorName = "INetSpace";
 
         public static bool IsMelroLorWebsiteConnected = false;
+        /// <summary>The web shop's link: the same flag as IsMelroLorWebsiteConnected.</summary>
+        public static bool IsEasyposWebsiteConnected { get { return IsMelroLorWebsiteConnected; } set { IsMelroLorWebsiteConnected = value; } }
         public static bool IsINetSpaceWebSiteConnected = false;
         public static bool IsZPosWebSiteConnected = false;
         public static bool IsGrub24WebsiteConnected = false;
@@ -353,7 +355,7 @@ namespace MelroLor.SharedObjects
 		
 	}	
 
-        public static string GetReportFilePath(string reportName, bool isCompiledNeeded, bool isWebReceipt) {
+        public static string GetReportFilePath(string reportName, bool isCompiledNeeded = false, bool isWebReceipt = false) {
             string folderPath = System.Windows.Forms.Application.StartupPath + "\\Docs\\" + Receipt_Version + "\\" + SelectedLanguage + "\\" + reportName;
 
             if (isWebReceipt && isCompiledNeeded) {
@@ -376,7 +378,7 @@ namespace MelroLor.SharedObjects
             return System.Windows.Forms.Application.StartupPath + "\\Docs\\" + Receipt_Version + "\\" + SelectedLanguage + "\\Labels\\" + reportName;
         }
 
-        public static string GetReportFolderPath(bool isCompiledNeeded, bool isWebReceipt) {
+        public static string GetReportFolderPath(bool isCompiledNeeded, bool isWebReceipt = false) {
             string folderPath = String.Empty;
 
             if (isWebReceipt && isCompiledNeeded) {

@@ -8,5 +8,7 @@ namespace MelroLor.PaymentSense.Helpers
     public class PsErrorEventArgs : EventArgs
     {
         public string Message { get; set; }
+
+        public ushort Code { get; set; }
     }
 }

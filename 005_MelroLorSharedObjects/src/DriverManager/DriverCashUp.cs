@@ -775,7 +775,7 @@ namespace MelroLor.SharedObjects.DriverManager
         /// <param name="KeyValue"></param>
         public void ExecuteKeyPressed(string KeyValue)
         {
-            Controls.KeyPad.ExecuteKeyPressed(KeyValue);
+            MelroLor.SharedObjects.Controls.KeyPad.ExecuteKeyPressed(KeyValue);
             // Returns focus to the amount box so the next synthesized key lands there.
             txtAmountReceived.Focus();
         }

@@ -106,7 +106,7 @@ namespace MelroLor.SharedObjects.PaymentSense
 
             try
             {
-                Task.Factory.StartNew(() => _paymentSenseConnect.ConnectPaymentSense(Settings.PaymentProcessorUri, Settings.PaymentProcessorKey, ApiType.PAC, "V0"));
+                Task.Factory.StartNew(() => _paymentSenseConnect.ConnectPaymentSense(Settings.PaymentProcessorUri, Settings.PaymentProcessorKey, ApiType.pac, "V0"));
             }
             catch (Exception ex)
             {
@@ -289,7 +289,7 @@ namespace MelroLor.SharedObjects.PaymentSense
         {
             this.BeginInvoke(new Action(() =>
             {
-                var mEvent = e as ErrorEventArgs;
+                var mEvent = e as PsErrorEventArgs;
                 if (mEvent != null)
                 {
                     FeedbackUser(mEvent.Code);

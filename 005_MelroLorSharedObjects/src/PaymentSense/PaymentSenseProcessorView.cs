@@ -83,7 +83,7 @@ namespace MelroLor.SharedObjects.PaymentSense
             }
             // Connecting runs on a worker task so Load returns and the form paints. The outcome
             // arrives later through ConnectionStatusChangedEvent, not as a return value.
-            Task.Factory.StartNew(() => _paymentSenseConnect.ConnectPaymentSense(Settings.PaymentProcessorUri, Settings.PaymentProcessorKey, MelroLor.PaymentSense.Enums.ApiType.TerminalIntegration, "V0"));
+            Task.Factory.StartNew(() => _paymentSenseConnect.ConnectPaymentSense(Settings.PaymentProcessorUri, Settings.PaymentProcessorKey, MelroLor.PaymentSense.Enums.ApiType.pac, "V0"));
         }
 
         /// <summary>
@@ -295,7 +295,7 @@ namespace MelroLor.SharedObjects.PaymentSense
         {
             this.BeginInvoke(new Action(() =>
             {
-                MelroLor.PaymentSense.ErrorMessages.PaymentSenseErrorEventArgs evnArg = e as MelroLor.PaymentSense.ErrorMessages.PaymentSenseErrorEventArgs;
+                MelroLor.PaymentSense.Helpers.PsErrorEventArgs evnArg = e as MelroLor.PaymentSense.Helpers.PsErrorEventArgs;
                 if (evnArg != null)
                 {
                 }

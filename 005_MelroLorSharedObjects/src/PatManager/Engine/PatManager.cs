@@ -31,7 +31,7 @@ namespace MelroLor.SharedObjects.PatManager.Engine
         public void StartPatEngine()
         {
             InitializePaymentSense();
-            Connect(ApiType.ClassicPat);
+            Connect(ApiType.pat);
         }
 
         public void StopPatEngine()
@@ -278,7 +278,7 @@ namespace MelroLor.SharedObjects.PatManager.Engine
             // Connect returns at once if settings are missing, so the loop keeps waiting.
             while ( ! IsConnected)
             {
-                Connect(ApiType.ClassicPat);
+                Connect(ApiType.pat);
                 Thread.Sleep(30000);
             }
 

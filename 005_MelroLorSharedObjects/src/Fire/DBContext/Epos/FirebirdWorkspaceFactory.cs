@@ -1,4 +1,3 @@
-using MelroLor.SharedObjects.Db;
 using EntityFramework.Firebird;
 using System.Data.Entity;
 

@@ -1,0 +1,10 @@
+namespace MelroLor.SharedObjects.SalesCommon.Enums
+{
+    public enum ActiveStatus
+    {
+    }
+
+    public enum LiveStatus
+    {
+    }
+}

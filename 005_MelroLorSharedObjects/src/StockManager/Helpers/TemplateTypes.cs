@@ -1,0 +1,6 @@
+namespace MelroLor.SharedObjects.StockManager.Helpers
+{
+    public enum TemplateTypes
+    {
+    }
+}

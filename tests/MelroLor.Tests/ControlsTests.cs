@@ -53,6 +53,16 @@ namespace MelroLor.Tests
         }
 
         [Fact]
+        public void MessageBoxesReturnTheAnswerGiven()
+        {
+            bool yes = false;
+            var shown = Ui.AnswerDialogs(() => yes = MessageManager.ShowYesNoMessageBox("Delete it?"), DialogResult.Yes);
+            Assert.True(yes);
+            Assert.Equal(new[] { "Delete it?" }, shown);
+            Assert.Equal(new[] { "Saved" }, Ui.AnswerDialogs(() => MessageBox.Show("Saved")));
+        }
+
+        [Fact]
         public void NumberPadHidesTheDotAndClosesOnEnterOnlyWhenAsked()
         {
             using (var pad = new NumericKeyBoard { DisableDotInput = true, InitialText = "" })

@@ -57,7 +57,7 @@ namespace MelroLor.SharedObjects.CustomerManagement
     
     Escape(Telephone),
     Escape(FullAddress.Trim()),
-    DriverNotes.Trim().Replace("'", "1"),
+    Escape(DriverNotes.Trim()),
     Convert.ToInt16(IsMember),
     Escape(PostCode.Trim()),
     Escape(Name.Trim()),

@@ -41,7 +41,7 @@ namespace MelroLor.SharedObjects.ZPos.Helpers
                     // after this one keeps its previous value.
                     Settings.ZPosRefreshInterval = Convert.ToInt32(objReader.ReadElementString("ZPosRefreshInterval"));
                     Settings.ZPosOrderWaitTime = Convert.ToInt32(objReader.ReadElementString("ZPosOrderWaitTime"));
-                    Settings.WebsiteVendorName = Convert.ToString(objReader.ReadElementString("ZPosVendorName"));
+                    Settings.ZPosVendorName = Convert.ToString(objReader.ReadElementString("ZPosVendorName"));
                     // Convert.ToBoolean accepts only "true" or "false", in any case. Any other
                     // text throws and stops the load at this element.
                     Settings.ZPosAutoAcceptOrders = Convert.ToBoolean(objReader.ReadElementString("AutoAcceptZPosOrders"));

@@ -11,6 +11,10 @@ namespace MelroLor.SharedObjects.Crm.Emails.EmailTemplates
     {
         private string _myString;
 
+        /// <summary>The table the template is saved to, and what the confirmation calls it.</summary>
+        protected string TemplateTable = "EMAIL_TEMPLATES";
+        protected string TemplateKind = "Email";
+
         private IContainer components;
 
         private Label label1;
@@ -59,13 +63,13 @@ namespace MelroLor.SharedObjects.Crm.Emails.EmailTemplates
                 // stays open.
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    NpgsqlCommand command = new NpgsqlCommand("INSERT INTO EMAIL_TEMPLATES ( TITLE, TEMPLATE_DESC) VALUES ( @title, @desc) ", DatabaseManager.fbcon);
+                    NpgsqlCommand command = new NpgsqlCommand("INSERT INTO " + TemplateTable + " ( TITLE, TEMPLATE_DESC) VALUES ( @title, @desc) ", DatabaseManager.fbcon);
                     // Both values are trimmed, and blank boxes are inserted as empty strings
                     // rather than rejected.
                     command.Parameters.AddWithValue("@title", this.textBoxTemplateName.Text.Trim());
                     command.Parameters.AddWithValue("@desc", this.textBoxTemplateMsg.Text.Trim());
                     command.ExecuteNonQuery();
-                    MessageBox.Show("Email Template Created");
+                    MessageBox.Show(TemplateKind + " Template Created");
                     // Set only after the insert completes and the confirmation is dismissed.
                     this._myString = "Updated";
                     base.DialogResult = DialogResult.OK;

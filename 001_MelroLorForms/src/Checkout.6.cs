@@ -11,7 +11,6 @@ using System.Net.Sockets;
 using MelroLor.Forms;
 using MelroLor.ExternalResources;
 using EasyPosButtonLib;
-using System.Net.Http.Json;
 using System.Windows.Interop;
 
 namespace MelroLor.Forms

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Diagnostics;
+using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using MelroLor.SharedObjects;
@@ -13,6 +14,72 @@ namespace MelroLor.SharedObjects.Managment
 {
 	public partial class WorkStation : System.Windows.Forms.Form
 	{
+		private DataTable table;
+		private int UserRowNo, UserRowCount, NewRowNo;
+
+		public WorkStation()
+		{
+			InitializeComponent();
+		}
+
+        /// <summary>
+        /// Fills the printer and screen lists, reads every workstation and shows this machine's
+        /// one; runs again after a save or delete.
+        /// </summary>
+		private void WorkStation_Load(object sender, EventArgs e)
+		{
+			try
+			{
+				ComboBox[] printerLists = { PrinterNameComboBox, cmbKitchenPrinter1, cmbKitchenPrinter2, cmbKitchenPrinter3, cmbKitchenPrinter4,
+											comboBoxPrinterNameLable, comboBoxPrinterNameLablenext, cmbMapPrinter, cmbLeafletPrinter };
+				foreach (ComboBox printerList in printerLists)
+				{
+					printerList.Items.Clear();
+					printerList.Items.Add("None");
+					foreach (string printer in PrinterSettings.InstalledPrinters)
+					{
+						printerList.Items.Add(printer);
+					}
+					printerList.SelectedIndex = 0;
+				}
+				GetAvailableScreens();
+				cmbAvailableScreens.SelectedIndex = 0;
+
+				// The same fallbacks GetWorkStationData uses for empty columns, so a first
+				// workstation can be saved before any row exists.
+				cmbLanguage.SelectedItem = "ENGLISH";
+				cmbReceiptVersion.SelectedItem = "V1";
+				cmbReceiptSize.SelectedItem = "80 mm";
+				cmbLabelPrinter1Size.SelectedItem = "57 X 51";
+				cmbLabelPrinter2Size.SelectedItem = "57 X 51";
+				cmbPaymentProcessor.SelectedIndex = 0;
+
+				if (DatabaseManager.ConnectToDataBase())
+				{
+					table = DatabaseManager.ExecuteSelectStatement("SELECT * FROM WORKSTATION ORDER BY WORKSTATION_ID");
+					UserRowCount = table.Rows.Count;
+					// This machine's row is shown when there is one; otherwise the row already
+					// chosen stays (0 after a delete).
+					for (int i = 0; i < UserRowCount; i++)
+					{
+						if (table.Rows[i]["WORKSTATION_NAME"].ToString().ToUpper() == Environment.MachineName.ToUpper())
+						{
+							UserRowNo = i;
+							break;
+						}
+					}
+					if (UserRowCount > 0)
+					{
+						GetWorkStationData(UserRowNo, table);
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "WorkStation_Load");
+			}
+		}
+
         /// <summary>
         /// This method populate the controls on the user screen
         /// </summary>

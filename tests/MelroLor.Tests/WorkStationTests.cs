@@ -120,14 +120,8 @@ namespace MelroLor.Tests
             Application.DoEvents();
         }
 
-        /// <summary>
-        /// Saves as the user does. After New, Mono leaves the kitchen and label printer lists with no
-        /// choice (the program sets them to the number 0, which is no item), so they are chosen first.
-        /// </summary>
         private static System.Collections.Generic.List<string> Save(WorkStation form)
         {
-            foreach (var list in new[] { "cmbKitchenPrinter1", "cmbKitchenPrinter2", "cmbKitchenPrinter3", "cmbKitchenPrinter4", "comboBoxPrinterNameLable" })
-                Ui.Find<ComboBox>(form, list).SelectedItem = "None";
             return Ui.AnswerDialogs(() => Press(form, "tsbSave"));
         }
     }

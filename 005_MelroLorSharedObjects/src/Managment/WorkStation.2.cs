@@ -506,23 +506,23 @@ namespace MelroLor.SharedObjects.Managment
                 chkTakeawayList.Checked = false;
                 chkEatInList.Checked = false;
                 checkBoxPromptBfrPrint.Checked = false;
-                cmbKitchenPrinter1.SelectedItem = 0;
+                cmbKitchenPrinter1.SelectedIndex = 0;
                 txtPrinter1DocPath.Text = "";
                 nudPrinter1Copies.Value = 1;
                 chkPrinter1FullOrder.Checked = false;
-                cmbKitchenPrinter2.SelectedItem = 0;
+                cmbKitchenPrinter2.SelectedIndex = 0;
                 txtPrinter2DocPath.Text = "";
                 nudPrinter2Copies.Value = 1;
                 chkPrinter2FullOrder.Checked = false;
-                cmbKitchenPrinter3.SelectedItem = 0;
+                cmbKitchenPrinter3.SelectedIndex = 0;
                 txtPrinter3DocPath.Text = "";
                 nudPrinter3Copies.Value = 1;
                 chkPrinter3FullOrder.Checked = false;
-                cmbKitchenPrinter4.SelectedItem = 0;
+                cmbKitchenPrinter4.SelectedIndex = 0;
                 txtPrinter4DocPath.Text = "";
                 nudPrinter4Copies.Value = 1;
                 chkPrinter4FullOrder.Checked = false;
-                comboBoxPrinterNameLable.SelectedItem = 0;
+                comboBoxPrinterNameLable.SelectedIndex = 0;
                 NewRowNo = UserRowCount;
 
             }

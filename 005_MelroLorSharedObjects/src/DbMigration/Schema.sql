@@ -895,6 +895,14 @@ CREATE TABLE TBLTOPPINGPRICE (
     PRICE          numeric
 );
 
+CREATE TABLE TIMESHEET (
+    TIMESHEET_ID   serial,
+    EMPLOYEE_ID    integer,
+    TIMESHEET_DATE date,
+    CLOCKIN        text,
+    CLOCKOUT       text
+);
+
 CREATE TABLE VAT_SETTINGS (
     VAT_ID  serial,
     NAME    text,

@@ -18,6 +18,7 @@ namespace MelroLor.SharedObjects
         public static string Company_Gre;
         public static string Company_Grn;
         public static string DistanceMatrixApi;
+        public static string PostCodeApiUrl = "https://postcode-lookup.example";
         public static string LogoPath;
 
         public static string SelectedLanguage = "ENGLISH";

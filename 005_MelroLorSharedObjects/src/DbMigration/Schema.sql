@@ -523,6 +523,7 @@ CREATE TABLE SETTINGS (
     AUTO_CLEAR_TABLE          smallint,
     DISABLE_GENERAL_ITEM      smallint,
     DISTANCE_MATRIX_API       text,
+    POSTCODE_API_URL          text,
     LOGO_PATH                 text,
     PP_GENERALITEM            smallint,
     USE_DISTANCE_MATRIX       smallint,

@@ -20,7 +20,7 @@ namespace MelroLor.SharedObjects.Helpers.PostCodeApi
             {
                 FensaVexCodeResult result = new FensaVexCodeResult();
                 // Първо заявка към /search
-                string searchResponse = await client.GetStringAsync($"https://postcode-lookup.example/search?addressdetails=1&limit=1&q={postcode}");
+                string searchResponse = await client.GetStringAsync($"{Settings.PostCodeApiUrl}/search?addressdetails=1&limit=1&q={postcode}");
                 // Errors from the search call or JSON parsing are not caught, so the caller
                 // receives them.
                 var searchResults = JsonConvert.DeserializeObject<FensaVexCodeResult[]>(searchResponse);
@@ -32,7 +32,7 @@ namespace MelroLor.SharedObjects.Helpers.PostCodeApi
                     //Втора заявка към /reverse, за да вземем adress1 и city
                     try
                     {
-                        string reverseResponse = await client.GetStringAsync($"https://postcode-lookup.example/reverse?lat={result.Lat}&lon={result.Lon}&format=jsonv2");
+                        string reverseResponse = await client.GetStringAsync($"{Settings.PostCodeApiUrl}/reverse?lat={result.Lat}&lon={result.Lon}&format=jsonv2");
                         var reverseResult = JsonConvert.DeserializeObject<FensaVexCodeResult>(reverseResponse);
                         result.Address = reverseResult.Address;
                     }

@@ -43,7 +43,11 @@ namespace MelroLor.StubServers
             binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
             binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
             shop.host.AddServiceEndpoint(typeof(IEasyposSyncService), binding, "");
-            shop.host.Open();
+            // Mono's ServiceHost.Open leaves an ambient transaction on the thread that opens it, so it is
+            // opened on a thread of its own rather than the caller's.
+            var opener = new System.Threading.Thread(() => shop.host.Open());
+            opener.Start();
+            opener.Join();
             return shop;
         }
 

@@ -392,17 +392,17 @@ namespace MelroLor.Forms
                     {
                         case -1:
                             sql = "SELECT a.EATIN_TABLES_ID, a.TABLE_NAME, a.XPOS, a.YPOS, a.WIDTH, a.HEIGHT, a.TABLE_SHAPE, " +
-                                     "a.TABLE_IMAGE, a.TABLE_STATUS, a.TABLE_SEATS, a.TABLE_COLOR FROM EATIN_TABLES AS a where a.IS_ACTIVE=1 and a.Merged=0 and TABLE_STATUS is not null and " +
+                                     "a.TABLE_IMAGE, a.TABLE_STATUS, a.TABLE_SEATS, a.TABLE_COLOR,a.IS_LOCKED FROM EATIN_TABLES AS a where a.IS_ACTIVE=1 and a.Merged=0 and TABLE_STATUS is not null and " +
                                      "a.TABLE_SEATS=" + totalSeats + " and a.AREA_ID=" + areaId.ToString() + "  order by a.TABLE_POSITION";
                             break;
                         case 0:
                             sql = "SELECT a.EATIN_TABLES_ID, a.TABLE_NAME, a.XPOS, a.YPOS, a.WIDTH, a.HEIGHT, a.TABLE_SHAPE, " +
-                                            "a.TABLE_IMAGE, a.TABLE_STATUS, a.TABLE_SEATS, a.TABLE_COLOR FROM EATIN_TABLES AS a where a.IS_ACTIVE=1 and a.Merged=0 and a.TABLE_STATUS=0 and " +
+                                            "a.TABLE_IMAGE, a.TABLE_STATUS, a.TABLE_SEATS, a.TABLE_COLOR,a.IS_LOCKED FROM EATIN_TABLES AS a where a.IS_ACTIVE=1 and a.Merged=0 and a.TABLE_STATUS=0 and " +
                                             "a.TABLE_SEATS=" + totalSeats + " and a.AREA_ID=" + areaId.ToString() + "  order by a.TABLE_POSITION";
                             break;
                         case 1:
                             sql = "SELECT a.EATIN_TABLES_ID, a.TABLE_NAME, a.XPOS, a.YPOS, a.WIDTH, a.HEIGHT, a.TABLE_SHAPE, " +
-                                        "a.TABLE_IMAGE, a.TABLE_STATUS, a.TABLE_SEATS, a.TABLE_COLOR FROM EATIN_TABLES AS a where a.IS_ACTIVE=1 and a.Merged=0 and a.TABLE_STATUS =1  and " +
+                                        "a.TABLE_IMAGE, a.TABLE_STATUS, a.TABLE_SEATS, a.TABLE_COLOR,a.IS_LOCKED FROM EATIN_TABLES AS a where a.IS_ACTIVE=1 and a.Merged=0 and a.TABLE_STATUS =1  and " +
                                         "a.TABLE_SEATS=" + totalSeats + " and a.AREA_ID=" + areaId.ToString() + "  order by a.TABLE_POSITION";
                             break;
                     }
@@ -556,6 +556,7 @@ namespace MelroLor.Forms
                     case TableOperaionMode.MergeTables:
                     case TableOperaionMode.MoveTable:
                     case TableOperaionMode.OrderInProgress:
+                    case TableOperaionMode.SelectTable:
                     case TableOperaionMode.None:
                         {
                             SelectTable(sender);
@@ -703,7 +704,7 @@ namespace MelroLor.Forms
                 // and SelectedTableName are already set for it.
                 if (OrderInProgress)
                 {
-                    if (TableOperaionMode == TableOperaionMode.OrderInProgress)
+                    if (TableOperaionMode == TableOperaionMode.OrderInProgress || TableOperaionMode == TableOperaionMode.SelectTable)
                     {
 
                         if (Convert.ToInt32(tableId) == 0)
@@ -1334,8 +1335,9 @@ namespace MelroLor.Forms
         #endregion
 
         /// <summary>
-        /// Only refreshes allTables with every table's status and lock; the buttons on screen are
-        /// redrawn only by LoadFloorPlan.
+        /// Refreshes allTables with every table's status and lock and brings the status and lock
+        /// each table button carries up to date; a table whose status changed gets the matching
+        /// side image unless it is the selected one.
         /// </summary>
         private void tmrUpdateTableStatus_Tick(object sender, EventArgs e)
         {
@@ -1345,6 +1347,22 @@ namespace MelroLor.Forms
                 var strSQL = "Select EATIN_TABLES_ID, TABLE_NAME,TABLE_STATUS,IS_LOCKED from EATIN_TABLES";
 
                 allTables = DatabaseManager.ExecuteSelectStatement(strSQL);
+
+                foreach (DataRow row in allTables.Rows)
+                {
+                    foreach (Control c in pnlTables.Controls)
+                    {
+                        if (c.Tag.ToString() == row["EATIN_TABLES_ID"].ToString())
+                        {
+                            string[] strParts = c.AccessibleDescription.Split(new char[] { '|' });
+                            if (strParts[1] != row["TABLE_STATUS"].ToString() && Convert.ToInt32(c.Tag) != SelectedTableId)
+                            {
+                                ((EasyPosButton)c).SideImage = row["TABLE_STATUS"].ToString() == "1" ? BritImage.EmptyTable : BritImage.people2;
+                            }
+                            c.AccessibleDescription = strParts[0] + "|" + row["TABLE_STATUS"] + "|" + strParts[2] + "|" + row["IS_LOCKED"];
+                        }
+                    }
+                }
             }
 
         }

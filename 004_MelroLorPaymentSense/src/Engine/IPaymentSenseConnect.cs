@@ -78,13 +78,13 @@ namespace MelroLor.PaymentSense.Engine
         /// </summary>
         event EventHandler ConnectionStatusChangedEvent;
         /// <summary>
-        /// Raised without typed data, so a handler receives only the sender and cannot tell which
-        /// failure happened from the arguments alone.
+        /// Websocket error; the arguments are a PsErrorEventArgs (message, and close code when
+        /// known), to be cast by the handler.
         /// </summary>
         event EventHandler PaymentSenseErrorEvent;
         /// <summary>
-        /// Like PaymentSenseErrorEvent, this carries no typed message, so handlers get only the
-        /// sender and plain EventArgs.
+        /// Every text message as received; the arguments are the WebSocketSharp.MessageEventArgs
+        /// (Data holds the raw text), to be cast by the handler.
         /// </summary>
         event EventHandler PaymentSenseMessageEvent;
         /// <summary>

@@ -12,6 +12,7 @@ using MelroLor.PaymentSense.ResponseMessages.PAT;
 using log4net;
 
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 using System;
 using System.Collections.Generic;
@@ -361,7 +362,8 @@ namespace MelroLor.PaymentSense.Engine
         }
 
         /// <summary>
-        /// Passes only the message text on; the exception is only logged.
+        /// Passes the message text on, with the close code when the exception carries one; the
+        /// exception itself is only logged.
         /// </summary>
         private void WebsocketErrorReceived(WebSocketSharp.ErrorEventArgs e)
         {
@@ -369,7 +371,8 @@ namespace MelroLor.PaymentSense.Engine
 
             PsErrorEventArgs eventArgs = new PsErrorEventArgs()
             {
-                Message = e.Message
+                Message = e.Message,
+                Code = e.Exception is WebSocketException socketException ? (ushort)socketException.Code : (ushort)0
             };
             OnError(eventArgs);
         }
@@ -407,10 +410,10 @@ namespace MelroLor.PaymentSense.Engine
         }
 
         /// <summary>
-        /// Relative folder with a trailing backslash, so names are joined by plain string
+        /// Relative folder with a trailing separator, so names are joined by plain string
         /// concatenation.
         /// </summary>
-        private const string ReportPath = @"Reports\";
+        private static readonly string ReportPath = "Reports" + Path.DirectorySeparatorChar;
 
         #region Event Handler
 
@@ -433,11 +436,79 @@ namespace MelroLor.PaymentSense.Engine
         }
 
         /// <summary>
-        /// Call when receive message from PaymentSense
+        /// Call when receive message from PaymentSense. Every text goes to PaymentSenseMessageEvent
+        /// first; then an "error" goes to ErrorNotificationResponseMessageEvent, a reply (no method)
+        /// to the event of its CommandId, and a terminal request or notification to the event of its
+        /// method. Text that cannot be read, or a handler that throws, is logged and raises
+        /// TechnicalErrorMessageEvent.
         /// </summary>
         /// <param name="e">The Event arguments</param>
         protected virtual void OnPaymentSenseMessageReceived(MessageEventArgs e)
         {
+            PaymentSenseMessageEvent?.Invoke(this, e);
+            try
+            {
+                JObject message = JObject.Parse(e.Data);
+                string method = (string)message["method"];
+                if (message["error"] != null)
+                {
+                    ErrorNotificationResponseMessageEvent?.Invoke(this, message.ToObject<ErrorNotificationResponseMessage>());
+                }
+                else if (method == null)
+                {
+                    switch ((CommandId)(int)message["id"])
+                    {
+                        case CommandId.ConnectedTerminals:
+                            TerminalResponseMessageEvent?.Invoke(this, message.ToObject<TerminalResponseMessage>());
+                            break;
+                        case CommandId.SaleTransaction:
+                        case CommandId.RefundTransaction:
+                        case CommandId.DuplicateTransaction:
+                            TransactionResponseMessageEvent?.Invoke(this, message.ToObject<TransactionResponseMessage>());
+                            break;
+                        case CommandId.CancelTransaction:
+                            CancelTransactionResponseMessageEvent?.Invoke(this, message.ToObject<CancelTransactionResponseMessage>());
+                            break;
+                    }
+                }
+                else
+                {
+                    switch (method)
+                    {
+                        case ConnectCommands.TerminalNotification:
+                            TerminalNotificationResponseMessageEvent?.Invoke(this, message.ToObject<TerminalNotificationResponseMessage>());
+                            break;
+                        case ConnectCommands.SignatureVerificationRequest:
+                            VerifySignatureResponseMessageEvent?.Invoke(this, message.ToObject<VerifySignatureRequestMessage>());
+                            break;
+                        case ConnectCommands.TableListRequest:
+                            TableListRequestMessageEvent?.Invoke(this, message.ToObject<TableListRequestMessage>());
+                            break;
+                        case ConnectCommands.TableLockRequest:
+                            TableLockRequestMessageEvent?.Invoke(this, message.ToObject<TableLockRequestMessage>());
+                            break;
+                        case ConnectCommands.PosReceiptRequest:
+                            POSReceiptRequestMessageEvent?.Invoke(this, message.ToObject<POSReceiptRequestMessage>());
+                            break;
+                        case ConnectCommands.TableUnlockNotification:
+                            TableUnlockNotificationResponseMessageEvent?.Invoke(this, message.ToObject<TableUnlockNotificationResponseMessage>());
+                            break;
+                        case ConnectCommands.TransactionResponse:
+                            PatTransactionNotificationResponseMessageEvent?.Invoke(this, message.ToObject<PatTransactionNotificationResponseMessage>());
+                            break;
+                        case ConnectCommands.ReportResponse:
+                            var report = message.ToObject<ReportNotificationResponseMessage>();
+                            SaveReport(report.@params?.reportType, e);
+                            ReportNotificationResponseMessageEvent?.Invoke(this, report);
+                            break;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Logger.Error(ex);
+                TechnicalErrorMessageEvent?.Invoke(this, new TechnicalErrorMessage());
+            }
         }
 
         #endregion Event Handler

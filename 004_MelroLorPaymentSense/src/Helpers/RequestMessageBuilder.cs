@@ -12,11 +12,36 @@ namespace MelroLor.PaymentSense.Helpers
         private const string Jsonrpc = "2.0";
 
         /// <summary>
-        /// Returns null here, so the engine serialises it to the text "null" and sends that.
+        /// Maps a ConnectCommands name to its request. An unknown name gives null, which the engine
+        /// serialises to the text "null" and sends.
         /// </summary>
         public RequestMessage BuildRequestMessage(string command, Parameter parameters)
         {
-            return null;
+            switch (command)
+            {
+                case ConnectCommands.ConnectedTerminals:
+                    return GetConnectedTerminals(CommandId.ConnectedTerminals);
+                case ConnectCommands.TerminalDetails:
+                    return GetTerminalDetail(parameters.tpi, parameters.status, CommandId.TerminalDetails);
+                case ConnectCommands.SaleTransaction:
+                    return PerformTransaction(parameters, command, CommandId.SaleTransaction);
+                case ConnectCommands.RefundTransaction:
+                    return PerformTransaction(parameters, command, CommandId.RefundTransaction);
+                case ConnectCommands.CancelTransaction:
+                    return CancelTransaction(parameters.tpi, CommandId.CancelTransaction);
+                case ConnectCommands.DuplicateTransaction:
+                    return DuplicateTransaction(parameters.tpi, CommandId.DuplicateTransaction);
+                case ConnectCommands.EndofDayReport:
+                    return GenerateReport(parameters.tpi, command, CommandId.EndofDayReport);
+                case ConnectCommands.XReport:
+                    return GenerateReport(parameters.tpi, command, CommandId.XReport);
+                case ConnectCommands.ZReport:
+                    return GenerateReport(parameters.tpi, command, CommandId.ZReport);
+                case ConnectCommands.BankingReport:
+                    return GenerateReport(parameters.tpi, command, CommandId.BankingReport);
+                default:
+                    return null;
+            }
         }
 
         /// <summary>
@@ -50,7 +75,8 @@ namespace MelroLor.PaymentSense.Helpers
             {
                 jsonrpc = Jsonrpc,
                 method = "terminalDetails",
-                id = (int)commandId
+                id = (int)commandId,
+                @params = new Parameter { tpi = terminalId, status = status }
             };
         }
 
@@ -63,7 +89,8 @@ namespace MelroLor.PaymentSense.Helpers
             {
                 jsonrpc = Jsonrpc,
                 method = requestMethod,
-                id = (int)commandId
+                id = (int)commandId,
+                @params = parameters
             };
         }
 
@@ -73,7 +100,8 @@ namespace MelroLor.PaymentSense.Helpers
             {
                 jsonrpc = Jsonrpc,
                 method = "cancelTransaction",
-                id = (int)commandId
+                id = (int)commandId,
+                @params = new Parameter { tpi = terminalId }
             };
         }
 
@@ -83,7 +111,8 @@ namespace MelroLor.PaymentSense.Helpers
             {
                 jsonrpc = Jsonrpc,
                 method = "duplicate",
-                id = (int)commandId
+                id = (int)commandId,
+                @params = new Parameter { tpi = terminalId }
             };
         }
 
@@ -97,6 +126,7 @@ namespace MelroLor.PaymentSense.Helpers
             {
                 jsonrpc = Jsonrpc,
                 id = transactionId,
+                result = new VerifySignatureResponseParameter { accepted = accepted }
             };
         }
 
@@ -109,7 +139,8 @@ namespace MelroLor.PaymentSense.Helpers
             {
                 jsonrpc = Jsonrpc,
                 method = requestMethod,
-                id = (int)commandId
+                id = (int)commandId,
+                @params = new Parameter { tpi = terminalId }
             };
         }
     }

@@ -3,6 +3,7 @@ using MelroLor.PaymentSense.Enums;
 using MelroLor.PaymentSense.ResponseMessages.PAT;
 
 using System.Collections.Generic;
+using System.Linq;
 
 namespace MelroLor.PaymentSense.Helpers
 {
@@ -15,7 +16,7 @@ namespace MelroLor.PaymentSense.Helpers
         private const string Jsonrpc = "2.0";
 
         /// <summary>
-        /// currency and tableList are taken but not put into the message, so result stays null.
+        /// The tables go out with the currency as the result; a null list sends tables null.
         /// </summary>
         public TableListResponseMessage BuildTableListResponseMessage(int id, string command, string currency, IList<string> tableList)
         {
@@ -23,6 +24,7 @@ namespace MelroLor.PaymentSense.Helpers
             {
                 jsonrpc = Jsonrpc,
                 id = id,
+                result = new TableListResponseParameter { currency = currency, tables = tableList?.ToList() },
             };
         }
 

@@ -475,7 +475,7 @@ namespace MelroLor.SharedObjects.PaymentSense
             this.BeginInvoke(new Action(() =>
             {
                 CurrentOperation.Text = e.result.cancelled == null ? "CANCELLED" : "Transaction can not be cancelled";
-                AlertMessage = CurrentOperation;
+                AlertMessage.Text = CurrentOperation.Text;
                 if (e.result.cancelled != null)
                 {
                     btnClose.Visible = true;

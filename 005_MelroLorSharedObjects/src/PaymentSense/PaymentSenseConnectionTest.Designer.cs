@@ -1,0 +1,165 @@
+namespace MelroLor.SharedObjects.PaymentSense
+{
+    partial class PaymentSenseConnectionTest
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            MelroLor.SharedObjects.Controls.ExButton.cBlendItems cBlendItems1 = new MelroLor.SharedObjects.Controls.ExButton.cBlendItems();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.label1 = new System.Windows.Forms.Label();
+            this.lblTerminalId = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.connectionIcon = new System.Windows.Forms.PictureBox();
+            this.MajorActivityStatus = new System.Windows.Forms.Label();
+            this.CurrentOperation = new System.Windows.Forms.Label();
+            this.btnClose = new EasyPosButtonLib.EasyPosButton();
+            this.panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.connectionIcon)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.BackColor = System.Drawing.Color.White;
+            this.panel1.Controls.Add(this.label1);
+            this.panel1.Controls.Add(this.lblTerminalId);
+            this.panel1.Controls.Add(this.label3);
+            this.panel1.Controls.Add(this.connectionIcon);
+            this.panel1.Controls.Add(this.MajorActivityStatus);
+            this.panel1.Controls.Add(this.CurrentOperation);
+            this.panel1.Controls.Add(this.btnClose);
+            this.panel1.Location = new System.Drawing.Point(7, 7);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(626, 366);
+            this.panel1.TabIndex = 0;
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Font = new System.Drawing.Font("Arial Narrow", 26.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label1.ForeColor = System.Drawing.Color.Black;
+            this.label1.Location = new System.Drawing.Point(20, 20);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(157, 42);
+            this.label1.TabIndex = 1;
+            this.label1.Text = "Terminal :";
+            // 
+            // lblTerminalId
+            // 
+            this.lblTerminalId.AutoSize = true;
+            this.lblTerminalId.Font = new System.Drawing.Font("Arial Narrow", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTerminalId.ForeColor = System.Drawing.Color.Blue;
+            this.lblTerminalId.Location = new System.Drawing.Point(190, 30);
+            this.lblTerminalId.Name = "lblTerminalId";
+            this.lblTerminalId.Size = new System.Drawing.Size(109, 29);
+            this.lblTerminalId.TabIndex = 2;
+            this.lblTerminalId.Text = "????????";
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Font = new System.Drawing.Font("Arial", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label3.ForeColor = System.Drawing.Color.Black;
+            this.label3.Location = new System.Drawing.Point(420, 30);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(134, 27);
+            this.label3.TabIndex = 3;
+            this.label3.Text = "Connection";
+            // 
+            // connectionIcon
+            // 
+            this.connectionIcon.Image = MelroLor.ExternalResources.BritImage.del;
+            this.connectionIcon.Location = new System.Drawing.Point(565, 22);
+            this.connectionIcon.Name = "connectionIcon";
+            this.connectionIcon.Size = new System.Drawing.Size(42, 41);
+            this.connectionIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.connectionIcon.TabIndex = 4;
+            this.connectionIcon.TabStop = false;
+            // 
+            // MajorActivityStatus
+            // 
+            this.MajorActivityStatus.Font = new System.Drawing.Font("Arial Narrow", 36F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.MajorActivityStatus.ForeColor = System.Drawing.Color.Black;
+            this.MajorActivityStatus.Location = new System.Drawing.Point(20, 100);
+            this.MajorActivityStatus.Name = "MajorActivityStatus";
+            this.MajorActivityStatus.Size = new System.Drawing.Size(586, 70);
+            this.MajorActivityStatus.TabIndex = 5;
+            this.MajorActivityStatus.Text = "Connecting...";
+            this.MajorActivityStatus.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // CurrentOperation
+            // 
+            this.CurrentOperation.Font = new System.Drawing.Font("Arial Narrow", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.CurrentOperation.ForeColor = System.Drawing.Color.Maroon;
+            this.CurrentOperation.Location = new System.Drawing.Point(20, 190);
+            this.CurrentOperation.Name = "CurrentOperation";
+            this.CurrentOperation.Size = new System.Drawing.Size(586, 80);
+            this.CurrentOperation.TabIndex = 6;
+            this.CurrentOperation.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // btnClose
+            // 
+            this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnClose.BackColor = System.Drawing.Color.Transparent;
+            this.btnClose.BorderColor = System.Drawing.Color.DarkBlue;
+            cBlendItems1.iColor = new System.Drawing.Color[] {
+        System.Drawing.Color.AliceBlue,
+        System.Drawing.Color.Red,
+        System.Drawing.Color.FromArgb(192, 64, 0)};
+            cBlendItems1.iPoint = new float[] {
+        0F,
+        0.5F,
+        1F};
+            this.btnClose.ColorFillBlend = cBlendItems1;
+            this.btnClose.Corners.All = 5;
+            this.btnClose.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnClose.Location = new System.Drawing.Point(470, 296);
+            this.btnClose.Margin = new System.Windows.Forms.Padding(0);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(135, 55);
+            this.btnClose.TabIndex = 7;
+            this.btnClose.Text = "Close";
+            this.btnClose.TextShadowShow = false;
+            this.btnClose.ClickButtonArea += new EasyPosButtonLib.EasyPosButton.ClickButtonAreaEventHandler(this.btnClose_ClickButtonArea);
+            // 
+            // PaymentSenseConnectionTest
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.DarkSlateGray;
+            this.ClientSize = new System.Drawing.Size(640, 380);
+            this.Controls.Add(this.panel1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Name = "PaymentSenseConnectionTest";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.PaymentSenseConnectionTest_FormClosing);
+            this.Load += new System.EventHandler(this.PaymentSenseConnectionTest_Load);
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.connectionIcon)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.Panel panel1;
+        internal System.Windows.Forms.Label label1;
+        internal System.Windows.Forms.Label lblTerminalId;
+        internal System.Windows.Forms.Label label3;
+        private System.Windows.Forms.PictureBox connectionIcon;
+        internal System.Windows.Forms.Label MajorActivityStatus;
+        internal System.Windows.Forms.Label CurrentOperation;
+        internal EasyPosButtonLib.EasyPosButton btnClose;
+    }
+}

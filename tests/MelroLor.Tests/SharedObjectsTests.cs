@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.CustomerManagement;
 using MelroLor.SharedObjects.Delivery;
+using MelroLor.SharedObjects.Managment;
 using MelroLor.SharedObjects.Models.Enumerations;
 using MelroLor.SharedObjects.SupplierManagement.Supplier;
 using Xunit;
@@ -94,6 +95,27 @@ namespace MelroLor.Tests
                 Ui.Click(form, "btnSave");
             }
             Assert.Equal("0100 300", DatabaseManager.ExecuteSelectStatement($"SELECT TELEPHONE FROM TBLSUPPLIERS WHERE ID = {id}").Rows[0][0]);
+        }
+    
+        [Fact]
+        public void CloudReportingSettingsAreSavedAndLoadedAgainOnTheCloudScreen()
+        {
+            System.IO.File.Delete(Application.StartupPath + "\\Config\\CloudReportingSettings.xml");
+            using (var form = new CloudAppSetup())
+            {
+                Ui.Show(form);
+                Assert.Equal(30, Ui.Find<NumericUpDown>(form, "nudCloudReportingInterval").Value);
+                Assert.Equal("Cloud Service not installed on this PC", Ui.Find<Label>(form, "lblServiceStatus").Text);
+                Ui.Find<TextBox>(form, "txtCloudReportingUrl").Text = "http://127.0.0.1:8610/ReportLink.svc/{0}";
+                Ui.Find<NumericUpDown>(form, "nudCloudReportingInterval").Value = 45;
+                Ui.AnswerDialogs(() => Ui.Click(form, "btnSave"));
+            }
+            using (var form = new CloudAppSetup())
+            {
+                Ui.Show(form);
+                Assert.Equal("http://127.0.0.1:8610/ReportLink.svc/{0}", Ui.Find<TextBox>(form, "txtCloudReportingUrl").Text);
+                Assert.Equal(45, Ui.Find<NumericUpDown>(form, "nudCloudReportingInterval").Value);
+            }
         }
     }
 }

@@ -94,9 +94,17 @@ namespace MelroLor.SharedObjects.Helpers
         /// </summary>
         public bool IsServiceInstalled(string serviceName)
         {
-            // Проверява дали услугата е инсталирана и съществува в списъка с услуги
-            var service = ServiceController.GetServices().FirstOrDefault(s => s.ServiceName == serviceName);
-            return service != null;
+            try
+            {
+                // Проверява дали услугата е инсталирана и съществува в списъка с услуги
+                var service = ServiceController.GetServices().FirstOrDefault(s => s.ServiceName == serviceName);
+                return service != null;
+            }
+            catch (Exception ex)
+            {
+                ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, System.Reflection.MethodBase.GetCurrentMethod().Name);
+            }
+            return false;
         }
 
         /// <summary>

@@ -50,7 +50,7 @@ namespace MelroLor.Forms
             this.nudButtonHeight.Location = new Point(0x101, 20);
             int[] bits = new int[4];
             bits[0] = 0x3e8;
-            this.numericUpDown2.Maximum = new decimal(bits);
+            this.nudButtonHeight.Maximum = new decimal(bits);
             this.nudButtonHeight.Name = "nudButtonHeight";
             this.nudButtonHeight.Size = new Size(0x42, 0x19);
             this.nudButtonHeight.TabIndex = 0x26;
@@ -71,7 +71,7 @@ namespace MelroLor.Forms
             this.nudButtonCorner.TabIndex = 40;
             int[] numArray3 = new int[4];
             numArray3[0] = 5;
-            this.numericUpDown4.Value = new decimal(numArray3);
+            this.nudButtonCorner.Value = new decimal(numArray3);
             this.nudButtonCorner.ValueChanged += new EventHandler(this.nudButtonCorner_ValueChanged);
             this.label114.AutoSize = true;
             this.label114.Font = new Font("Microsoft Sans Serif", 11f, FontStyle.Bold, GraphicsUnit.Point, 0);

@@ -557,6 +557,7 @@ namespace MelroLor.Forms
             listBox21.Items.Clear();
             listBox22.Items.Clear();
             buttonstyle.Clear();
+            menuordertype.Clear();
             try
             {
                 DataTable dt = new DataTable();

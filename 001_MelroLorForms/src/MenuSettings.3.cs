@@ -46,6 +46,11 @@ namespace MelroLor.Forms
             KitchenPrinter2List.Clear();
             KitchenPrinter3List.Clear();
             KitchenPrinter4List.Clear();
+            CategoryMainMenuList.Clear();
+            CatLabelPrinterList.Clear();
+            CatKitchenScreenList.Clear();
+            CatDescList.Clear();
+            CatWebList.Clear();
 
             listBox31.Items.Clear();
             listBox32.Items.Clear();

@@ -98,8 +98,8 @@ namespace MelroLor.Forms
 								 ",  BUTTONHEIGHT='" + nudMenuButtonHeight.Value + "'" +
 								 ",  BUTTONCORNER='" + nudMenuButtonCorner.Value + "'" +
 								 ",  BUTTONCOLOR1='" + ColorTranslator.ToHtml(btnMenuButtonColor1.BackColor) + "'" +
-								 ",  BUTTONCOLOR2='" + ColorTranslator.ToHtml(btnMenuButtonColor1.BackColor) + "'" +
-								 ",  BUTTONCOLOR3='" + ColorTranslator.ToHtml(btnMenuButtonColor1.BackColor) + "'" +
+								 ",  BUTTONCOLOR2='" + ColorTranslator.ToHtml(btnMenuButtonColor2.BackColor) + "'" +
+								 ",  BUTTONCOLOR3='" + ColorTranslator.ToHtml(btnMenuButtonColor3.BackColor) + "'" +
 								 ", BUTTONFONTSIZE='" + nudButtonTextSize.Value + "'" +
 								 ", REMARKS='" + txtMenuDescription.Text.Replace("'", "`") + "'" +
 								 " where MENUNUMBER=" + listBox13.Items[lastIndex];
@@ -130,10 +130,10 @@ namespace MelroLor.Forms
 						if (DatabaseManager.ConnectToDataBase())
 						{
 							var reader = new NpgsqlCommand("SELECT a.MMKITCHENPRINTER, a.MMREPORTSECTION, a.MMFOODDRINK, a.MMVATSETTINGS FROM TBLMENUTYPE AS a where a.TYPENUMBER=" + label35.Text, DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
-							string OK = null;
-							string OL = null;
-							string OM = null;
-							string ON = null;
+							string OK = "";
+							string OL = "";
+							string OM = "";
+							string ON = "";
 							while (reader.Read())
 							{
 								if (reader[0].ToString() != "")
@@ -299,9 +299,9 @@ namespace MelroLor.Forms
 			if (Op4colorDialog1.ShowDialog() == DialogResult.OK)
 			{
 				btnMenuForeColor.ForeColor = Op4colorDialog1.Color;
-				btnMenuPreview.ForeColor = btnButtonForeColor.ForeColor;
-				btnMenuPreview.ForeColor = btnButtonForeColor.ForeColor;
-				btnMenuPreview.ForeColor = btnButtonForeColor.ForeColor;
+				btnMenuPreview.ForeColor = btnMenuForeColor.ForeColor;
+				btnMenuPreview.ForeColor = btnMenuForeColor.ForeColor;
+				btnMenuPreview.ForeColor = btnMenuForeColor.ForeColor;
 				PreviewMenuButton();
 			}
 		}

@@ -867,7 +867,7 @@ namespace MelroLor.Forms
                 chkEatIn.Checked = true;
                 chkCollection.Checked = true;
 
-                btnMenuForeColor.ForeColor = Color.Lavender;
+                btnofferforecol.ForeColor = Color.Lavender;
 
                 optDiscountpercent.Checked = true;
                 txtOfferName.Text = "";

@@ -529,6 +529,18 @@ CREATE TABLE SETTINGS (
     USE_LOGO                  smallint
 );
 
+CREATE TABLE STOCK (
+    STOCK_ID          serial,
+    STOCK_NAME        text,
+    STOCK_ACTIVE      smallint,
+    REORDER_LEVEL     integer,
+    REORDER_QTY       integer,
+    SUPPLIER_CODE     text,
+    MEASURE_TYPE      text,
+    STOCK_ORDERNUMBER text,
+    STOCK_QTY         integer
+);
+
 CREATE TABLE TABLES_AREA (
     TABLES_AREA_ID  serial,
     AREA_NAME       text,
@@ -610,6 +622,13 @@ CREATE TABLE TBLMENUACTIVETOPPINGCAT (
     MATCNUMBER serial,
     MENUNUMBER integer,
     MATCITEMS  integer
+);
+
+CREATE TABLE TBLMENUSTOCK (
+    MENUSTOCKNUMBER serial,
+    MENUNUMBER      integer,
+    STOCK_ID        integer,
+    MEASURE_VALUE   numeric
 );
 
 CREATE TABLE TBLMENUTYPE (

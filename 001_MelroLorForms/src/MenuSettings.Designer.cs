@@ -1922,7 +1922,7 @@ namespace MelroLor.Forms
             this.label73.Location = new System.Drawing.Point(3, 28);
             this.label73.Name = "label73";
             this.label73.TabIndex = 118;
-            this.label73.Text = "Choose a category, an item, its size and model";
+            this.label73.Text = "Choose the item, its size and model";
             // 
             // label76
             // 

@@ -223,5 +223,147 @@ namespace MelroLor.Tests
             Assert.Equal(0m, Convert.ToDecimal(Scalar("SELECT a.PRICE FROM TBLTOPPINGPRICE AS a where a.SIZENUMBER=1 and a.TOPPINGNUMBER=2")));
             Assert.Equal(new[] { 0.3m, 0.8m }, Select("SELECT STYLEPRICE FROM TBLSTYLE ORDER BY STYLEORDER").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])));
         }
+
+        private static void Next(MenuSettings form, string button, string page)
+        {
+            Ui.Click(form, button);
+            Assert.Equal(page, Ui.Find<TabControl>(form, "tbOffers").SelectedTab.Name);
+        }
+
+        [Fact]
+        public void SpecialOfferIsDefinedWithItsItemsAndDaysChangedAndDeleted()
+        {
+            TestDatabase.Run("INSERT INTO TBLMENUTYPE (TYPENAME, TYPEORDER, MMNUMBER) VALUES ('Pizzas', 1, 1);" +
+                "INSERT INTO TBLSIZE (SIZENAME, SIZEACTIVE, SIZEORDER, SIZEDESC) VALUES ('Large', 1, 1, '12 inch');" +
+                "INSERT INTO TBLMENU (NAME, TYPENUMBER, TOPPING, MENUORDER, HIDE) VALUES ('Margherita', 1, 0, 1, 0);" +
+                "INSERT INTO TBLPRICE (STYLENUMBER, MENUNUMBER, MODELNUMBER, SIZENUMBER, PRICE) VALUES (0, 1, 1, 2, 9.5)");
+            using (MenuSettings form = Open())
+            {
+                ShowTab(form, "tabControl1", "tabPage1");
+                Next(form, "btnNewOffer", "taboffertype");
+                Ui.Find<TextBox>(form, "txtOfferName").Text = "Pizza Deal";
+                Ui.Find<NumericUpDown>(form, "nudPriceValue").Value = 12.99m;
+
+                Next(form, "btnOfferTypeNext", "tabofferoptions");
+                Ui.Find<CheckBox>(form, "chkEatIn").Checked = false;
+                Ui.Click(form, "button54");                       // not on Sundays
+                Ui.Find<CheckBox>(form, "chkActiveHours").Checked = true;
+                Ui.Find<NumericUpDown>(form, "numericUpDown2").Value = 11;
+                Ui.Find<NumericUpDown>(form, "numericUpDown9").Value = 10;
+                Ui.Click(form, "button81");                       // 10 PM
+
+                Next(form, "button20", "tabofferdetail");
+                Press(ButtonIn(form, "panel42", "Margherita"));
+                Press(ButtonIn(form, "panel44", "Large"));
+                Ui.Find<NumericUpDown>(form, "nudofferitemqty").Value = 2;
+                Ui.Click(form, "btnAddOfferItem");
+                Press(ButtonIn(form, "panel42", "Any Pizzas"));
+                Ui.Find<NumericUpDown>(form, "nudofferitemqty").Value = 1;
+                Ui.Find<CheckBox>(form, "chkORStatus").Checked = true;
+                Ui.Click(form, "btnAddOfferItem");
+
+                Next(form, "button103", "tabofferextraoptions");
+                Assert.Equal(Color.Orange, ButtonIn(form, "panel89", "MAIN MENU").BackColor);
+                Assert.Equal(Color.Orange, ButtonIn(form, "panel49", "Pizzas").BackColor);
+                Next(form, "button99", "tabofferconfirmation");
+                Assert.Equal(new[] { " Details Updated" }, Ui.AnswerDialogs(() => Ui.Click(form, "button91")));
+                Assert.Equal("tabofferlist", Ui.Find<TabControl>(form, "tbOffers").SelectedTab.Name);
+                Assert.Equal(new[] { "Pizza Deal" }, Ui.Find<ListBox>(form, "lbOffersList").Items.Cast<string>());
+
+                // The main window's offer reads (MainPage.3 LoadOfferCategories, MainPage.4 LoadTodayOffersDetail).
+                Assert.Contains("1", Scalar("SELECT a.SPOFFERITEMS FROM TBLSPOFFERACTIVEMAINMENU a WHERE a.MMNUMBER = 1").ToString());
+                DataRow offer = Select("SELECT a.SPECIALOFFERNUMBER, a.SPECIALOFFERNAME, a.SPECIALOFFERPRICE, a.SPECIALOFFERTYPE, a.SPECIALOFFERDELIVERY, a.SPECIALOFFERTAKEAWAY, a.SPECIALOFFEREATINSIDE, a.SPECIALOFFERDAYS, a.SPECIALOFFERHOURSSTATUS, a.SPECIALOFFERHOURSFRM, a.SPECIALOFFERHOURSTO, a.SPECIALOFFERDATESTATUS, a.SPECIALOFFERMENUTYPE, a.SPECIALOFFERCOLLECTION, a.SPECIALOFFERLABELPRINT FROM TBLSPECIALOFFER a order by a.SPECIALOFFERORDER").Rows.Cast<DataRow>().Single();
+                Assert.Equal("Pizza Deal", offer["SPECIALOFFERNAME"]);
+                Assert.Equal(12.99m, offer["SPECIALOFFERPRICE"]);
+                Assert.Equal(new[] { 1, 1, 1, 0, 1, 1, 0, 1, 0 }, new[] { "SPECIALOFFERTYPE", "SPECIALOFFERDELIVERY", "SPECIALOFFERTAKEAWAY", "SPECIALOFFEREATINSIDE", "SPECIALOFFERCOLLECTION", "SPECIALOFFERHOURSSTATUS", "SPECIALOFFERDATESTATUS", "SPECIALOFFERMENUTYPE", "SPECIALOFFERLABELPRINT" }.Select(c => Convert.ToInt32(offer[c])));
+                Assert.Equal("0111111", offer["SPECIALOFFERDAYS"]);
+                Assert.Equal(new TimeSpan(11, 0, 0), Convert.ToDateTime(offer["SPECIALOFFERHOURSFRM"]).TimeOfDay);
+                Assert.Equal(new TimeSpan(22, 0, 0), Convert.ToDateTime(offer["SPECIALOFFERHOURSTO"]).TimeOfDay);
+                Func<string> details = () => string.Join(" | ", Select("SELECT a.SPDTLSNUMBER, a.SPDTLSQUANTITY, a.MENUNUMBER, a.SIZENUMBER, a.MODELNUMBER, a.FREEDRESSINGNUMBER, a.ORSTATUS,  a.TYPE,a.SPDTLSLABELPRINTER FROM TBLSPOFFERDETAILS AS a where A.SPECIALOFFERNUMBER=1 order by a.SPDTLSNUMBER")
+                    .Rows.Cast<DataRow>().Select(r => string.Join(",", r.ItemArray.Skip(1))));
+                Assert.Equal("2,1,2,-1,0,0,1,0 | 1,-1,-1,-1,0,1,1,0", details());
+                // The offer screen's item read (003 Offerdetails): discount 0 % and type 0.
+                DataRow first = Select("SELECT a.DISACOUNT, a.DISACOUNTTYPE FROM TBLSPOFFERDETAILS AS a where a.SPDTLSNUMBER=1").Rows[0];
+                Assert.Equal(0m, first["DISACOUNT"]);
+                Assert.Equal(0, first["DISACOUNTTYPE"]);
+
+                // Change: the wizard opens on the stored offer; saving keeps one offer with its two items.
+                Next(form, "btnOfferChange", "taboffertype");
+                Assert.Equal("Pizza Deal", Ui.Find<TextBox>(form, "txtOfferName").Text);
+                Ui.Find<TextBox>(form, "txtOfferName").Text = "Pizza Feast";
+                Next(form, "btnOfferTypeNext", "tabofferoptions");
+                Assert.Equal(Color.Lavender, Ui.Find<Button>(form, "button54").BackColor);
+                Next(form, "button20", "tabofferdetail");
+                Assert.Equal(2, Ui.Find<DataGridView>(form, "dgvOfferItemList").Rows.Count);
+                Next(form, "button103", "tabofferextraoptions");
+                Next(form, "button99", "tabofferconfirmation");
+                Ui.AnswerDialogs(() => Ui.Click(form, "button91"));
+                Assert.Equal("Pizza Feast", Scalar("SELECT SPECIALOFFERNAME FROM TBLSPECIALOFFER"));
+                Assert.Equal("0111111", Scalar("SELECT SPECIALOFFERDAYS FROM TBLSPECIALOFFER"));
+                Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT count(*) FROM TBLSPOFFERDETAILS WHERE SPECIALOFFERNUMBER = 1")));
+
+                Ui.AnswerDialogs(() => Ui.Click(form, "btnOfferDelete"));
+                Assert.Empty(Ui.Find<ListBox>(form, "lbOffersList").Items);
+            }
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT count(*) FROM TBLSPECIALOFFER")));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT count(*) FROM TBLSPOFFERDETAILS")));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT count(*) FROM TBLSPOFFERACTIVEMAINMENU")));
+        }
+
+        [Fact]
+        public void DressingsAssignedToACategoryReachItsMenuItems()
+        {
+            TestDatabase.Run("INSERT INTO TBLTOPPING (TOPPINGNAME, TOPPINGORDER) VALUES ('Cheese', 1), ('Olives', 2);" +
+                "INSERT INTO TBLTOPPINGCAT (TOPPINGCATNAME, TOPPINGCATORDER) VALUES ('Toppings', 1);" +
+                "INSERT INTO TBLTOPPINGCATACTIVETOPPING (TOPPINGCATNUMBER, TCATITEMS) VALUES (1, '1');" +
+                "INSERT INTO TBLMENUACTIVETOPPINGCAT (MENUNUMBER, MATCITEMS) VALUES (7, 1)");
+            using (MenuSettings form = Open())
+            {
+                ShowTab(form, "tabControl1", "tabPage10");
+                Assert.Equal(Color.Orange, ButtonIn(form, "panel7", "Toppings").BackColor);
+                Press(ButtonIn(form, "panel9", "Olives"));
+                Assert.Equal(Color.Orange, ButtonIn(form, "panel9", "Olives").BackColor);
+            }
+            Assert.Equal("1AQ2", Scalar("SELECT TCATITEMS FROM TBLTOPPINGCATACTIVETOPPING WHERE TOPPINGCATNUMBER = 1"));
+            Assert.Equal("1AQ2", Scalar("SELECT MATITEMS FROM TBLMENUACTIVETOPPING WHERE MENUNUMBER = 7"));
+        }
+
+        [Fact]
+        public void OffersAreAssignedToAMainMenu()
+        {
+            TestDatabase.Run("INSERT INTO TBLSPECIALOFFER (SPECIALOFFERNAME, SPECIALOFFERORDER) VALUES ('Meal Deal', 1), ('Family Feast', 2);" +
+                "INSERT INTO TBLSPOFFERACTIVEMAINMENU (MMNUMBER, SPOFFERITEMS) VALUES (1, '1')");
+            using (MenuSettings form = Open())
+            {
+                ShowTab(form, "tabControl1", "tabPage7");
+                Assert.Equal(Color.Orange, ButtonIn(form, "panel53", "Meal Deal").BackColor);
+                Press(ButtonIn(form, "panel53", "Family Feast"));
+                Assert.Equal("1AQ2", Scalar("SELECT SPOFFERITEMS FROM TBLSPOFFERACTIVEMAINMENU WHERE MMNUMBER = 1"));
+                Press(ButtonIn(form, "panel53", "Meal Deal"));
+                Assert.Equal(Color.Lavender, ButtonIn(form, "panel53", "Meal Deal").BackColor);
+            }
+            Assert.Equal("2", Scalar("SELECT SPOFFERITEMS FROM TBLSPOFFERACTIVEMAINMENU WHERE MMNUMBER = 1"));
+        }
+
+        [Fact]
+        public void SubMenuItemIsAddedAndDeleted()
+        {
+            TestDatabase.Run("TRUNCATE TBLSUBMENU RESTART IDENTITY");
+            using (MenuSettings form = Open())
+            {
+                ShowTab(form, "tabControl1", "tabPage8");
+                Ui.Click(form, "ENCbutton12");
+                Ui.Find<TextBox>(form, "ENCtextBox1").Text = "Garlic Bread";
+                Ui.Find<NumericUpDown>(form, "ENCnumericUpDown1").Value = 2.5m;
+                Ui.Find<ComboBox>(form, "ENCcomboBox55").SelectedIndex = 1;
+                Ui.Click(form, "ENCbutton17");
+                Assert.Equal(new[] { "Garlic Bread" }, Ui.Find<ListBox>(form, "ENClistBox4").Items.Cast<string>());
+                DataRow row = Select("SELECT NAME, PRICE, SUBMENUSTATUS, MMFOODDRINK FROM TBLSUBMENU").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "Garlic Bread", 2.50m, (short)1, 1 }, row.ItemArray);
+
+                Assert.Equal(new[] { "This is a Permanent Delete, are you sure you want to delete this record ? ", " Details Updated" }, Ui.AnswerDialogs(() => Ui.Click(form, "ENCbutton14")));
+            }
+            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT count(*) FROM TBLSUBMENU")));
+        }
     }
 }

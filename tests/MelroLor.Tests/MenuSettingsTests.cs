@@ -365,5 +365,39 @@ namespace MelroLor.Tests
             }
             Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT count(*) FROM TBLSUBMENU")));
         }
+
+        [Fact]
+        public void AnEmptySizeListGetsTheNoneSizeNewItemsTake()
+        {
+            TestDatabase.Run("DELETE FROM TBLSIZE");
+            using (MenuSettings form = Open())
+            {
+                Ui.Click(form, "btnSize");
+                Assert.Equal(new[] { "None" }, Ui.Find<ListBox>(form, "lbItemList").Items.Cast<string>());
+            }
+            Assert.Equal("None", Scalar("SELECT a.SIZEDESC FROM TBLSIZE AS a where a.SIZENAME='None'"));
+        }
+
+        [Fact]
+        public void MenuItemIngredientsAreSaved()
+        {
+            TestDatabase.Run("TRUNCATE STOCK, TBLMENUSTOCK RESTART IDENTITY;" +
+                "INSERT INTO STOCK (STOCK_NAME, MEASURE_TYPE) VALUES ('Flour', 'g'), ('Mozzarella', 'g');" +
+                "INSERT INTO TBLMENUTYPE (TYPENAME, TYPEORDER, MMNUMBER) VALUES ('Pizzas', 1, 1);" +
+                "INSERT INTO TBLMENU (NAME, TYPENUMBER, TOPPING, MENUORDER, HIDE) VALUES ('Margherita', 1, 0, 1, 0)");
+            using (MenuSettings form = Open())
+            {
+                ShowTab(form, "tabControl1", "tabPage11");
+                ShowTab(form, "tabControl2", "tabPage20");
+                Ui.Find<ComboBox>(form, "comboBox2").SelectedIndex = 1;
+                Assert.Equal("g", Ui.Find<Label>(form, "label52").Text);
+                Ui.Find<NumericUpDown>(form, "numericUpDown7").Value = 125;
+                Ui.Click(form, "button71");
+                Assert.Equal(new[] { " Details Updated" }, Ui.AnswerDialogs(() => Ui.Click(form, "button73")));
+                Assert.Equal("Mozzarella", Ui.Find<DataGridView>(form, "dataGridView4")[1, 0].Value);
+            }
+            DataRow row = Select("SELECT MENUNUMBER, STOCK_ID, MEASURE_VALUE FROM TBLMENUSTOCK").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { 1, 2, 125.00m }, row.ItemArray);
+        }
     }
 }

@@ -659,6 +659,7 @@ namespace MelroLor.Offers
                             break;
                         }
                     }
+                    drsptypeadds.Close();
 
                     label1.Text = b.AccessibleDescription;
                     label2.Text = b.Text;

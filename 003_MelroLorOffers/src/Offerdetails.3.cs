@@ -196,11 +196,11 @@ namespace MelroLor.Offers
                     {
                         query2 = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + orderPadTopping;
                     }
-                    else if (dataTable2.Rows[0][2].ToString() == "-1")
+                    else if (dataTable2.Rows[0][3].ToString() == "-1")
                     {
                         query2 = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + orderPadTopping + " and a.SIZENUMBER=" + dataTable2.Rows[0][2].ToString();
                     }
-                    else if (dataTable2.Rows[0][3].ToString() == "-1")
+                    else if (dataTable2.Rows[0][2].ToString() == "-1")
                     {
                         query2 = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + orderPadTopping + " and a.MODELNUMBER=" + dataTable2.Rows[0][3].ToString();
                     }
@@ -548,7 +548,7 @@ namespace MelroLor.Offers
                                 }
                             }
                             dataReador8.Close();
-                            Modifiedname = Modifiedname.Replace("(0/0)", "");
+                            Modifiedname2 = Modifiedname2.Replace("(0/0)", "");
                             // Column 3 gets the total with extras, and column 7 gets the base
                             // price after the deal is applied.
                             this.DgvCart.Rows.Add(quantity2, DGV[0, 0].Value.ToString(), Modifiedname2, Price3, Firstmenu, label2.Text, NosOrder.ToString(), Price2, loadids2, sectionOrder, 0);

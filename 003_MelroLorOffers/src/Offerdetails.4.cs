@@ -315,8 +315,9 @@ namespace MelroLor.Offers
                         }
                     }
                     ((DbDataReader)npgsqlDataReader).Close();
-                    // Clears all 1000 button slots, so BtnArrayMenuItemName must hold at least
-                    // 1000 entries, and at most 1000 buttons fit.
+                    // A fresh array of 1000 slots: the swap categories leave one sized to their
+                    // last category. At most 1000 buttons fit.
+                    this.BtnArrayMenuItemName = new EasyPosButton[1000];
                     for (int i = 0; i < 1000; i++)
                     {
                         this.BtnArrayMenuItemName[i] = null;

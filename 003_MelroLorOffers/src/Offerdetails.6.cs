@@ -325,8 +325,12 @@ namespace MelroLor.Offers
                         for (int i = 0; i < strtoppingid.Count; i++)
                         {
                             {
-                                Npgsql.NpgsqlDataReader rs = new Npgsql.NpgsqlCommand("SELECT a.SPDTLSQUANTITY, a.MENUNUMBER, a.TYPE,a.SIZENUMBER,a.FREEDRESSINGNUMBER FROM TBLSPOFFERDETAILS AS a where  a.SPDTLSNUMBER=" + Convert.ToInt64(strtoppingid[i]), DatabaseManager.fbcon)
-                                .ExecuteReader();
+                                // The detail rows are read into memory first: the size and name lookups
+                                // below run on the same connection, which takes one open reader at a time.
+                                System.Data.DataTable details = new System.Data.DataTable();
+                                details.Load(new Npgsql.NpgsqlCommand("SELECT a.SPDTLSQUANTITY, a.MENUNUMBER, a.TYPE,a.SIZENUMBER,a.FREEDRESSINGNUMBER FROM TBLSPOFFERDETAILS AS a where  a.SPDTLSNUMBER=" + Convert.ToInt64(strtoppingid[i]), DatabaseManager.fbcon)
+                                .ExecuteReader());
+                                System.Data.DataTableReader rs = details.CreateDataReader();
                                 while (rs.Read())
                                 {
                                     // A row with an empty menu number is ignored. A menu number of

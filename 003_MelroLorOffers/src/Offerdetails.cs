@@ -65,13 +65,13 @@ namespace MelroLor.Offers
                         "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=@menunumber";
                     else
                         sql =
-                            "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=@menunumber and a.SIZENUMBER=@sizenumber";
+                            "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=@menunumber and a.MODELNUMBER=@modelnumber";
                 }
                 else
                 {
                     if (dt.Rows[0][3].ToString() == "-1")
                         sql =
-                        "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=@menunumber and a.MODELNUMBER=@modelnumber";
+                        "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=@menunumber and a.SIZENUMBER=@sizenumber";
                     else
                         sql =
                             "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=@menunumber and a.SIZENUMBER=@sizenumber and a.MODELNUMBER=@modelnumber";

@@ -141,8 +141,8 @@ namespace MelroLor.Forms
                             bUsePostCodefordistanceCalcualation = true;
                             if (Settings.CalculateDirectDistance)
                             {
-                                CalculateDirectDistance(Convert.ToDouble(Settings.Company_Gre), Convert.ToDouble(Settings.Company_Grn),
-                                    Convert.ToDouble(LNG), Convert.ToDouble(LAT));
+                                CalculateDirectDistance(Convert.ToDouble(Settings.Company_Grn), Convert.ToDouble(Settings.Company_Gre),
+                                    Convert.ToDouble(LAT), Convert.ToDouble(LNG));
                             }
                             else
                             {
@@ -340,7 +340,7 @@ namespace MelroLor.Forms
                     bUsePostCodefordistanceCalcualation = true;
                     if (Settings.CalculateDirectDistance)
                     {
-                        CalculateDirectDistance(Convert.ToDouble(Settings.Company_Gre), Convert.ToDouble(Settings.Company_Grn), Convert.ToDouble(postalCoderesult.Lat), Convert.ToDouble(postalCoderesult.Lon));
+                        CalculateDirectDistance(Convert.ToDouble(Settings.Company_Grn), Convert.ToDouble(Settings.Company_Gre), Convert.ToDouble(postalCoderesult.Lat), Convert.ToDouble(postalCoderesult.Lon));
                     }
                     else
                     {
@@ -615,18 +615,18 @@ namespace MelroLor.Forms
                 {
                     checkBoxHoax.Checked = true;
                     buttonHOAX.Text = "UnHOAX";
-                    MainTabCustomers.TabPages["CustomerDetails"].BackColor = Color.IndianRed;
-                    MainTabCustomers.TabPages["History"].BackColor = Color.IndianRed;
-                    MainTabCustomers.TabPages["Options"].BackColor = Color.IndianRed;
+                    MainTabCustomers.TabPages["CustomerInfo"].BackColor = Color.IndianRed;
+                    MainTabCustomers.TabPages["CustomerHistory"].BackColor = Color.IndianRed;
+                    MainTabCustomers.TabPages["CustomerOptions"].BackColor = Color.IndianRed;
 
                 }
                 else
                 {
                     checkBoxHoax.Checked = false;
                     buttonHOAX.Text = "HOAX";
-                    MainTabCustomers.TabPages["CustomerDetails"].BackColor = Color.White;
-                    MainTabCustomers.TabPages["History"].BackColor = Color.White;
-                    MainTabCustomers.TabPages["Options"].BackColor = Color.White;
+                    MainTabCustomers.TabPages["CustomerInfo"].BackColor = Color.White;
+                    MainTabCustomers.TabPages["CustomerHistory"].BackColor = Color.White;
+                    MainTabCustomers.TabPages["CustomerOptions"].BackColor = Color.White;
 
                 }
 

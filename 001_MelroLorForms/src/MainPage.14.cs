@@ -23,7 +23,7 @@ namespace MelroLor.Forms
             {
                 this.CloseQuickFind();
 
-                UpdateCustomerDisplay("TOTAL = " + totalprice.ToString("0.00"), 1);
+                UpdateCustomerDisplay("TOTAL = " + totalprice.ToString("0.00"), 1, "", 2);
 
                 Checkout checkOutForm = new Checkout();
 

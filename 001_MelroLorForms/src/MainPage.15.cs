@@ -26,7 +26,7 @@ namespace MelroLor.Forms
         {
             try
             {
-
+                Process.Start("https://www.bing.com/maps?q=" + Uri.EscapeDataString(txtHouseNo.Text + " " + txtStreet.Text + " " + txtCity.Text + " " + txtPostCode.Text));
             }
             catch (Exception ex)
             {
@@ -49,7 +49,7 @@ namespace MelroLor.Forms
         {
             try
             {
-               
+                Process.Start("https://www.google.com/maps/search/?api=1&query=" + Uri.EscapeDataString(txtHouseNo.Text + " " + txtStreet.Text + " " + txtCity.Text + " " + txtPostCode.Text));
             }
             catch (Exception ex)
             {

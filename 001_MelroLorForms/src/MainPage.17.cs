@@ -805,6 +805,7 @@ namespace MelroLor.Forms
             {
                 FrenchizeSettingsProvider.LoadFrenchizeSettings();
                 frenchizeEngine = new FrenchizeEngine();
+                frenchizeEngine.NewOrderArrived += OnNewOrderArrived;
                 frenchizeEngine.StartFrenchizeEngine();
             }
             catch (Exception E1)
@@ -819,6 +820,7 @@ namespace MelroLor.Forms
             {
                 if (frenchizeEngine != null)
                 {
+                    frenchizeEngine.NewOrderArrived -= OnNewOrderArrived;
                     frenchizeEngine.StopFrenchizeEngine();
                 }
             }

@@ -134,6 +134,10 @@ namespace MelroLor.Forms
                         //Load Workstation Information
                         SplashScreen.SetStatus("Loading Workstation Information");
                         LoadWorkstationInfo();
+                        if (Settings.UsePatMode)
+                        {
+                            StartPatService();
+                        }
                         LoadWebPartnerInfo();
 
                         Thread.Sleep(300);
@@ -168,6 +172,10 @@ namespace MelroLor.Forms
 
                         //Load Employees Information
                         LoadEmployeeInfo();
+
+                        //Start the online order links
+                        LoadWebSettings();
+                        bgInternetMonitor.RunWorkerAsync();
                     }
                 }
             }
@@ -338,6 +346,7 @@ namespace MelroLor.Forms
 
         private void ManageWebOrders()
         {
+            DisplayOrderDetail("ALL");
         }
 
         private void DisplayOrderDetail(string orderType)

@@ -153,6 +153,10 @@ namespace MelroLor.Forms
                         Settings.Company_Grn = sqlCmdStatus["SOURCEGRN"].ToString();
                         Settings.DistanceMatrixApi = sqlCmdStatus["DISTANCE_MATRIX_API"].ToString();
                         Settings.LogoPath = sqlCmdStatus["LOGO_PATH"].ToString();
+                        if (!DBNull.Value.Equals(sqlCmdStatus["POSTCODE_API_URL"]))
+                        {
+                            Settings.PostCodeApiUrl = sqlCmdStatus["POSTCODE_API_URL"].ToString();
+                        }
                         labelCustom1.Text = sqlCmdStatus["CUSTOM1"].ToString();
                         label1Custom2.Text = sqlCmdStatus["CUSTOM2"].ToString();
                         labelCustom3.Text = sqlCmdStatus["CUSTOM3"].ToString();

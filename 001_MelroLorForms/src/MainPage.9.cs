@@ -204,6 +204,11 @@ namespace MelroLor.Forms
                             // NULL and false both give false. Convert is only reached when the
                             // column is not NULL.
                             Settings.NetworkCallerId = (DBNull.Value.Equals(m_rd["USE_NETWORK_CALLER_ID"]) == false && Convert.ToBoolean(m_rd["USE_NETWORK_CALLER_ID"]) == true ? true : false);
+                            // The other tills' caller ids arrive on this till's port.
+                            if (Settings.NetworkCallerId && TCPServices.StartTCPService())
+                            {
+                                TCPServices.mi_Transfer.ev_SlaveCall += OnSlaveCall;
+                            }
                             Settings.CallerIdPort = Convert.ToInt32(CallerID_COM_PORT);
                             Settings.CallerIdLineNo = Phone_Line;
                             // A NULL prefix is stored as -1, which sets it apart from any stored
@@ -235,8 +240,8 @@ namespace MelroLor.Forms
                             // The NULL check comes first so that Convert.ToBoolean is never given
                             // DBNull.
                             Settings.DisplayToPRow = !DBNull.Value.Equals(m_rd["DISPLAY_TOP_ROW"]) && Convert.ToBoolean(m_rd["DISPLAY_TOP_ROW"]);
-                            Settings.DisplayCartColumn = !DBNull.Value.Equals(m_rd["DISPLAY_ADVERT_COLUMN"]) && Convert.ToBoolean(m_rd["DISPLAY_ADVERT_COLUMN"]);
-                            Settings.DisplayAdvertColumn = !DBNull.Value.Equals(m_rd["DISPLAY_CART_COLUMN"]) && Convert.ToBoolean(m_rd["DISPLAY_CART_COLUMN"]);
+                            Settings.DisplayCartColumn = !DBNull.Value.Equals(m_rd["DISPLAY_CART_COLUMN"]) && Convert.ToBoolean(m_rd["DISPLAY_CART_COLUMN"]);
+                            Settings.DisplayAdvertColumn = !DBNull.Value.Equals(m_rd["DISPLAY_ADVERT_COLUMN"]) && Convert.ToBoolean(m_rd["DISPLAY_ADVERT_COLUMN"]);
 
                             // A NULL interval defaults to 5. Any stored value, including zero, is
                             // used as it is.

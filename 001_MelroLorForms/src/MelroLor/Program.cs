@@ -30,6 +30,10 @@ namespace MelroLor
         {
             try
             {
+                // Before any window (the restore dialog, the "already open" question) is made.
+                Application.EnableVisualStyles();
+                Application.SetCompatibleTextRenderingDefault(false);
+
                 // A single .bdb argument opens the restore dialog first. After that dialog closes,
                 // start-up carries on through the checks below.
                 if (args.Length == 1 && args[0].ToLower().EndsWith(".bdb"))
@@ -46,14 +50,11 @@ namespace MelroLor
                     AppDomain.CurrentDomain.UnhandledException += CurrentDomain_UnhandledException;
                     Application.ThreadException += Application_ThreadException;
                     LicenseHelper.StimulsoftRegister();
-                    Application.EnableVisualStyles();
-                    Application.SetCompatibleTextRenderingDefault(false);
 
                     var report = new StiReport();
                     report.Load(args[0]);
                     report.Design();
 
-                    mutex.ReleaseMutex();
                     Environment.Exit(0);
                 }
                 else
@@ -68,8 +69,6 @@ namespace MelroLor
                             AppDomain.CurrentDomain.UnhandledException += CurrentDomain_UnhandledException;
                             Application.ThreadException += Application_ThreadException;
                             LicenseHelper.StimulsoftRegister();
-                            Application.EnableVisualStyles();
-                            Application.SetCompatibleTextRenderingDefault(false);
                             RunInReleaseMode();
                         }
                         finally
@@ -102,8 +101,6 @@ namespace MelroLor
                         AppDomain.CurrentDomain.UnhandledException += CurrentDomain_UnhandledException;
                         Application.ThreadException += Application_ThreadException;
                         LicenseHelper.StimulsoftRegister();
-                        Application.EnableVisualStyles();
-                        Application.SetCompatibleTextRenderingDefault(false);
                         RunInReleaseMode();
                     }
                 }

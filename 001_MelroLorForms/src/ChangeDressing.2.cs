@@ -190,20 +190,7 @@ namespace MelroLor.Forms
                 var something = (EasyPosButton)sender;
                 SelectedSizeNo = Convert.ToInt32(something.AccessibleDescription);
                 label4.Text = something.Text.ToString();
-
-                foreach (var item in pnlSize.Controls)
-                {
-                    var t1 = (Control)item;
-                    // Buttons are matched by Name, which is unique within one load because it
-                    // carries the row index.
-                    if (t1.Name == something.Name.ToString())
-                    {
-                        ((EasyPosButton)t1).Image = BritImage.tick4small;
-                        ((EasyPosButton)t1).ImageAlign = ContentAlignment.TopLeft;
-                    }
-                    else
-                        ((EasyPosButton)t1).Image = null;
-                }
+                Offers.Dressing.TickOnly(pnlSize, something);
 
 
                 // Runs after SelectedSizeNo is set, so the price uses the new size.
@@ -361,19 +348,7 @@ namespace MelroLor.Forms
                 var something = (EasyPosButton)sender;
                 SelectedModelNo = Convert.ToInt32(something.AccessibleDescription);
                 label5.Text = something.Text.ToString();
-                foreach (var item in pnlModel.Controls)
-                {
-                    var t1 = (Control)item;
-                    if (t1.Name == something.Name.ToString())
-                    {
-                        ((EasyPosButton)t1).Image = BritImage.tick4small;
-                        ((EasyPosButton)t1).ImageAlign = ContentAlignment.TopLeft;
-                    }
-
-                    else
-                        ((EasyPosButton)t1).Image = null;
-
-                }
+                Offers.Dressing.TickOnly(pnlModel, something);
 
 
 

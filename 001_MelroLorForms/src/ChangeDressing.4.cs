@@ -740,13 +740,11 @@ namespace MelroLor.Forms
                         this.order = "HH" + this.order;
                     }
                     // This runs after halving, so with both boxes checked the code starts "FHH".
-                    // Only the delivery price is set to zero; takeaway and eat-in keep their
-                    // values.
                     if (this.checkBox1.Checked)
                     {
                         this.order = "F" + this.order;
                         this.orderdesc = "Free " + this.orderdesc;
-                        str22 = "0.00";
+                        str22 = str23 = str24 = "0.00";
                     }
                     // The special-instruction charge is added after halving and after the free
                     // option, so it is never halved or waived. A free item with a 0.50 charge
@@ -809,11 +807,7 @@ namespace MelroLor.Forms
                 // The tick image holds the state, since button6_Click reads btnYes.Image to choose
                 // add or remove. Ticking one button clears the other, and clicking the already
                 // ticked one changes nothing.
-                if (this.btnYes.Image != null)
-                    return;
-                this.btnYes.Image = (Image)BritImage.tick5small;
-                this.btnYes.ImageAlign = ContentAlignment.TopLeft;
-                this.btnNo.Image = (Image)null;
+                Offers.Dressing.TickOneOfPair(this.btnYes, this.btnNo);
             }
             catch (Exception ex)
             {
@@ -825,11 +819,7 @@ namespace MelroLor.Forms
         {
             try
             {
-                if (this.btnNo.Image != null)
-                    return;
-                this.btnNo.Image = (Image)BritImage.tick5small;
-                this.btnNo.ImageAlign = ContentAlignment.TopLeft;
-                this.btnYes.Image = (Image)null;
+                Offers.Dressing.TickOneOfPair(this.btnNo, this.btnYes);
             }
             catch (Exception ex)
             {

@@ -203,14 +203,5 @@ namespace MelroLor.Forms
             // Hiding rather than closing leaves the instance undisposed for the caller to reuse.
             this.Hide();
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

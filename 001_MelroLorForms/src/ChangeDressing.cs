@@ -256,21 +256,7 @@ namespace MelroLor.Forms
                     // the pressed button, clearing it from every other button in the panel.
                     buttonindex = num;
                     easyPosButton.BackgroundImageLayout = ImageLayout.Stretch;
-                    foreach (Control control in pnlAvailableDressing.Controls)
-                    {
-                        // Names are "Panel1button" plus the row index, so they are unique within
-                        // the panel. Every control added there is an EasyPosButton, which the
-                        // casts rely on.
-                        if (control.Name == easyPosButton.Name.ToString())
-                        {
-                            ((EasyPosButton)(object)control).Image = BritImage.tick4small;
-                            ((EasyPosButton)(object)control).ImageAlign = ContentAlignment.TopLeft;
-                        }
-                        else
-                        {
-                            ((EasyPosButton)(object)control).Image = null;
-                        }
-                    }
+                    Offers.Dressing.TickOnly(pnlAvailableDressing, easyPosButton);
                 }
 
 

@@ -194,7 +194,7 @@ UPDATE SETTINGS SET YES_PREFIX = 'Add', NO_PREFIX = 'No', DRESSINGMETHODTYPE = 0
         }
 
         /// <summary>Taps the button showing this text in the named panel (or a panel inside it).</summary>
-        private static void Tap(Form form, string panel, string text)
+        internal static void Tap(Form form, string panel, string text)
         {
             var buttons = new List<EasyPosButton>();
             var pending = new Stack<Control>(new[] { Ui.Find<Control>(form, panel) });
@@ -214,7 +214,7 @@ UPDATE SETTINGS SET YES_PREFIX = 'Add', NO_PREFIX = 'No', DRESSINGMETHODTYPE = 0
         /// Shows the form as the till does (ShowDialog) and runs the steps in turn, each on the next modal
         /// form that opens: the first on this form, the second on the dialog the first step opens, and so on.
         /// </summary>
-        private static DialogResult ShowDialog(Form form, params Action<Form>[] steps)
+        internal static DialogResult ShowDialog(Form form, params Action<Form>[] steps)
         {
             var failures = new List<Exception>();
             var watchers = new List<Timer>();

@@ -515,7 +515,7 @@ namespace MelroLor.Forms
             {
                 // The compiled report is cached as a dll. The first run compiles it from the .mrt
                 // file, and later runs load the cached assembly.
-                string compiledReportPath = Settings.GetReportFilePath(Settings.LabelPrinter1Size + ".dll", true, false);
+                string compiledReportPath = Settings.GetReportFilePath((printerNo == 1 ? Settings.LabelPrinter1Size : Settings.LabelPrinter2Size) + ".dll", true, false);
 
                 StiReport stiReport;
                 if (!System.IO.File.Exists(compiledReportPath))

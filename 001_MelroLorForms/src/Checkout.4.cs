@@ -1,6 +1,7 @@
 using MelroLor.ExternalResources;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Controls;
+using static MelroLor.SharedObjects.Controls.KeyPad;
 using ExButton = MelroLor.SharedObjects.Controls.ExButton;
 using EasyPosButtonLib;
 using Npgsql;
@@ -38,10 +39,12 @@ namespace MelroLor.Forms
                         {
                             rptuiPath = Settings.Delivery_Receipt_Path;
                             copies = Settings.DeliveryCopies;
-                            // The grouped and ungrouped layouts compile to separate DLLs, so
-                            // switching GroupReceiptItems never loads a stale compiled layout.
+                            // The grouped and ungrouped layouts have their own templates and
+                            // compile to separate DLLs, so switching GroupReceiptItems never
+                            // loads a stale compiled layout.
                             if (Settings.GroupReceiptItems)
                             {
+                                rptuiPath = Settings.Delivery_Receipt_Path_Grouped;
                                 rptassemble = Settings.GetReportFilePath("DeliveryRecieptReportGrouped.dll");
                             }
                             else
@@ -57,6 +60,7 @@ namespace MelroLor.Forms
                             copies = Settings.CollectionCopies;
                             if (Settings.GroupReceiptItems)
                             {
+                                rptuiPath = Settings.Collection_Receipt_Path_Grouped;
                                 rptassemble = Settings.GetReportFilePath("CollectionRecieptReportGrouped.dll");
                             }
                             else
@@ -78,6 +82,7 @@ namespace MelroLor.Forms
                             copies = Settings.TakeawayCopies;
                             if (Settings.GroupReceiptItems)
                             {
+                                rptuiPath = Settings.Takeaway_Receipt_Path_Grouped;
                                 rptassemble = Settings.GetReportFilePath("TakeawayRecieptReportGrouped.dll");
                             }
                             else
@@ -93,6 +98,7 @@ namespace MelroLor.Forms
                             copies = Settings.EatInCopies;
                             if (Settings.GroupReceiptItems)
                             {
+                                rptuiPath = Settings.EatIn_Receipt_Path_Grouped;
                                 rptassemble = Settings.GetReportFilePath("EatInRecieptReportGrouped.dll");
                             }
                             else

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -10,13 +11,115 @@ using MelroLor.SharedObjects.Permission;
 using Npgsql;
 using NpgsqlTypes;
 using QRCoder;
+using RestSharp;
 using Settings = MelroLor.SharedObjects.Settings;
 
 namespace MelroLor.Forms
 {
     public partial class Checkout : Form
     {
+        #region Declarations
+
+        /// <summary>
+        /// The order being checked out. A field, not a property, so the caller fills it member by
+        /// member (checkOutForm.OrderInfo.Order_Type = ...) before ShowDialog.
+        /// </summary>
+        public Order OrderInfo;
+
+        /// <summary>
+        /// The line the caller fills for each basket row before adding it to OrderInfo.orddet.
+        /// </summary>
+        public OrderDetail OrderItem;
+
+        private RestClient _client;
+        private FrmWaiting _frmWaiting;
+        private short _paymentStatus;
+        private SaleResult _saleRequest;
+        private bool _shouldKitchenPrinter1, _shouldKitchenPrinter2, _shouldKitchenPrinter3, _shouldKitchenPrinter4;
+        private string _ordertype, _typeidName, _typeidnumber;
+        private List<string> _typeidlist1 = new List<string>(), _pcharge = new List<string>(), PTYPE = new List<string>();
+        /// <summary>
+        /// The amount received as typed, before it is parsed into OrderInfo.AmountReceived.
+        /// </summary>
+        private string AmountReceived = "";
+        private double newDiscountValue;
+        /// <summary>
+        /// The split bill PrintSplitOrder prints.
+        /// </summary>
+        private DataSet splitds;
+
+        #endregion
+
+        public Checkout()
+        {
+            InitializeComponent();
+            OrderInfo.orddet = new List<OrderDetail>();
+        }
+
+        #region Action Buttons
+
+        private void btnPayPrint_ClickButtonArea(object Sender, MouseEventArgs e)
+        {
+            PayAndPrint(true, true);
+        }
+
+        private void btnPay_ClickButtonArea(object Sender, MouseEventArgs e)
+        {
+            PayNoPrint();
+        }
+
+        private void btnPlaceOrderPrint_ClickButtonArea(object Sender, MouseEventArgs e)
+        {
+            PayAndPrint(false, false);
+        }
+
+        private void btnPlaceOrder_ClickButtonArea(object Sender, MouseEventArgs e)
+        {
+            SaveNoPrint();
+        }
+
+        /// <summary>
+        /// Repaints the amount due and the change at once, so they follow each key press.
+        /// </summary>
+        private void UpdateCheckOutFigures()
+        {
+            lblAmountDue.Refresh();
+            lblChangeGiven.Refresh();
+        }
+
+        #endregion
+
         #region Save Order
+
+        /// <summary>
+        /// Saves the order the way this checkout was opened for: a part payment of a split bill,
+        /// the payment or edit of the order in Settings.Order2Edit, or a new order. Links the
+        /// customer to the payment method's partner once saved.
+        /// </summary>
+        bool SaveOrder(bool isUserPaying)
+        {
+            bool saved;
+            if (Settings.Order4SplitPayment)
+            {
+                saved = SaveSplitOrder();
+            }
+            else if (Settings.Order2Edit > 0)
+            {
+                OrderInfo.order_header_id = Settings.Order2Edit;
+                saved = EditOrder();
+            }
+            else
+            {
+                saved = SaveNewOrder(isUserPaying);
+            }
+
+            if (saved && OrderInfo.Partner_Id > 0)
+            {
+                UpdateCustomerPartnerInfo();
+            }
+            return saved;
+        }
+
         /// <summary>
         /// Doubles single quotes so text can sit inside a quoted SQL literal. Null becomes an empty
         /// string, so callers may pass unset order fields.

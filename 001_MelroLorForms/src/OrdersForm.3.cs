@@ -84,13 +84,13 @@ namespace MelroLor.Forms
         {
             try
             {
-                var dllPath = Settings.GetReportFilePath(Settings.LabelPrinter1Size + ".dll", true, false);
+                var dllPath = Settings.GetReportFilePath((printerNo == 1 ? Settings.LabelPrinter1Size : Settings.LabelPrinter2Size) + ".dll", true, false);
                 Stimulsoft.Report.StiReport stiReport;
 
-                // The compiled label report is cached as a DLL named only by LabelPrinter1Size.
+                // The compiled label report is cached as a DLL named by the printer's label size.
                 // Once that file exists, the template at printerDocPath is not read and the
                 // connection string is not reapplied. Template edits therefore take effect only
-                // after the DLL is deleted, and every printerNo uses the same DLL.
+                // after the DLL is deleted.
                 if (!File.Exists(dllPath))
                 {
                     stiReport = new Stimulsoft.Report.StiReport();
@@ -122,6 +122,11 @@ namespace MelroLor.Forms
                 {
                     printerSettings.PrinterName = printerName;
                 }
+                // The selected order's lines, read afresh for each print.
+                NpgsqlCommand detailCommand = new NpgsqlCommand("SELECT ORDDETAILSDESCRIPTION, ORDDETAILSPRICE, LABEL_PRINTER_NO FROM TBLORDERDETAILS WHERE ORDER_HEADER_ID = @OrderId", DatabaseManager.fbcon);
+                detailCommand.Parameters.AddWithValue("@OrderId", Convert.ToInt32(ds.Tables[0].Rows[DGVOrderList.SelectedRows[0].Index]["ORDER_ID"]));
+                dsOrderDetail.Clear();
+                new NpgsqlDataAdapter(detailCommand).Fill(dsOrderDetail);
                 // One label is rendered and printed for each order detail row routed to printerNo.
                 // A line with LABEL_PRINTER_NO 2 prints only when this is called with printerNo 2.
                 // A DBNull printer number cannot convert to Int16, and the exception ends the
@@ -297,6 +302,7 @@ namespace MelroLor.Forms
                         switch (OrderStatus)
                         {
 
+                            case OrderStatus.All:
                             case OrderStatus.OverAllOrders:
 
                                 pgCmd.CommandText = @"
@@ -329,6 +335,7 @@ namespace MelroLor.Forms
 
                                 break;
 
+                            case OrderStatus.Paid:
                             case OrderStatus.OverAllPaidOrders:
                             case OrderStatus.OverPaidOrders:
 
@@ -361,6 +368,7 @@ namespace MelroLor.Forms
 
                                 break;
 
+                            case OrderStatus.Unpaid:
                             case OrderStatus.OverNotPaidOrders:
                             case OrderStatus.OverAllNotPaidOrders:
 
@@ -397,6 +405,7 @@ namespace MelroLor.Forms
                     {
                         switch (OrderStatus)
                         {
+                            case OrderStatus.All:
                             case OrderStatus.OverAllOrders:
                                 pgCmd.CommandText = @"
 SELECT oh.ORDER_ID, oh.ORDER_DATE, oh.CUSTOMER_ID, oh.driver_id, 
@@ -426,6 +435,7 @@ ORDER BY oh.ORDER_DATE";
                                 pgCmd.Parameters.Add("@FINISH_DATE", NpgsqlTypes.NpgsqlDbType.Timestamp).Value = EDate;
                                 pgCmd.Parameters.Add("@ORDERTYPE", NpgsqlTypes.NpgsqlDbType.Text).Value = OrderType;
                                 break;
+                            case OrderStatus.Paid:
                             case OrderStatus.OverAllPaidOrders:
                                 pgCmd.CommandText = @"
 SELECT oh.ORDER_ID, oh.ORDER_DATE, oh.CUSTOMER_ID, oh.driver_id, 
@@ -456,6 +466,7 @@ ORDER BY oh.ORDER_DATE";
                                 pgCmd.Parameters.Add("@FINISH_DATE", NpgsqlTypes.NpgsqlDbType.Timestamp).Value = EDate;
                                 pgCmd.Parameters.Add("@ORDERTYPE", NpgsqlTypes.NpgsqlDbType.Text).Value = OrderType;
                                 break;
+                            case OrderStatus.Unpaid:
                             case OrderStatus.OverAllNotPaidOrders:
                                 pgCmd.CommandText = @"
 SELECT oh.ORDER_ID, oh.ORDER_DATE, oh.CUSTOMER_ID, oh.driver_id, 
@@ -535,8 +546,10 @@ ORDER BY oh.ORDER_DATE";
                     // Each data row is preceded by a blank line.
                     SW.WriteLine("");
                     // A DataRow field is never null, so the null checks always take the ToString
-                    // branch, and DBNull values come out as empty cells.
-                    strHeaderLine = (R["ORDER_NO"] != null ? R["ORDER_NO"].ToString() : null) + "\t" + (R["ORDER_TYPE"] != null ? R["ORDER_TYPE"].ToString() : null) + "\t" + (R["ORDER_Date"] != null ? R["ORDER_Date"].ToString() : null) + "\t" + (R["Telephone_No"] != null ? R["Telephone_No"].ToString() : null) + "\t" + (R["FULL_ADDRESS"] != null ? R["FULL_ADDRESS"].ToString() : null) + "\t" + (R["Total"] != null ? R["Total"].ToString() : null) + "\t" + (R["Post_Code"] != null ? R["Post_Code"].ToString() : null) + "\t" + (R["PAID"] != null ? R["PAID"].ToString() : null) + "\t" + (R["USER_NAME"] != null ? R["USER_NAME"].ToString() : null);
+                    // branch, and DBNull values come out as empty cells. The operator is the
+                    // query's second EMPLOYEE_NAME (the user's, after the driver's), which the
+                    // adapter names EMPLOYEE_NAME1.
+                    strHeaderLine = (R["ORDER_NO"] != null ? R["ORDER_NO"].ToString() : null) + "\t" + (R["ORDER_TYPE"] != null ? R["ORDER_TYPE"].ToString() : null) + "\t" + (R["ORDER_Date"] != null ? R["ORDER_Date"].ToString() : null) + "\t" + (R["cust_telephone"] != null ? R["cust_telephone"].ToString() : null) + "\t" + (R["FULL_ADDRESS"] != null ? R["FULL_ADDRESS"].ToString() : null) + "\t" + (R["Total"] != null ? R["Total"].ToString() : null) + "\t" + (R["Post_Code"] != null ? R["Post_Code"].ToString() : null) + "\t" + (R["PAID"] != null ? R["PAID"].ToString() : null) + "\t" + (R["EMPLOYEE_NAME1"] != null ? R["EMPLOYEE_NAME1"].ToString() : null);
                     SW.WriteLine(strHeaderLine);
 
                     sheetNumber += 1;

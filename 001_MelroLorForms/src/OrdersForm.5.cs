@@ -270,6 +270,7 @@ namespace MelroLor.Forms
                     // ignore webOrderId.
                     if (webOrderId > 0)
                     {
+                        urlToFile = Settings.WebCollection_Receipt_Path;
                         if (Settings.GroupReceiptItems)
                         {
                             reportFile = Settings.GetReportFilePath("WebCollectionRecieptReportGrouped.dll", true, true);
@@ -281,6 +282,7 @@ namespace MelroLor.Forms
                     }
                     else if (Settings.GroupReceiptItems)
                     {
+                        urlToFile = Settings.Collection_Receipt_Path_Grouped;
                         reportFile = Settings.GetReportFilePath("CollectionRecieptReportGrouped.dll", true, false);
                     }
                     else
@@ -293,6 +295,7 @@ namespace MelroLor.Forms
                     urlToFile = Settings.Delivery_Receipt_Path;
                     if (webOrderId > 0)
                     {
+                        urlToFile = Settings.WebDelivery_Receipt_Path;
                         if (Settings.GroupReceiptItems)
                         {
                             reportFile = Settings.GetReportFilePath("WebDeliveryRecieptReportGrouped.dll", true, true);
@@ -304,6 +307,7 @@ namespace MelroLor.Forms
                     }
                     else if (Settings.GroupReceiptItems)
                     {
+                        urlToFile = Settings.Delivery_Receipt_Path_Grouped;
                         reportFile = Settings.GetReportFilePath("DeliveryRecieptReportGrouped.dll", true, false);
                     }
                     else
@@ -316,6 +320,7 @@ namespace MelroLor.Forms
                     urlToFile = Settings.Takeaway_Receipt_Path;
                     if (Settings.GroupReceiptItems)
                     {
+                        urlToFile = Settings.Takeaway_Receipt_Path_Grouped;
                         reportFile = Settings.GetReportFilePath("TakeawayRecieptReportGrouped.dll", true, false);
                     }
                     else
@@ -328,6 +333,7 @@ namespace MelroLor.Forms
                     urlToFile = Settings.EatIn_Receipt_Path;
                     if (Settings.GroupReceiptItems)
                     {
+                        urlToFile = Settings.EatIn_Receipt_Path_Grouped;
                         reportFile = Settings.GetReportFilePath("EatInRecieptReportGrouped.dll", true, false);
                     }
                     else

@@ -15,6 +15,7 @@ using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Extensions;
 using System.Linq;
 using MelroLor.SharedObjects.Enums;
+using Permission = MelroLor.SharedObjects.Permission;
 using RestSharp;
 
 namespace MelroLor.Forms

@@ -169,7 +169,7 @@ namespace MelroLor.Forms
 
                     NpgsqlCommand customerCommand = DatabaseManager.fbcon.CreateCommand();
                     customerCommand.CommandText = "\r\nSELECT ADDRESS, ATOZ_CODE, COMMENTS, POST_CODE,\r\n       TELEPHONE_NO, MEMBER, FIRST_NAME, SURNAME,\r\n       TITLE, DATE_JOINED, CUSTOMER_NAME, CITY,\r\n       POST_CODE_DISTRICT, POST_CODE_SECTOR, POST_CODE_SUB_SECTOR,\r\n       DISTANCE, DELIVERY_CHARGE, telephone_no2,\r\n       telephone_no3, EMAIL_ADDRESS,\r\n       additional_info, no_messages\r\nFROM customers c\r\nWHERE (c.customer_id = @CUSTOMER_ID)";
-                    customerCommand.Parameters.Add("@CUSTOMER_ID", NpgsqlDbType.Integer).Value = this.customerID;
+                    customerCommand.Parameters.Add("@CUSTOMER_ID", NpgsqlDbType.Integer).Value = Convert.ToInt32(this.customerID);
                     NpgsqlDataReader customerReader = customerCommand.ExecuteReader(CommandBehavior.Default);
                     this.customer = new DataTable();
                     this.customer.Load(customerReader);

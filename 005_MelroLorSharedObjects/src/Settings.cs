@@ -355,7 +355,10 @@ namespace MelroLor.SharedObjects
 		
 	}	
 
-        public static string GetReportFilePath(string reportName, bool isCompiledNeeded = false, bool isWebReceipt = false) {
+        /// <summary>
+        /// A report named alone is its compiled file (the checkout's receipts load those).
+        /// </summary>
+        public static string GetReportFilePath(string reportName, bool isCompiledNeeded = true, bool isWebReceipt = false) {
             string folderPath = System.Windows.Forms.Application.StartupPath + "\\Docs\\" + Receipt_Version + "\\" + SelectedLanguage + "\\" + reportName;
 
             if (isWebReceipt && isCompiledNeeded) {

@@ -16,7 +16,7 @@ namespace MelroLor.Tests
     public class SharedFormsTests
     {
         /// <summary>Runs the action and hands every modal form it opens to handle, which answers it.</summary>
-        private static void WithDialogs(Action action, Action<Form> handle)
+        internal static void WithDialogs(Action action, Action<Form> handle)
         {
             var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             using (var timer = new Timer { Interval = 50 })

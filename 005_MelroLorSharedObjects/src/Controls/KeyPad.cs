@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace MelroLor.SharedObjects.Controls
 {
     /// <summary>
-    /// The key engine of the on-screen keypads (the driver cash-up keypad and the on-screen keyboards):
+    /// The key engine of the on-screen keypads (the driver cash-up and checkout keypads and the on-screen keyboards):
     /// a key name in, a keystroke out to the focused control.
     /// </summary>
     public static class KeyPad
@@ -125,7 +125,7 @@ namespace MelroLor.SharedObjects.Controls
         /// Sends one half of a keystroke through user32. Where user32 has no keybd_event (Mono on
         /// Linux), the key-down half is typed into the focused text box instead.
         /// </summary>
-        private static void keybd_event(byte bVk, byte bScan, UInt32 dwFlags, UIntPtr dwExtraInfo)
+        public static void keybd_event(byte bVk, byte bScan, UInt32 dwFlags, UIntPtr dwExtraInfo)
         {
             try
             {

@@ -1,0 +1,158 @@
+using System;
+using System.Data;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MelroLor.Forms;
+using MelroLor.SharedObjects;
+using MelroLor.SharedObjects.Permission;
+using Stimulsoft.Report;
+using Stimulsoft.Report.Dictionary;
+using Xunit;
+
+namespace MelroLor.Tests
+{
+    public class CheckoutTests : IDisposable
+    {
+        public CheckoutTests()
+        {
+            Prepare();
+        }
+
+        public void Dispose()
+        {
+            CleanUp();
+        }
+
+        /// <summary>No orders; a receipt printer; the takeaway receipt compiled as the till compiles it.</summary>
+        internal static void Prepare()
+        {
+            TestDatabase.Run("DELETE FROM ORDER_HEADER; DELETE FROM TBLORDERDETAILS; DELETE FROM TBLORDERDETAILGROUPED; DELETE FROM TBLCANCELREASONS");
+            Settings.Default_Receipt_Printer = "Receipt";
+            // No print server runs here: Mono's printing layer, told CUPS is absent, takes the
+            // printer's name as it does on a machine without CUPS.
+            typeof(PrinterSettings).Assembly.GetType("System.Drawing.Printing.PrintingServicesUnix")
+                .GetField("cups_installed", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+            Settings.Company_Name = "My Restaurant";
+            Settings.Company_PostCode = "AB1 2CD";
+            Settings.OrderStartNo = 1;
+            Settings.Order2Edit = 0;
+            Settings.Order4Payment = Settings.ForcePayment = Settings.Order4SplitPayment = false;
+            UserManager.CurrentUserId = 1;
+            UserManager.CurrentUserName = "Manager";
+            // The till compiles its receipts with its database at start (MainPage); the takeaway one here.
+            var receipt = new StiReport();
+            receipt.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Docs", "V1", "ENGLISH", "TakeawayRecieptReport.mrt"));
+            receipt.Dictionary.Databases.Add(new StiPostgreSQLDatabase("PostgreSQL", DatabaseManager.ConnectionString));
+            receipt.Compile(Settings.GetReportFilePath("TakeawayRecieptReport.dll"));
+        }
+
+        internal static void CleanUp()
+        {
+            Settings.Default_Receipt_Printer = "";
+            Settings.Order2Edit = 0;
+            File.Delete(Settings.GetReportFilePath("TakeawayRecieptReport.dll"));
+        }
+
+        /// <summary>A checkout filled as MainPage fills it from its basket: one line per item.</summary>
+        internal static Checkout NewCheckout(string orderType, params (string item, int qty, double price)[] lines)
+        {
+            var form = new Checkout();
+            form.OrderInfo.Order_Type = orderType;
+            form.OrderInfo.totalorderprice = form.OrderInfo.NettValue = lines.Sum(l => l.price);
+            form.OrderInfo.Customer_Name = "Ann";
+            for (int i = 0; i < lines.Length; i++)
+            {
+                form.OrderItem = new Checkout.OrderDetail
+                {
+                    OrderItemQty = lines[i].qty, OrderItemCode = "", OrderItemDescription = lines[i].item, ItemName = lines[i].item, ItemDressing = "",
+                    ItemPrice = lines[i].price, ItemNote = "", NoofItem = lines[i].qty, ItemSortOrder = i + 1, SecondLangDesc = "", QuickFindNumber = ""
+                };
+                form.OrderInfo.orddet.Add(form.OrderItem);
+            }
+            return form;
+        }
+
+        internal static DataRow Header()
+        {
+            return DatabaseManager.ExecuteSelectStatement("SELECT * FROM ORDER_HEADER").Rows.Cast<DataRow>().Single();
+        }
+
+        static string[] Lines()
+        {
+            return DatabaseManager.ExecuteSelectStatement("SELECT ORDERDETAILSQTY, ORDDETAILSDESCRIPTION, ORDDETAILSPRICE FROM TBLORDERDETAILS ORDER BY ORDDETAILSORDER")
+                .Rows.Cast<DataRow>().Select(r => $"{r[0]} {r[1]} {r[2]:0.00}").ToArray();
+        }
+
+        [Fact]
+        public void CashPaymentSavesTheOrderAndItsLinesAndPrintsTheReceipt()
+        {
+            string printed;
+            using (var form = NewCheckout("TAKEAWAY", ("Burger", 2, 12.00), ("Chips", 1, 2.50)))
+            {
+                Ui.Show(form);
+                Ui.Click(form, "TypePanelbutton0");
+                foreach (var key in new[] { "btn2", "btn0" }) Ui.Click(form, key);
+                Assert.Equal("14.50", Ui.Find<Label>(form, "lblAmountDue").Text);
+                Assert.Equal("5.50", Ui.Find<Label>(form, "lblChangeGiven").Text);
+
+                printed = DriverReportsTests.Printed("TakeawayRecieptReport", () => Ui.AnswerDialogs(() => Ui.Click(form, "btnPayPrint")));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            var order = Header();
+            Assert.Equal(new object[] { 1, "TAKEAWAY", 14.5m, 20m, 5.5m, 1, "CASH", 1 },
+                new[] { "ORDER_NO", "ORDER_TYPE", "TOTAL", "MONEY_TAKEN", "CHANGE_BACK", "PAID", "PAYMENT_METHOD", "PAY_METHOD_ID" }.Select(c => order[c]));
+            Assert.Equal(new[] { "2 Burger 12.00", "1 Chips 2.50" }, Lines());
+            Assert.StartsWith("Printer: Receipt,", printed);
+            Assert.Contains($"ORDERHEADERIDVAR = {order["ORDER_ID"]}\n", printed);
+            Assert.Contains(" | Ann |  | 0 | CASH | 0 | 0 | 0 | 14.5\n", printed);
+            Assert.Contains("\n  2 | Burger | 12\n  1 | Chips | 2.5\n", printed);
+        }
+
+        [Fact]
+        public void PaymentShortOfTheAmountDueIsRefusedAndNothingIsSaved()
+        {
+            using (var form = NewCheckout("TAKEAWAY", ("Pizza", 1, 9.00)))
+            {
+                Ui.Show(form);
+                Ui.Click(form, "TypePanelbutton0");
+                Ui.Click(form, "btn5");
+
+                var shown = Ui.AnswerDialogs(() => Ui.Click(form, "btnPayPrint"));
+
+                Assert.Equal(new[] { "Please enter valid payment amount for this order " }, shown);
+                Assert.True(form.Visible);
+            }
+            Assert.Empty(DatabaseManager.ExecuteSelectStatement("SELECT * FROM ORDER_HEADER").Rows);
+        }
+
+        [Fact]
+        public void PlacedOrderIsEditedAndSavedAgainWithItsNewLines()
+        {
+            using (var form = NewCheckout("TAKEAWAY", ("Pizza", 1, 9.00)))
+            {
+                Ui.Show(form);
+                Ui.Click(form, "btnPlaceOrder");
+            }
+            var placed = Header();
+            Assert.Equal(new object[] { 0, 9m, "CASH" }, new[] { placed["PAID"], placed["TOTAL"], placed["PAYMENT_METHOD"] });
+
+            // MainPage loads the order back into its basket and checks out the basket again.
+            Settings.Order2Edit = Convert.ToInt32(placed["ORDER_ID"]);
+            using (var form = NewCheckout("TAKEAWAY", ("Pizza", 1, 9.00), ("Cola", 2, 3.00)))
+            {
+                Ui.Show(form);
+                Ui.Click(form, "TypePanelbutton0");
+                Ui.Click(form, "btnPlaceOrder");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            var edited = Header();
+            Assert.Equal(new object[] { placed["ORDER_ID"], 12m, 9m, (short)1, "***** AMENDED ORDER *****", 0 },
+                new[] { "ORDER_ID", "TOTAL", "EDITED_VALUE", "ORDER_EDITED", "EDITED_MSG", "PAID" }.Select(c => edited[c]));
+            Assert.Equal(new[] { "1 Pizza 9.00", "2 Cola 3.00" }, Lines());
+            Assert.Equal(0, Settings.Order2Edit);
+        }
+    }
+}

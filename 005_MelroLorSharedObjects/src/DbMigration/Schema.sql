@@ -1117,6 +1117,10 @@ VALUES (
     0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0,
     0, 0, 0, 0, '11:00', '11:00');
 
+-- Working defaults: orders are numbered from 1, one telephone line, cash preselected for every order type.
+UPDATE SETTINGS SET ORDERSTARTNO = 1, NOTELLINES = 1,
+    TW_DEF_PAY_METHOD = 'CASH', COL_DEF_PAY_METHOD = 'CASH', DEL_DEF_PAY_METHOD = 'CASH', EAT_IN_DEF_PAY_METHOD = 'CASH';
+
 -- WEB_SETTINGS: row 1 (flags read with Convert.ToBoolean, ORDER_REFRESH_TIME with Convert.ToInt32).
 
 INSERT INTO WEB_SETTINGS (
@@ -1138,10 +1142,10 @@ VALUES (
     'Manager', 0, 1, 0, 1, '', 1, 1, 1, 1, 1, 1, 1, 1, 1, 1,
     1, 1, 1, 0, 1, 1, 1, 1, 1, 1, 1, 1, 1);
 
--- Payment method types: PAY_TYPE 0 is cash (Checkout), PAYID 2 is card (pay at table).
+-- Payment method types: PAY_TYPE 0 is cash and 2 is card (Checkout), PAYID 2 is card (pay at table).
 INSERT INTO PAY_METHOD_TYPES (PAY_DESC, PAY_TYPE, IS_CUSTOM, PAY_ORDER, PAY_CHARGE, RECEIPT_TEXT, PARTNER_ID) VALUES
     ('CASH', 0, 0, 1, 0, 'CASH', 0),
-    ('CARD', 1, 0, 2, 0, 'CARD', 0);
+    ('CARD', 2, 0, 2, 0, 'CARD', 0);
 
 -- A main menu shown on the till for every order type.
 INSERT INTO TBLMAINMENUS (MMNAME, MMACTIVE, MMORDER, MMHIDE, INC_DELIVERY, INC_COLLECTION, INC_TAKEAWAY, INC_EATIN)

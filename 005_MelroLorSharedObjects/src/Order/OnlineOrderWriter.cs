@@ -43,7 +43,7 @@ namespace MelroLor.SharedObjects.Order
 
                     bool paid = order.PayStatus == "PAID";
                     var payMethod = Command("SELECT PAYID, PAY_DESC FROM PAY_METHOD_TYPES WHERE PAY_TYPE = @payType ORDER BY PAYID LIMIT 1");
-                    payMethod.Parameters.AddWithValue("@payType", paid ? 1 : 0);
+                    payMethod.Parameters.AddWithValue("@payType", paid ? 2 : 0);
                     string payDesc = paid ? "CARD" : "CASH";
                     using (var reader = payMethod.ExecuteReader())
                     {

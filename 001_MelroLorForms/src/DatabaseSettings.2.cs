@@ -311,6 +311,7 @@ namespace MelroLor.Forms
             this.OPCONTACTlistBox5.Items.Clear();
             this.OPCONTACTlistBox6.Items.Clear();
             this.OPCONTACTlistBox7.Items.Clear();
+            this.OPCONTACTlistBox8.Items.Clear();
 
 
             // The list is re-enabled here, which is how leaving add mode unlocks it.

@@ -579,6 +579,13 @@ namespace MelroLor.Forms
 
                         object employeeId = cmd2.ExecuteScalar();
 
+                        var cmd3 = new NpgsqlCommand("UPDATE EMPLOYEE SET PAY_TO_TILL=@payToTill, CHANGE_BASKET_ITEM=@changeBasketItem, CHANGE_SERVICE_CHARGES=@changeServiceCharges WHERE EMPLOYEE_ID=@employeeId", DatabaseManager.fbcon);
+                        cmd3.Parameters.AddWithValue("@payToTill", (short)(btnPayToTill.Text != "No" ? 1 : 0));
+                        cmd3.Parameters.AddWithValue("@changeBasketItem", (short)(btnCutorMinusBasketItem.Text != "No" ? 1 : 0));
+                        cmd3.Parameters.AddWithValue("@changeServiceCharges", (short)(btnChangeServiceCharges.Text != "No" ? 1 : 0));
+                        cmd3.Parameters.AddWithValue("@employeeId", Convert.ToInt32(employeeId));
+                        cmd3.ExecuteNonQuery();
+
                         if (btnIsDefaultUser.Text.ToUpper() != "NO")
                         {
                             string sqlu = "update EMPLOYEE set  DEFAULT_USER=0 where  EMPLOYEE_ID <> " + Convert.ToInt32(employeeId);

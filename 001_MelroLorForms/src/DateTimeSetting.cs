@@ -71,8 +71,10 @@ namespace MelroLor.Forms
         /// Returns the NumericUpDown value as plain text, without zero padding: 7 gives "7", not
         /// "07".
         /// </summary>
-        public string get_Hourvalue()
+        public string Hourvalue
         {
+            get
+            {
             // Any WantedMode other than "AFTER" reads the At fields.
             if (WantedMode == "AFTER")
             {
@@ -81,9 +83,12 @@ namespace MelroLor.Forms
             else
                 return nudAtHour.Value.ToString();
 
+            }
         }
-        public string get_Minsvalue()
+        public string Minsvalue
         {
+            get
+            {
 
             if (WantedMode == "AFTER")
             {
@@ -91,6 +96,7 @@ namespace MelroLor.Forms
             }
             else
                 return nudAtMinutes.Value.ToString();
+            }
         }
 
         private void DateTimeSetting_Load(object sender, EventArgs e)

@@ -39,6 +39,7 @@ namespace MelroLor.Forms
                 _overallReportTable.Columns.Add("Card");
 
                 _totalSaleTable = new DataTable();
+                _totalRefund = 0;
 
                 if (DatabaseManager.ConnectToDataBase())
                 {

@@ -30,12 +30,12 @@ namespace MelroLor.Forms
                     // user, so each user's rows are contiguous, which the grouping loop below
                     // depends on.
                     cmd.CommandText = @"
-                SELECT COUNT(oh.order_id), SUM(oh.total), SUM(oh.nett_value), SUM(oh.disc_value), oh.trans_type, oh.user_id
+                SELECT CAST(oh.trans_type AS VARCHAR), COUNT(oh.order_id), SUM(oh.total), SUM(oh.nett_value), SUM(oh.disc_value), oh.user_id, oh.username
                 FROM order_header oh
                 WHERE (oh.order_date BETWEEN @START_DATE AND @FINISH_DATE) 
                 AND (oh.order_canceled = @ORDER_CANCEL) 
                 AND ((oh.is_deleted = 0) OR (@IS_MANAGER = 1))
-                GROUP BY oh.trans_type, oh.user_id
+                GROUP BY oh.trans_type, oh.user_id, oh.username
                 ORDER BY oh.user_id";
                     cmd.Parameters.AddWithValue("@START_DATE", startDate);
                     // The button's image acts as the toggle: any image selects cancelled orders
@@ -123,11 +123,11 @@ Colorlinedatagrid(5);  }}}catch (Exception exception1) {ErrorManager.WriteToErro
 
                     var cmd = DatabaseManager.fbcon.CreateCommand();
                     cmd.CommandText = @"
-    SELECT COUNT(oh.order_id), 
+    SELECT CAST(oh.trans_type AS VARCHAR), 
+       COUNT(oh.order_id), 
        SUM(oh.total), 
        SUM(oh.nett_value), 
        SUM(oh.disc_value), 
-       oh.trans_type, 
        oh.ws_id
 FROM order_header oh
 WHERE oh.order_date BETWEEN @START_DATE AND @FINISH_DATE 

@@ -25,7 +25,7 @@ namespace MelroLor.Forms
 
                     var cmd = DatabaseManager.fbcon.CreateCommand();
 
-                    cmd.CommandText = "\r\nSELECT ex.EXP_ID, ex.EXP_DATE, ex.EXP_VALUE, ex.USER_ID, ex.EXP_NOTE, ex.EXPENSES_ID\r\nFROM EXPENSES_TBL ex\r\nLEFT OUTER JOIN employee e ON (ex.user_id = e.employee_id)\r\nLEFT OUTER JOIN EXPENSES_SECTIONS exsec ON (ex.EXPENSES_ID = exsec.EXPENSES_ID)\r\nWHERE (ex.EXP_DATE BETWEEN @START_DATE AND @FINISH_DATE)\r\nAND (ex.TRANS_TYPE = @transtype)\r\nORDER BY ex.EXP_DATE ASC";
+                    cmd.CommandText = "\r\nSELECT ex.EXP_ID, exsec.EXPENSES_DESC, ex.EXP_DATE, ex.EXP_VALUE, e.EMPLOYEE_NAME, ex.EXP_NOTE, ex.EXPENSES_ID\r\nFROM EXPENSES_TBL ex\r\nLEFT OUTER JOIN employee e ON (ex.user_id = e.employee_id)\r\nLEFT OUTER JOIN EXPENSES_SECTIONS exsec ON (ex.EXPENSES_ID = exsec.EXPENSES_ID)\r\nWHERE (ex.EXP_DATE BETWEEN @START_DATE AND @FINISH_DATE)\r\nAND (ex.TRANS_TYPE = @transtype)\r\nORDER BY ex.EXP_DATE ASC";
                     cmd.Parameters.Add("@START_DATE", NpgsqlTypes.NpgsqlDbType.Timestamp).Value = startDate;
                     cmd.Parameters.Add("@FINISH_DATE", NpgsqlTypes.NpgsqlDbType.Timestamp).Value = finishDate;
                     // Expenses and tips share the same table and query. Only this transaction type
@@ -128,7 +128,7 @@ namespace MelroLor.Forms
 
                     var cmd = DatabaseManager.fbcon.CreateCommand();
 
-                    cmd.CommandText = "\r\nSELECT ex.EXP_ID, ex.EXP_DATE, ex.EXP_VALUE, ex.USER_ID, ex.EXP_NOTE, ex.EXPENSES_ID\r\nFROM EXPENSES_TBL ex\r\nLEFT OUTER JOIN employee e ON (ex.user_id = e.employee_id)\r\nLEFT OUTER JOIN EXPENSES_SECTIONS exsec ON (ex.EXPENSES_ID = exsec.EXPENSES_ID)\r\nWHERE (ex.EXP_DATE BETWEEN @START_DATE AND @FINISH_DATE)\r\nAND (ex.TRANS_TYPE = @transtype)\r\nORDER BY ex.EXP_DATE ASC";
+                    cmd.CommandText = "\r\nSELECT ex.EXP_ID, exsec.EXPENSES_DESC, ex.EXP_DATE, ex.EXP_VALUE, e.EMPLOYEE_NAME, ex.EXP_NOTE, ex.EXPENSES_ID\r\nFROM EXPENSES_TBL ex\r\nLEFT OUTER JOIN employee e ON (ex.user_id = e.employee_id)\r\nLEFT OUTER JOIN EXPENSES_SECTIONS exsec ON (ex.EXPENSES_ID = exsec.EXPENSES_ID)\r\nWHERE (ex.EXP_DATE BETWEEN @START_DATE AND @FINISH_DATE)\r\nAND (ex.TRANS_TYPE = @transtype)\r\nORDER BY ex.EXP_DATE ASC";
                     cmd.Parameters.Add("@START_DATE", NpgsqlTypes.NpgsqlDbType.Timestamp).Value = startDate;
                     cmd.Parameters.Add("@FINISH_DATE", NpgsqlTypes.NpgsqlDbType.Timestamp).Value = finishDate;
                     // A value of 1 selects tips from the shared expenses table.

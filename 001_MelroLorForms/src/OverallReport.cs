@@ -547,11 +547,11 @@ namespace MelroLor.Forms
                             // grid.
                             if (btnExpenses.Image != null)
                             {
-                                Expensesbutton_Click(sender, e);
+                                Expensesbutton_Click(btnExpenses, e);
                             }
                             else if (btnTips.Image != null)
                             {
-                                TipsBtn_Click(sender, e);
+                                TipsBtn_Click(btnTips, e);
                             }
                             MessageBox.Show(" Details Updated");
 

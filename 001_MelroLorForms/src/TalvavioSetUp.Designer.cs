@@ -89,7 +89,15 @@ namespace MelroLor.Forms
             MelroLor.SharedObjects.Controls.ExButton.DesignerRectTracker designerRectTracker35 = new MelroLor.SharedObjects.Controls.ExButton.DesignerRectTracker();
             MelroLor.SharedObjects.Controls.ExButton.cBlendItems cBlendItems18 = new MelroLor.SharedObjects.Controls.ExButton.cBlendItems();
             MelroLor.SharedObjects.Controls.ExButton.DesignerRectTracker designerRectTracker36 = new MelroLor.SharedObjects.Controls.ExButton.DesignerRectTracker();
+            MelroLor.SharedObjects.Controls.ExButton.cBlendItems cBlendItems19 = new MelroLor.SharedObjects.Controls.ExButton.cBlendItems();
+            MelroLor.SharedObjects.Controls.ExButton.cBlendItems cBlendItems20 = new MelroLor.SharedObjects.Controls.ExButton.cBlendItems();
+            MelroLor.SharedObjects.Controls.ExButton.cBlendItems cBlendItems21 = new MelroLor.SharedObjects.Controls.ExButton.cBlendItems();
+            MelroLor.SharedObjects.Controls.ExButton.cBlendItems cBlendItems22 = new MelroLor.SharedObjects.Controls.ExButton.cBlendItems();
             this.pnlSetup = new System.Windows.Forms.Panel();
+            this.btnTableSetup = new EasyPosButtonLib.EasyPosButton();
+            this.btnTidyupDatabase = new EasyPosButtonLib.EasyPosButton();
+            this.btnQRCode = new EasyPosButtonLib.EasyPosButton();
+            this.btnSetupCloudApp = new EasyPosButtonLib.EasyPosButton();
             this.btnUpdateOrderPad = new EasyPosButtonLib.EasyPosButton();
             this.btnManageSuppliers = new EasyPosButtonLib.EasyPosButton();
             this.pnlHeader = new System.Windows.Forms.Panel();
@@ -141,6 +149,10 @@ namespace MelroLor.Forms
             this.pnlSetup.Controls.Add(this.btnDatabasesetup);
             this.pnlSetup.Controls.Add(this.btnPaymentMethod);
             this.pnlSetup.Controls.Add(this.btnDatabaseRestore);
+            this.pnlSetup.Controls.Add(this.btnTableSetup);
+            this.pnlSetup.Controls.Add(this.btnTidyupDatabase);
+            this.pnlSetup.Controls.Add(this.btnQRCode);
+            this.pnlSetup.Controls.Add(this.btnSetupCloudApp);
             this.pnlSetup.Location = new System.Drawing.Point(3, 3);
             this.pnlSetup.Name = "pnlSetup";
             this.pnlSetup.Size = new System.Drawing.Size(1005, 731);
@@ -1021,6 +1033,134 @@ namespace MelroLor.Forms
             this.btnDatabaseRestore.TextSmoothingMode = System.Drawing.Text.TextRenderingHint.AntiAlias;
             this.btnDatabaseRestore.ClickButtonArea += new EasyPosButtonLib.EasyPosButton.ClickButtonAreaEventHandler(this.btnDatabaseRestore_ClickButtonArea);
             // 
+            // btnTableSetup
+            // 
+            this.btnTableSetup.BackColor = System.Drawing.Color.Transparent;
+            this.btnTableSetup.BorderColor = System.Drawing.Color.DarkBlue;
+            cBlendItems19.iColor = new System.Drawing.Color[] {
+        System.Drawing.Color.Navy,
+        System.Drawing.Color.Navy,
+        System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))))};
+            cBlendItems19.iPoint = new float[] {
+        0F,
+        0.5F,
+        1F};
+            this.btnTableSetup.ColorFillBlend = cBlendItems19;
+            this.btnTableSetup.Corners.All = 0;
+            this.btnTableSetup.Corners.LowerLeft = 0;
+            this.btnTableSetup.Corners.LowerRight = 0;
+            this.btnTableSetup.Corners.UpperLeft = 0;
+            this.btnTableSetup.Corners.UpperRight = 0;
+            this.btnTableSetup.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnTableSetup.Location = new System.Drawing.Point(95, 517);
+            this.btnTableSetup.Margin = new System.Windows.Forms.Padding(0);
+            this.btnTableSetup.Name = "btnTableSetup";
+            this.btnTableSetup.Size = new System.Drawing.Size(150, 125);
+            this.btnTableSetup.TabIndex = 44;
+            this.btnTableSetup.Text = "Table Setup";
+            this.btnTableSetup.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.btnTableSetup.TextMargin = new System.Windows.Forms.Padding(0, 0, 0, 10);
+            this.btnTableSetup.TextShadow = System.Drawing.Color.Black;
+            this.btnTableSetup.TextShadowShow = false;
+            this.btnTableSetup.TextSmoothingMode = System.Drawing.Text.TextRenderingHint.AntiAlias;
+            this.btnTableSetup.ClickButtonArea += new EasyPosButtonLib.EasyPosButton.ClickButtonAreaEventHandler(this.btnTableSetup_ClickButtonArea);
+            // 
+            // btnTidyupDatabase
+            // 
+            this.btnTidyupDatabase.BackColor = System.Drawing.Color.Transparent;
+            this.btnTidyupDatabase.BorderColor = System.Drawing.Color.DarkBlue;
+            cBlendItems20.iColor = new System.Drawing.Color[] {
+        System.Drawing.Color.Navy,
+        System.Drawing.Color.Navy,
+        System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))))};
+            cBlendItems20.iPoint = new float[] {
+        0F,
+        0.5F,
+        1F};
+            this.btnTidyupDatabase.ColorFillBlend = cBlendItems20;
+            this.btnTidyupDatabase.Corners.All = 0;
+            this.btnTidyupDatabase.Corners.LowerLeft = 0;
+            this.btnTidyupDatabase.Corners.LowerRight = 0;
+            this.btnTidyupDatabase.Corners.UpperLeft = 0;
+            this.btnTidyupDatabase.Corners.UpperRight = 0;
+            this.btnTidyupDatabase.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnTidyupDatabase.Location = new System.Drawing.Point(264, 517);
+            this.btnTidyupDatabase.Margin = new System.Windows.Forms.Padding(0);
+            this.btnTidyupDatabase.Name = "btnTidyupDatabase";
+            this.btnTidyupDatabase.Size = new System.Drawing.Size(150, 125);
+            this.btnTidyupDatabase.TabIndex = 45;
+            this.btnTidyupDatabase.Text = "Tidy Up Database";
+            this.btnTidyupDatabase.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.btnTidyupDatabase.TextMargin = new System.Windows.Forms.Padding(0, 0, 0, 10);
+            this.btnTidyupDatabase.TextShadow = System.Drawing.Color.Black;
+            this.btnTidyupDatabase.TextShadowShow = false;
+            this.btnTidyupDatabase.TextSmoothingMode = System.Drawing.Text.TextRenderingHint.AntiAlias;
+            this.btnTidyupDatabase.ClickButtonArea += new EasyPosButtonLib.EasyPosButton.ClickButtonAreaEventHandler(this.btnTidyupDatabase_ClickButtonArea);
+            // 
+            // btnQRCode
+            // 
+            this.btnQRCode.BackColor = System.Drawing.Color.Transparent;
+            this.btnQRCode.BorderColor = System.Drawing.Color.DarkBlue;
+            cBlendItems21.iColor = new System.Drawing.Color[] {
+        System.Drawing.Color.Navy,
+        System.Drawing.Color.Navy,
+        System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))))};
+            cBlendItems21.iPoint = new float[] {
+        0F,
+        0.5F,
+        1F};
+            this.btnQRCode.ColorFillBlend = cBlendItems21;
+            this.btnQRCode.Corners.All = 0;
+            this.btnQRCode.Corners.LowerLeft = 0;
+            this.btnQRCode.Corners.LowerRight = 0;
+            this.btnQRCode.Corners.UpperLeft = 0;
+            this.btnQRCode.Corners.UpperRight = 0;
+            this.btnQRCode.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnQRCode.Location = new System.Drawing.Point(433, 517);
+            this.btnQRCode.Margin = new System.Windows.Forms.Padding(0);
+            this.btnQRCode.Name = "btnQRCode";
+            this.btnQRCode.Size = new System.Drawing.Size(150, 125);
+            this.btnQRCode.TabIndex = 46;
+            this.btnQRCode.Text = "QR Code";
+            this.btnQRCode.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.btnQRCode.TextMargin = new System.Windows.Forms.Padding(0, 0, 0, 10);
+            this.btnQRCode.TextShadow = System.Drawing.Color.Black;
+            this.btnQRCode.TextShadowShow = false;
+            this.btnQRCode.TextSmoothingMode = System.Drawing.Text.TextRenderingHint.AntiAlias;
+            this.btnQRCode.ClickButtonArea += new EasyPosButtonLib.EasyPosButton.ClickButtonAreaEventHandler(this.btnQRCode_ClickButtonArea);
+            // 
+            // btnSetupCloudApp
+            // 
+            this.btnSetupCloudApp.BackColor = System.Drawing.Color.Transparent;
+            this.btnSetupCloudApp.BorderColor = System.Drawing.Color.DarkBlue;
+            cBlendItems22.iColor = new System.Drawing.Color[] {
+        System.Drawing.Color.Navy,
+        System.Drawing.Color.Navy,
+        System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))))};
+            cBlendItems22.iPoint = new float[] {
+        0F,
+        0.5F,
+        1F};
+            this.btnSetupCloudApp.ColorFillBlend = cBlendItems22;
+            this.btnSetupCloudApp.Corners.All = 0;
+            this.btnSetupCloudApp.Corners.LowerLeft = 0;
+            this.btnSetupCloudApp.Corners.LowerRight = 0;
+            this.btnSetupCloudApp.Corners.UpperLeft = 0;
+            this.btnSetupCloudApp.Corners.UpperRight = 0;
+            this.btnSetupCloudApp.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnSetupCloudApp.Location = new System.Drawing.Point(602, 517);
+            this.btnSetupCloudApp.Margin = new System.Windows.Forms.Padding(0);
+            this.btnSetupCloudApp.Name = "btnSetupCloudApp";
+            this.btnSetupCloudApp.Size = new System.Drawing.Size(150, 125);
+            this.btnSetupCloudApp.TabIndex = 47;
+            this.btnSetupCloudApp.Text = "Cloud App Setup";
+            this.btnSetupCloudApp.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.btnSetupCloudApp.TextMargin = new System.Windows.Forms.Padding(0, 0, 0, 10);
+            this.btnSetupCloudApp.TextShadow = System.Drawing.Color.Black;
+            this.btnSetupCloudApp.TextShadowShow = false;
+            this.btnSetupCloudApp.TextSmoothingMode = System.Drawing.Text.TextRenderingHint.AntiAlias;
+            this.btnSetupCloudApp.ClickButtonArea += new EasyPosButtonLib.EasyPosButton.ClickButtonAreaEventHandler(this.btnSetupCloudApp_ClickButtonArea);
+            // 
             // TalvavioSetUp
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
@@ -1074,5 +1214,9 @@ namespace MelroLor.Forms
         internal PictureBox pictureBox5;
         internal EasyPosButtonLib.EasyPosButton btnManageSuppliers;
         internal EasyPosButtonLib.EasyPosButton btnUpdateOrderPad;
+        internal EasyPosButtonLib.EasyPosButton btnTableSetup;
+        internal EasyPosButtonLib.EasyPosButton btnTidyupDatabase;
+        internal EasyPosButtonLib.EasyPosButton btnQRCode;
+        internal EasyPosButtonLib.EasyPosButton btnSetupCloudApp;
     }
 }

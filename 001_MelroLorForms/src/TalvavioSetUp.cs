@@ -273,6 +273,7 @@ namespace MelroLor.Forms
 
         private void btnTableSetup_ClickButtonArea(object Sender, MouseEventArgs e)
         {
+            ManageTables();
         }
 
         private void ManageTables()

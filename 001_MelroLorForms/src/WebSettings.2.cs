@@ -129,6 +129,7 @@ namespace MelroLor.Forms
                     cmd = new NpgsqlCommand("SELECT a.MATNUMBER, a.MENUNUMBER, a.MATITEMS FROM TBLMENUACTIVETOPPING a", DatabaseManager.fbcon);
                     daa = new NpgsqlDataAdapter();
                     daa.SelectCommand = cmd;
+                    ds.Clear();
                     daa.Fill(ds);
 
                     if (client.CopyDataSet(ds, "TBLMENUACTIVETOPPING"))
@@ -140,6 +141,7 @@ namespace MelroLor.Forms
                     cmd = new NpgsqlCommand("SELECT a.PTOPPINGNUMBER, a.TOPPINGNUMBER, a.SIZENUMBER, a.PRICE FROM TBLTOPPINGPRICE a", DatabaseManager.fbcon);
                     daa = new NpgsqlDataAdapter();
                     daa.SelectCommand = cmd;
+                    ds.Clear();
                     daa.Fill(ds);
 
                     if (client.CopyDataSet(ds, "TBLTOPPINGPRICE"))
@@ -219,6 +221,7 @@ namespace MelroLor.Forms
                     DojoApiKey = txtDojoApiKey.Text,
                     DojoBaseUrl = txtDojoBaseUrl.Text,
                     DojoTerminalId = cboTerminals.Text,
+                    SoftwareHouseId = txtSoftwareHouseId.Text,
                     InstallerId = txtInstallerId.Text
                 };
 

@@ -178,6 +178,7 @@ namespace MelroLor.Forms
             {
                 if (DatabaseManager.ConnectToDataBase())
                 {
+                    lbPostCodes.Items.Clear();
                     NpgsqlDataReader dr = new NpgsqlCommand("select * from POSTCODE_RANGE", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
                     while (dr.Read())
                     {

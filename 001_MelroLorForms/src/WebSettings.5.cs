@@ -974,9 +974,9 @@ namespace MelroLor.Forms
             tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 134f));
             tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 115f));
             tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 107f));
-            tableLayoutPanel1.Controls.Add(SundaySTime2C, 0, 6);
-            tableLayoutPanel1.Controls.Add(SundaySTime1C, 0, 6);
-            tableLayoutPanel1.Controls.Add(SundayETime1C, 0, 6);
+            tableLayoutPanel1.Controls.Add(SundaySTime2C, 3, 6);
+            tableLayoutPanel1.Controls.Add(SundaySTime1C, 1, 6);
+            tableLayoutPanel1.Controls.Add(SundayETime1C, 2, 6);
             tableLayoutPanel1.Controls.Add(SaturdaySTime1C, 1, 5);
             tableLayoutPanel1.Controls.Add(FridayETime1C, 2, 4);
             tableLayoutPanel1.Controls.Add(FridaySTime1C, 1, 4);
@@ -1007,7 +1007,7 @@ namespace MelroLor.Forms
             tableLayoutPanel1.Controls.Add(ThursdayETime2C, 4, 3);
             tableLayoutPanel1.Controls.Add(FridayETime2C, 4, 4);
             tableLayoutPanel1.Controls.Add(SaturdayETime2C, 4, 5);
-            tableLayoutPanel1.Controls.Add(SundayETime2C, 3, 6);
+            tableLayoutPanel1.Controls.Add(SundayETime2C, 4, 6);
             tableLayoutPanel1.Controls.Add(label18, 0, 6);
             tableLayoutPanel1.Location = new Point(17, 59);
             tableLayoutPanel1.Name = "tableLayoutPanel1";
@@ -1999,7 +1999,7 @@ namespace MelroLor.Forms
             tableLayoutPanel2.Controls.Add(ThursdayETime2D, 4, 3);
             tableLayoutPanel2.Controls.Add(FridayETime2D, 4, 4);
             tableLayoutPanel2.Controls.Add(SaturdayETime2D, 4, 5);
-            tableLayoutPanel2.Controls.Add(SundayETime2D, 3, 6);
+            tableLayoutPanel2.Controls.Add(SundayETime2D, 4, 6);
             tableLayoutPanel2.Controls.Add(SundaySTime2D, 3, 6);
             tableLayoutPanel2.Controls.Add(SundaySTime1D, 1, 6);
             tableLayoutPanel2.Controls.Add(SundayETime1D, 2, 6);

@@ -19,6 +19,8 @@ namespace MelroLor.SharedObjects
         public static string Company_Grn;
         public static string DistanceMatrixApi;
         public static string PostCodeApiUrl = "https://postcode-lookup.example";
+        /// <summary>The update server the program and the waiter service take their updates from.</summary>
+        public static string UpdateServerUrl = "http://203.0.113.10:82/";
         public static string LogoPath;
 
         public static string SelectedLanguage = "ENGLISH";

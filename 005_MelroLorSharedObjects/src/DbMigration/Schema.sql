@@ -915,7 +915,8 @@ CREATE TABLE WEB_PARTNERS (
     PARTNER_ID   serial,
     PARTNER_NAME text,
     REMARKS      text,
-    ISDEFAULT    integer
+    ISDEFAULT    integer,
+    WEB_LINK     text
 );
 
 CREATE TABLE WEB_SETTINGS (

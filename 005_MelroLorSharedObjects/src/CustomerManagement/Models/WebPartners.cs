@@ -33,16 +33,18 @@ namespace MelroLor.SharedObjects.CustomerManagement.Models
                         mList = new List<IWebPartners>();
                         for (int i = 0; i < dt.Rows.Count ; i++)
                         {
-                            // Only the id, name and remarks are filled. IsActive, IsDefault and
-                            // PartnerWebLink keep their defaults.
-                            mList.Add (new WebPartners()
+                            // The id, name and remarks come from this query; IsDefault and
+                            // PartnerWebLink are read by ReadDefaultAndLink. IsActive keeps its default.
+                            var partner = new WebPartners()
                             {
                                 PartnerId = Convert.ToInt32(dt.Rows[i]["PARTNER_ID"]),
 
                                 PartnerName= Convert.ToString(dt.Rows[i]["PARTNER_NAME"]), 
                                 
                                 ParterRemarks =Convert.ToString (dt.Rows[i]["REMARKS"])
-                            });
+                            };
+                            partner.ReadDefaultAndLink(partner.PartnerId);
+                            mList.Add(partner);
                         }
                     }
                 }
@@ -60,6 +62,7 @@ namespace MelroLor.SharedObjects.CustomerManagement.Models
             if (DatabaseManager.ConnectToDataBase())
             {
                 DatabaseManager.ExecuteInsertStatement("INSERT INTO WEB_PARTNERS(PARTNER_NAME,REMARKS) VALUES('" + EscapeSql(PartnerName) + "','" + EscapeSql(ParterRemarks) + "')");
+                WriteDefaultAndLink(Convert.ToInt32(DatabaseManager.ExecuteScalar("SELECT MAX(PARTNER_ID) FROM WEB_PARTNERS")));
             }
         }
 
@@ -76,14 +79,15 @@ namespace MelroLor.SharedObjects.CustomerManagement.Models
             if (DatabaseManager.ConnectToDataBase())
             {
                 DatabaseManager.ExecuteUpdateStatement("UPDATE WEB_PARTNERS SET PARTNER_NAME='" + EscapeSql(PartnerName) + "',REMARKS='" + EscapeSql(ParterRemarks) + "' WHERE PARTNER_ID=" + PartnerId.ToString());
+                WriteDefaultAndLink(PartnerId);
             
             
             }
         }
 
         /// <summary>
-        /// The returned object carries only name and remarks. Its PartnerId is 0, so callers
-        /// needing the id must keep their own.
+        /// The returned object carries the name, remarks, default flag and web link. Its PartnerId
+        /// is 0, so callers needing the id must keep their own.
         /// </summary>
         public IWebPartners FetchPartnerRecord()
         {
@@ -94,17 +98,48 @@ namespace MelroLor.SharedObjects.CustomerManagement.Models
 
                 if (dt.Rows.Count >0)
                 {
-                    return new WebPartners()
+                    var partner = new WebPartners()
                     {
                         PartnerName =dt.Rows [0]["PARTNER_NAME"].ToString(),
                         ParterRemarks =dt.Rows [0]["REMARKS"].ToString ()
                 }; 
+                    partner.ReadDefaultAndLink(PartnerId);
+                    return partner;
 
                 }
                 
             }
 
             return null;
+        }
+
+        /// <summary>
+        /// Stores IsDefault (ISDEFAULT 1/0) and PartnerWebLink (WEB_LINK) on the partner's row.
+        /// </summary>
+        private void WriteDefaultAndLink(int partnerId)
+        {
+            var command = new Npgsql.NpgsqlCommand("UPDATE WEB_PARTNERS SET ISDEFAULT=@isDefault, WEB_LINK=@webLink WHERE PARTNER_ID=@partnerId", DatabaseManager.fbcon);
+            command.Parameters.AddWithValue("@isDefault", IsDefault ? 1 : 0);
+            command.Parameters.AddWithValue("@webLink", (object)PartnerWebLink ?? DBNull.Value);
+            command.Parameters.AddWithValue("@partnerId", partnerId);
+            command.ExecuteNonQuery();
+        }
+
+        /// <summary>
+        /// Reads IsDefault and PartnerWebLink from the partner's row.
+        /// </summary>
+        private void ReadDefaultAndLink(int partnerId)
+        {
+            var command = new Npgsql.NpgsqlCommand("SELECT ISDEFAULT, WEB_LINK FROM WEB_PARTNERS WHERE PARTNER_ID=@partnerId", DatabaseManager.fbcon);
+            command.Parameters.AddWithValue("@partnerId", partnerId);
+            using (var reader = command.ExecuteReader())
+            {
+                if (reader.Read())
+                {
+                    IsDefault = !reader.IsDBNull(0) && reader.GetInt32(0) == 1;
+                    PartnerWebLink = reader.IsDBNull(1) ? null : reader.GetString(1);
+                }
+            }
         }
 
         /// <summary>

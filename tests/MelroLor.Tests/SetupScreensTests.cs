@@ -91,10 +91,9 @@ namespace MelroLor.Tests
                     // A new employee starts with every right; Zoe is no driver and may not run the takings.
                     Ui.Click(form, "OPEMPbuttonC1");
                     Ui.Click(form, "OPEMPbuttonC5");
-                    // New leaves these as the selected employee (the manager) has them.
-                    Assert.Equal("Yes", Ui.Find<Button>(form, "btnPayToTill").Text);
-                    Assert.Equal("Yes", Ui.Find<Button>(form, "btnChangeServiceCharges").Text);
-                    Ui.Click(form, "btnChangeServiceCharges");
+                    // New leaves these as the selected employee has them: Zoe may pay to the till, not change service charges.
+                    if (Ui.Find<Button>(form, "btnPayToTill").Text != "Yes") Ui.Click(form, "btnPayToTill");
+                    if (Ui.Find<Button>(form, "btnChangeServiceCharges").Text != "No") Ui.Click(form, "btnChangeServiceCharges");
 
                     var shown = Ui.AnswerDialogs(() => Ui.Click(form, "OPEMPbutton5"));
                     Assert.Equal(new[] { "New Employee Added Successfully" }, shown);

@@ -23,8 +23,8 @@ namespace MelroLor.Tests
     /// <summary>The two card-terminal stand-ins, started in this process, with the till's settings pointed at them.</summary>
     public sealed class CardTerminals : IDisposable
     {
-        public readonly PaymentSenseTerminal PaymentSense = (PaymentSenseTerminal)PaymentSenseTerminal.Start(new[] { "port=" + FreePort(), "key=till-key", "tpi=T1", "card-delay=1000" });
-        public readonly DojoService Dojo = (DojoService)DojoService.Start(new[] { "port=" + FreePort(), "key=dojo-key", "terminals=D1" });
+        public readonly PaymentSenseTerminal PaymentSense = (PaymentSenseTerminal)PaymentSenseTerminal.Start(new[] { "port=" + TestDatabase.FreePort(), "key=till-key", "tpi=T1", "card-delay=1000" });
+        public readonly DojoService Dojo = (DojoService)DojoService.Start(new[] { "port=" + TestDatabase.FreePort(), "key=dojo-key", "terminals=D1" });
 
         public CardTerminals()
         {
@@ -34,15 +34,6 @@ namespace MelroLor.Tests
             Settings.DojoBaseUrl = "http://127.0.0.1:" + Dojo.Port;
             Settings.DojoApiKey = "dojo-key";
             Settings.DojoTerminalId = "D1";
-        }
-
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
 
         public void Dispose()

@@ -50,7 +50,7 @@ namespace MelroLor.Tests
         {
             Settings.ResetOrderAfterZ = false;
             TestDatabase.Run($"INSERT INTO ORDER_HEADER (ORDER_ID, ORDER_NO, FLAG, ZREPORT_TAKEN, ORDER_DATE) VALUES (9, 41, 0, 0, '{DateTime.Now:yyyy-MM-dd HH:mm:ss}')");
-            using (var feed = (ZPosFeed)ZPosFeed.Start(new string[0]))
+            using (var feed = (ZPosFeed)ZPosFeed.Start(new[] { TestDatabase.FreePort().ToString() }))
             {
                 feed.Place(JsonConvert.SerializeObject(new ZPosOrder
                 {
@@ -93,7 +93,7 @@ namespace MelroLor.Tests
             JEOrdersSettingsProvider.JEStoreId = "JE42";
             JEOrdersSettingsProvider.JERefreshInterval = 1;
             JEOrdersSettingsProvider.VendorName = "JUST EAT";
-            using (var feed = (JustEatFeed)JustEatFeed.Start(new string[0]))
+            using (var feed = (JustEatFeed)JustEatFeed.Start(new[] { TestDatabase.FreePort().ToString() }))
             {
                 JEOrdersSettingsProvider.JEOrdersCheckerUrl = feed.OrderUrl;
                 JEOrdersSettingsProvider.JEOrdersResponseUrl = feed.ReplyUrl;
@@ -141,7 +141,7 @@ namespace MelroLor.Tests
             FrenchizeSettingsProvider.FrenchizeNumber = "3";
             FrenchizeSettingsProvider.ShopNumber = "12";
             FrenchizeSettingsProvider.UpdateInterval = 30;
-            using (var feed = (FranchiseFeed)FranchiseFeed.Start(new string[0]))
+            using (var feed = (FranchiseFeed)FranchiseFeed.Start(new[] { TestDatabase.FreePort().ToString() }))
             {
                 FrenchizeSettingsProvider.FrenchizeLinkUrl = feed.LinkUrl;
                 feed.Place(JsonConvert.SerializeObject(new FrenchizeOrder

@@ -36,19 +36,10 @@ namespace MelroLor.Tests
             Directory.Delete(folder, true);
         }
 
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         [Fact]
         public void PostcodeIsFoundWithItsAddressAndCoordinates()
         {
-            int port = FreePort();
+            int port = TestDatabase.FreePort();
             using (PostcodeLookup.Start(new[] { port.ToString() }))
             {
                 Settings.PostCodeApiUrl = "http://127.0.0.1:" + port;
@@ -71,7 +62,7 @@ namespace MelroLor.Tests
         [Fact]
         public void GroupTextIsSentToTheTickedMobilesThroughTheGateway()
         {
-            int port = FreePort();
+            int port = TestDatabase.FreePort();
             string log = Path.Combine(folder, "sms.log");
             TestDatabase.Run("DELETE FROM MESSAGE_TEMPLATES");
             TestDatabase.Run("INSERT INTO MESSAGE_TEMPLATES (TITLE, TEMPLATE_DESC) VALUES ('Offer', '2 for 1 pizzas tonight!')");
@@ -153,7 +144,7 @@ namespace MelroLor.Tests
         [Fact]
         public void MenuIsUploadedToTheWebShopAndANewWebOrderIsFetchedAndAnswered()
         {
-            int port = FreePort();
+            int port = TestDatabase.FreePort();
             TestDatabase.Run("DELETE FROM TBLMENU");
             TestDatabase.Run("INSERT INTO TBLMENU (NAME, DESCRIPTION, TYPENUMBER, MENUORDER) VALUES ('Margherita', 'Tomato & mozzarella', 1, 1)");
             using (WebShop.Start(new[] { port.ToString(), folder }))
@@ -205,7 +196,7 @@ namespace MelroLor.Tests
         [Fact]
         public void CallerIdBroadcastFromOneTillReachesTheOther()
         {
-            int port = FreePort();
+            int port = TestDatabase.FreePort();
             string log = Path.Combine(folder, "till.log");
             // The other till is a second process running the program's receiving side.
             var till = Process.Start(new ProcessStartInfo("mono", $"MelroLor.StubServers.exe CallerIdTill {port} \"{log}\"")

@@ -17,6 +17,16 @@ namespace MelroLor.Tests
             DatabaseManager.ConnectionString = $"Host={DatabaseManager.ServerName};Username=postgres;Password=YOUR_DB_PASSWORD;Database=POSDB;";
         }
 
+        /// <summary>A port nothing listens on now, for a stand-in server.</summary>
+        public static int FreePort()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
         public static void Run(string sql)
         {
             Connect();

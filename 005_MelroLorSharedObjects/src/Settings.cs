@@ -19,6 +19,8 @@ namespace MelroLor.SharedObjects
         public static string Company_Grn;
         public static string DistanceMatrixApi;
         public static string PostCodeApiUrl = "https://postcode-lookup.example";
+        /// <summary>The update server the program and the waiter service take their updates from.</summary>
+        public static string UpdateServerUrl = "http://203.0.113.10:82/";
         public static string LogoPath;
 
         public static string SelectedLanguage = "ENGLISH";
@@ -356,7 +358,10 @@ namespace MelroLor.SharedObjects
 		
 	}	
 
-        public static string GetReportFilePath(string reportName, bool isCompiledNeeded = false, bool isWebReceipt = false) {
+        /// <summary>
+        /// A report named alone is its compiled file (the checkout's receipts load those).
+        /// </summary>
+        public static string GetReportFilePath(string reportName, bool isCompiledNeeded = true, bool isWebReceipt = false) {
             string folderPath = System.Windows.Forms.Application.StartupPath + "\\Docs\\" + Receipt_Version + "\\" + SelectedLanguage + "\\" + reportName;
 
             if (isWebReceipt && isCompiledNeeded) {

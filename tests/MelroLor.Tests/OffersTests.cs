@@ -25,8 +25,8 @@ DELETE FROM TBLMENUTYPE WHERE TYPENUMBER IN (941, 942);
 DELETE FROM TBLMENU WHERE MENUNUMBER BETWEEN 901 AND 904;
 DELETE FROM TBLPRICE WHERE MENUNUMBER BETWEEN 901 AND 904;
 DELETE FROM TBLMENUACTIVETOPPING WHERE MENUNUMBER BETWEEN 901 AND 904;
-DELETE FROM TBLSIZE WHERE SIZENUMBER IN (921, 922);
-DELETE FROM TBLMODEL WHERE MODELNUMBER IN (931, 932);
+DELETE FROM TBLSIZE WHERE SIZENUMBER IN (1, 921, 922) OR SIZENAME = 'None';
+DELETE FROM TBLMODEL WHERE MODELNUMBER IN (1, 931, 932) OR MODELNAME = 'None';
 DELETE FROM TBLTOPPING WHERE TOPPINGNUMBER BETWEEN 911 AND 914;
 DELETE FROM TBLTOPPINGPRICE WHERE TOPPINGNUMBER BETWEEN 911 AND 914;
 DELETE FROM REPORT_SECTIONS WHERE SECTION_ID IN (971, 972);
@@ -37,8 +37,8 @@ INSERT INTO REPORT_SECTIONS (SECTION_ID, SECTION_DESC, SECTION_ORDER) VALUES (97
 INSERT INTO TBLMENU (MENUNUMBER, NAME, TYPENUMBER, TOPPING, TOPPINGDETAILS, MENUORDER, HIDE, MMREPORTSECTION, MMKITCHENPRINTER, MMVATSETTINGS, VAT_AMOUNT) VALUES
     (901, 'Margherita', 941, 1, 'A911Q', 1, 0, 971, 0, 0, 0), (902, 'Veggie', 941, 1, 'A912Q', 2, 0, 971, 0, 0, 0),
     (903, 'Cola', 942, 0, '', 1, 0, 972, 0, 1, 20), (904, 'Lemonade', 942, 0, '', 2, 0, 972, 0, 1, 20);
-INSERT INTO TBLSIZE (SIZENUMBER, SIZENAME, SIZEACTIVE, SIZEORDER) VALUES (921, 'Small', 1, 1), (922, 'Large', 1, 2);
-INSERT INTO TBLMODEL (MODELNUMBER, MODELNAME, MODELORDER) VALUES (931, 'Thin', 1), (932, 'Deep', 2);
+INSERT INTO TBLSIZE (SIZENUMBER, SIZENAME, SIZEACTIVE, SIZEORDER, SIZEDESC) VALUES (1, 'None', 1, 0, 'None'), (921, 'Small', 1, 1, 'Small'), (922, 'Large', 1, 2, 'Large');
+INSERT INTO TBLMODEL (MODELNUMBER, MODELNAME, MODELORDER, MODELDESC) VALUES (1, 'None', 0, 'None'), (931, 'Thin', 1, 'Thin'), (932, 'Deep', 2, 'Deep');
 INSERT INTO TBLPRICE (MENUNUMBER, SIZENUMBER, MODELNUMBER, PRICE, TAKEAWAY_PRICE, EATIN_PRICE) VALUES
     (901, 921, 931, 6.00, 5.50, 6.50), (901, 922, 931, 8.00, 7.50, 8.50), (901, 922, 932, 9.00, 8.50, 9.50),
     (902, 922, 932, 9.20, 8.70, 9.70), (903, 1, 1, 1.50, 1.50, 1.50), (904, 1, 1, 1.80, 1.80, 1.80);
@@ -194,7 +194,7 @@ UPDATE SETTINGS SET YES_PREFIX = 'Add', NO_PREFIX = 'No', DRESSINGMETHODTYPE = 0
         }
 
         /// <summary>Taps the button showing this text in the named panel (or a panel inside it).</summary>
-        private static void Tap(Form form, string panel, string text)
+        internal static void Tap(Form form, string panel, string text)
         {
             var buttons = new List<EasyPosButton>();
             var pending = new Stack<Control>(new[] { Ui.Find<Control>(form, panel) });
@@ -214,7 +214,7 @@ UPDATE SETTINGS SET YES_PREFIX = 'Add', NO_PREFIX = 'No', DRESSINGMETHODTYPE = 0
         /// Shows the form as the till does (ShowDialog) and runs the steps in turn, each on the next modal
         /// form that opens: the first on this form, the second on the dialog the first step opens, and so on.
         /// </summary>
-        private static DialogResult ShowDialog(Form form, params Action<Form>[] steps)
+        internal static DialogResult ShowDialog(Form form, params Action<Form>[] steps)
         {
             var failures = new List<Exception>();
             var watchers = new List<Timer>();

@@ -229,7 +229,7 @@ UPDATE SETTINGS SET YES_PREFIX = 'Add', NO_PREFIX = 'No', DRESSINGMETHODTYPE = 0
         /// Waits for the next modal form and runs steps[index] on it. A timer does not tick again while its
         /// own tick runs, so the dialog a step opens is watched for by a new one.
         /// </summary>
-        private static void Watch(HashSet<Form> seen, Action<Form>[] steps, int index, List<Exception> failures, List<Timer> watchers)
+        internal static void Watch(HashSet<Form> seen, Action<Form>[] steps, int index, List<Exception> failures, List<Timer> watchers)
         {
             var timer = new Timer { Interval = 50 };
             watchers.Add(timer);

@@ -229,6 +229,7 @@ LIMIT 1;";
                 // is. The file is read back only on later starts.
                 if (!File.Exists(filePath))
                 {
+                    DatabaseManager.ServerName = DatabaseManager.ServerName ?? "localhost";
                     using (StreamWriter writer = new StreamWriter(filePath))
                     {
                         writer.WriteLine(DatabaseManager.ServerName ?? "localhost");

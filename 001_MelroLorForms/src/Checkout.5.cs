@@ -158,7 +158,7 @@ namespace MelroLor.Forms
             {
                 PaymentSenseProcessorView paymentSense = new PaymentSenseProcessorView()
                 {
-                    PaymentType = PaymentType.MAKE,
+                    PaymentType = PaymentType.Sale,
                     TotalAmount = Convert.ToDecimal(OrderInfo.totalorderprice)
                 };
                 if (paymentSense.ShowDialog() == DialogResult.OK)

@@ -11,7 +11,9 @@ using EasyPosButtonLib;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Enums;
 using MelroLor.SharedObjects.PatManager.Engine;
+using MelroLor.Forms;
 using MelroLor.SharedObjects.PaymentSense;
+using MelroLor.SharedObjects.Permission;
 using MelroLor.StubServers;
 using Newtonsoft.Json.Linq;
 using Npgsql;
@@ -93,6 +95,40 @@ namespace MelroLor.Tests
             var (shown, detail) = PayOnTerminal(PaymentType.Sale, 12.50m);
             Assert.Empty(shown);
             Assert.Equal("Total = 12.50 , Gratuity = .00 , Cashback = .00", detail);
+        }
+
+        [Fact]
+        public void CardSaleAtCheckoutIsTakenForTheTotalAndTheOrderSavedAsPaidByCard()
+        {
+            CheckoutTests.Prepare();
+            Settings.PaymentProcessor = "Payment Sense";
+            try
+            {
+                string detail = null;
+                using (var form = CheckoutTests.NewCheckout("TAKEAWAY", ("Pizza", 1, 12.50)))
+                {
+                    var answer = OffersTests.ShowDialog(form, f =>
+                    {
+                        Ui.Find<Panel>(f, "pnlPaymentType").Controls.OfType<EasyPosButton>().Single(b => b.Text == "CARD").PerformClick();
+                        foreach (var key in new[] { "btn1", "btn2", "btndot", "btn5", "btn0" }) Ui.Click(f, key);
+                        Ui.Click(f, "btnPay");
+                    }, view =>
+                    {
+                        WaitFor(() => Ui.Find<EasyPosButton>(view, "btnDone").Enabled, "the sale");
+                        detail = Ui.Find<Label>(view, "lblTransactionDetail").Text;
+                        Ui.Click(view, "btnDone");
+                    }, finalScreen => finalScreen.DialogResult = DialogResult.OK);
+                    Assert.Equal(DialogResult.OK, answer);
+                }
+                Assert.StartsWith("Total = 12.50", detail);
+                var order = CheckoutTests.Header();
+                Assert.Equal(new object[] { 12.5m, 1, "CARD", 2 }, new[] { "TOTAL", "PAID", "PAYMENT_METHOD", "PAY_METHOD_ID" }.Select(c => order[c]));
+            }
+            finally
+            {
+                Settings.PaymentProcessor = "NONE";
+                CheckoutTests.CleanUp();
+            }
         }
 
         [Fact]
@@ -210,44 +246,99 @@ namespace MelroLor.Tests
         }
 
         /// <summary>The calls Checkout (sale, signature) and OrdersForm (refund) make, with their headers.</summary>
-        [Fact]
-        public void DojoSaleWithSignatureAndRefundAreAnswered()
+        /// <summary>
+        /// Runs the action with the window thread's context the till has, so what the terminal calls await
+        /// comes back to the window thread as it does in the program.
+        /// </summary>
+        private static void OnWindowThread(Action action)
         {
-            var client = new RestClient(Settings.DojoBaseUrl);
-            client.AddDefaultHeader("accept", "application/connect.v2+json");
-            client.AddDefaultHeader("Authorization", "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("melrolor:" + Settings.DojoApiKey)));
-            var transactions = $"/pac/terminals/{Settings.DojoTerminalId}/transactions";
-            RestResponse Call(RestRequest request) => System.Threading.Tasks.Task.Run(() => client.ExecuteAsync(request)).Result;
-
-            string Run(object body, Action<string> onSignature)
+            var previous = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            try
             {
-                var created = Call(new RestRequest(transactions, Method.Post).AddJsonBody(body));
-                Assert.True(created.IsSuccessful, created.Content);
-                var requestId = (string)JObject.Parse(created.Content)["requestId"];
-                for (int poll = 0; poll < 20; poll++)
-                {
-                    var state = JObject.Parse(Call(new RestRequest($"{transactions}/{requestId}", Method.Get)).Content);
-                    var notice = (string)state["notifications"][0];
-                    if (notice == "SIGNATURE_VERIFICATION") onSignature(requestId);
-                    if (notice == "TRANSACTION_FINISHED") return (string)state["transactionResult"] + " " + (string)state["amountTotal"];
-                }
-                return "unfinished";
+                action();
             }
-
-            int signatures = 0;
-            Assert.Equal("SUCCESSFUL 1299", Run(new { type = "SALE", amount = 1299, currency = "GBP", cashbackEnabled = false }, requestId =>
+            finally
             {
-                if (signatures++ > 0) return;
-                using (var waiting = new FrmWaiting("DOJO", 12.99, ""))
+                SynchronizationContext.SetSynchronizationContext(previous);
+            }
+        }
+
+        private static FrmWaiting Waiting()
+        {
+            FrmWaiting waiting = null;
+            WaitFor(() => (waiting = Application.OpenForms.OfType<FrmWaiting>().FirstOrDefault()) != null, "the terminal window");
+            return waiting;
+        }
+
+        [Fact]
+        public void DojoSaleAtCheckoutWithASignatureSavesTheOrderPaid()
+        {
+            CheckoutTests.Prepare();
+            TestDatabase.Run("DELETE FROM PAY_METHOD_TYPES WHERE PAY_DESC = 'DOJO'; INSERT INTO PAY_METHOD_TYPES (PAY_DESC, PAY_TYPE, IS_CUSTOM, PAY_ORDER, PAY_CHARGE, RECEIPT_TEXT, PARTNER_ID) VALUES ('DOJO', 2, 0, 3, 0, 'DOJO', 0)");
+            try
+            {
+                using (var form = CheckoutTests.NewCheckout("TAKEAWAY", ("Pizza", 1, 12.99)))
+                OnWindowThread(() =>
                 {
-                    waiting.OnSignatureVerification += accepted =>
-                        Assert.Equal(HttpStatusCode.Accepted, Call(new RestRequest($"{transactions}/{requestId}/signature", Method.Put).AddJsonBody(new { accepted })).StatusCode);
-                    waiting.ShowForm();
-                    waiting.ShowAcceptRejectButtons();
+                    Ui.Show(form);
+                    Ui.Find<Panel>(form, "pnlPaymentType").Controls.OfType<EasyPosButton>().Single(b => b.Text == "DOJO").PerformClick();
+                    foreach (var key in new[] { "btn1", "btn2", "btndot", "btn9", "btn9" }) Ui.Click(form, key);
+                    Ui.Click(form, "btnPay");
+                    var waiting = Waiting();
+                    // An amount ending in 99 pence asks the till to check the signature.
+                    WaitFor(() => Ui.Find<EasyPosButton>(waiting, "btnACCEPT").Visible, "the signature question");
                     Ui.Click(waiting, "btnACCEPT");
-                }
-            }));
-            Assert.Equal("SUCCESSFUL 450", Run(new { type = "REFUND", amountInMinorUnit = 450, currency = "GBP", includesFutureSale = false }, id => Assert.Fail("no signature on a refund of 4.50")));
+                    WaitFor(() => form.DialogResult == DialogResult.OK, "the order saved");
+                });
+                var order = CheckoutTests.Header();
+                Assert.Equal(new object[] { 12.99m, 1, "CARD" }, new[] { "TOTAL", "PAID", "PAYMENT_METHOD" }.Select(c => order[c]));
+            }
+            finally
+            {
+                TestDatabase.Run("DELETE FROM PAY_METHOD_TYPES WHERE PAY_DESC = 'DOJO'");
+                CheckoutTests.CleanUp();
+            }
+        }
+
+        [Fact]
+        public void DojoOrderIsRefundedThroughTheTerminalFromTheOrdersList()
+        {
+            CheckoutTests.Prepare();
+            UserManager.CanRefundOrder = true;
+            Settings.PWRefund_Order = false;
+            TestDatabase.Run("INSERT INTO TBLCANCELREASONS (REASON_DESC) VALUES ('Cold food')");
+            TestDatabase.Run("INSERT INTO ORDER_HEADER (ORDER_ID, ORDER_NO, ORDER_TYPE, ORDER_DATE, TOTAL, PAID, PAYMENT_METHOD, PAYMENTMETHODNAME, PAY_METHOD_ID, CUSTOMER_ID, FLAG, IS_DELETED, ORDER_CANCELED) " +
+                $"VALUES (1, 1, 'TAKEAWAY', '{DateTime.Now:yyyy-MM-dd HH:mm:ss}', 9.5, 1, 'CARD', 'DOJO', 3, 0, 0, 0, 0)");
+            try
+            {
+                using (var form = new OrdersForm())
+                OnWindowThread(() =>
+                {
+                    Ui.Show(form);
+                    Ui.Click(form, "btnPaid");
+                    SharedFormsTests.WithDialogs(() => Ui.Click(form, "btnRefundOrder"), dialog =>
+                    {
+                        if (dialog is Cancelreasonsform)
+                        {
+                            Ui.Find<ListBox>(dialog, "lstReasons").SelectedIndex = 0;
+                            Ui.Click(dialog, "btnOK");
+                        }
+                        else
+                        {
+                            foreach (var key in new[] { "btn4", "btn.", "btn5", "btnENTER" }) Ui.Click(dialog, key);
+                        }
+                    });
+                    var shown = Ui.AnswerDialogs(() => WaitFor(() => CheckoutTests.Header()["ORDER_REFUNDED"].ToString() == "1", "the refund saved"));
+                    Assert.Empty(shown);
+                });
+                var order = CheckoutTests.Header();
+                Assert.Equal(new object[] { 4.5m, "Cold food" }, new[] { "REFUND_AMOUNT", "REFUND_REASON" }.Select(c => order[c]));
+            }
+            finally
+            {
+                CheckoutTests.CleanUp();
+            }
         }
     }
 }

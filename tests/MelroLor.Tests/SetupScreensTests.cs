@@ -99,6 +99,8 @@ namespace MelroLor.Tests
                     Assert.Equal(new[] { "New Employee Added Successfully" }, shown);
 
                     // The list is reloaded; Zoe's details and rights are read back from the database.
+                    // Cleared first: the reload may leave the same place selected, which would raise no change.
+                    Ui.Find<ListBox>(form, "lbEmployees").SelectedIndex = -1;
                     Ui.Find<ListBox>(form, "lbEmployees").SelectedItem = "Zoe";
                     Assert.Equal("0113 496 0000", Ui.Find<TextBox>(form, "OPEMPtextBox2").Text);
                     Assert.Equal(new[] { "No", "Yes", "No", "Yes", "Yes", "No" },

@@ -47,19 +47,19 @@ namespace MelroLor.Tests
             return Select(sql).Rows.Cast<DataRow>().Single()[0];
         }
 
-        private static Button ButtonIn(Control form, string panel, string text)
+        internal static Button ButtonIn(Control form, string panel, string text)
         {
             return Ui.Find<Panel>(form, panel).Controls.Cast<Button>().Single(b => b.Text == text);
         }
 
         /// <summary>Clicks one of the buttons a panel builds from the database (as Ui.Click does).</summary>
-        private static void Press(Button button)
+        internal static void Press(Button button)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
             Application.DoEvents();
         }
 
-        private static void ShowTab(Form form, string tabControl, string page)
+        internal static void ShowTab(Form form, string tabControl, string page)
         {
             var tabs = Ui.Find<TabControl>(form, tabControl);
             tabs.SelectedTab = tabs.TabPages[page];
@@ -224,7 +224,7 @@ namespace MelroLor.Tests
             Assert.Equal(new[] { 0.3m, 0.8m }, Select("SELECT STYLEPRICE FROM TBLSTYLE ORDER BY STYLEORDER").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])));
         }
 
-        private static void Next(MenuSettings form, string button, string page)
+        internal static void Next(MenuSettings form, string button, string page)
         {
             Ui.Click(form, button);
             Assert.Equal(page, Ui.Find<TabControl>(form, "tbOffers").SelectedTab.Name);

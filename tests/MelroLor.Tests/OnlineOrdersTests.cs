@@ -26,6 +26,8 @@ namespace MelroLor.Tests
         {
             TestDatabase.Run("DELETE FROM ORDER_HEADER");
             TestDatabase.Run("DELETE FROM TBLORDERDETAILS");
+            // Customers other tests inserted with their own ids would share an id the serial gives next.
+            TestDatabase.Run("DELETE FROM CUSTOMERS; DELETE FROM CUSTOMER_ADDRESSES");
             // The till has these from the SETTINGS row; the stored order's unique id is made from them.
             Settings.Company_Name = "Test Shop";
             Settings.Company_PostCode = "AB1 2CD";

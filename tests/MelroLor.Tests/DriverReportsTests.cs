@@ -36,7 +36,7 @@ namespace MelroLor.Tests
 
         internal static int AddDriver(string name)
         {
-            return Convert.ToInt32(DatabaseManager.ExecuteScalar($"INSERT INTO EMPLOYEE (EMPLOYEE_NAME, IS_DRIVER, IS_ACTIVE, EMPLOYEE_ORDERNUMBER) VALUES ('{name}', 1, 1, 1) RETURNING EMPLOYEE_ID"));
+            return Convert.ToInt32(DatabaseManager.ExecuteScalar($"INSERT INTO EMPLOYEE (EMPLOYEE_NAME, IS_DRIVER, IS_ACTIVE, EMPLOYEE_ORDERNUMBER, DEFAULT_USER) VALUES ('{name}', 1, 1, 1, 0) RETURNING EMPLOYEE_ID"));
         }
 
         /// <summary>Runs the action and returns the text of the one rendition it printed.</summary>

@@ -211,8 +211,8 @@ namespace MelroLor.Tests
         [Fact]
         public void TextToTheOrdersCustomerIsPostedToTheSmsGateway()
         {
-            TestDatabase.Run("DELETE FROM CUSTOMERS; INSERT INTO CUSTOMERS (CUSTOMER_ID, CUSTOMER_NAME, TELEPHONE_NO) VALUES (7, 'Bob', '7700900123')");
-            AddOrder(1, "DELIVERY", 0, customer: 7);
+            TestDatabase.Run("DELETE FROM CUSTOMERS; INSERT INTO CUSTOMERS (CUSTOMER_ID, CUSTOMER_NAME, TELEPHONE_NO) VALUES (9007, 'Bob', '7700900123')");
+            AddOrder(1, "DELIVERY", 0, customer: 9007);
             // A gateway on this machine that keeps the form it is posted (the SMS stand-in is not in this branch).
             var port = new TcpListener(IPAddress.Loopback, 0);
             port.Start();

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
-using System.Threading;
 using MelroLor.SharedObjects.JECommon.JEFormat;
 using MelroLor.SharedObjects.JustEatOrders.Helpers;
 using MelroLor.SharedObjects.Order;
@@ -25,8 +24,12 @@ namespace MelroLor.SharedObjects.JustEatOrders
         public event Action<object> NewOrderArrived;
 
         private readonly HttpClient _httpClient = new HttpClient();
-        private readonly object _timerLock = new object();
-        private Timer _timer;
+        private readonly OrderPoller _poller;
+
+        public JEOrders()
+        {
+            _poller = new OrderPoller(CheckForNewOrders, () => JEOrdersSettingsProvider.JERefreshInterval, "CheckForNewOrders in JE Orders");
+        }
 
         public void StartJeOrdersEngine()
         {
@@ -34,37 +37,12 @@ namespace MelroLor.SharedObjects.JustEatOrders
             if (!JEOrdersSettingsProvider.IsActive)
                 return;
 
-            lock (_timerLock)
-            {
-                if (_timer == null)
-                    _timer = new Timer(OnTimer, null, 0, Timeout.Infinite);
-            }
+            _poller.Start();
         }
 
         public void StopJeOrdersEngine()
         {
-            lock (_timerLock)
-            {
-                _timer?.Dispose();
-                _timer = null;
-            }
-        }
-
-        private void OnTimer(object state)
-        {
-            try
-            {
-                CheckForNewOrders();
-            }
-            catch (Exception ex)
-            {
-                ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "CheckForNewOrders in JE Orders");
-            }
-            // The next poll is set only when this one has ended, so polls never overlap.
-            lock (_timerLock)
-            {
-                _timer?.Change(JEOrdersSettingsProvider.JERefreshInterval * 1000, Timeout.Infinite);
-            }
+            _poller.Stop();
         }
 
         private void CheckForNewOrders()

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
-using System.Threading;
 using MelroLor.SharedObjects.Order;
 using MelroLor.SharedObjects.ZPos.Order;
 using MelroLor.SharedObjects.ZPos.ZPosFormat;
@@ -38,42 +37,21 @@ namespace MelroLor.SharedObjects.ZPos
         public event EventHandler<OrderInfo> NewOrderPlaced;
 
         private readonly HttpClient _httpClient = new HttpClient();
-        private readonly object _timerLock = new object();
-        private Timer _timer;
+        private readonly OrderPoller _poller;
+
+        public ZPosOrders()
+        {
+            _poller = new OrderPoller(CheckForNewOrders, () => RefreshInterval, "CheckForNewOrders in ZPos Orders");
+        }
 
         public void StartOrderEngine()
         {
-            lock (_timerLock)
-            {
-                if (_timer == null)
-                    _timer = new Timer(OnTimer, null, 0, Timeout.Infinite);
-            }
+            _poller.Start();
         }
 
         public void StopOrderEngine()
         {
-            lock (_timerLock)
-            {
-                _timer?.Dispose();
-                _timer = null;
-            }
-        }
-
-        private void OnTimer(object state)
-        {
-            try
-            {
-                CheckForNewOrders();
-            }
-            catch (Exception ex)
-            {
-                ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "CheckForNewOrders in ZPos Orders");
-            }
-            // The next poll is set only when this one has ended, so polls never overlap.
-            lock (_timerLock)
-            {
-                _timer?.Change(RefreshInterval * 1000, Timeout.Infinite);
-            }
+            _poller.Stop();
         }
 
         private void CheckForNewOrders()

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
-using System.Threading;
 using MelroLor.SharedObjects.Franchize.Helpers;
 using MelroLor.SharedObjects.Franchize.Models;
 using MelroLor.SharedObjects.Order;
@@ -26,8 +25,12 @@ namespace MelroLor.SharedObjects.Franchize.Engine
         public event Action<object> NewOrderArrived;
 
         private readonly HttpClient _httpClient = new HttpClient();
-        private readonly object _timerLock = new object();
-        private Timer _timer;
+        private readonly OrderPoller _poller;
+
+        public FrenchizeEngine()
+        {
+            _poller = new OrderPoller(CheckForNewOrders, () => FrenchizeSettingsProvider.UpdateInterval, "CheckForNewOrders in Frenchize Engine");
+        }
 
         public void StartFrenchizeEngine()
         {
@@ -35,37 +38,12 @@ namespace MelroLor.SharedObjects.Franchize.Engine
             if (!FrenchizeSettingsProvider.IsActive)
                 return;
 
-            lock (_timerLock)
-            {
-                if (_timer == null)
-                    _timer = new Timer(OnTimer, null, 0, Timeout.Infinite);
-            }
+            _poller.Start();
         }
 
         public void StopFrenchizeEngine()
         {
-            lock (_timerLock)
-            {
-                _timer?.Dispose();
-                _timer = null;
-            }
-        }
-
-        private void OnTimer(object state)
-        {
-            try
-            {
-                CheckForNewOrders();
-            }
-            catch (Exception ex)
-            {
-                ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "CheckForNewOrders in Frenchize Engine");
-            }
-            // The next poll is set only when this one has ended, so polls never overlap.
-            lock (_timerLock)
-            {
-                _timer?.Change(FrenchizeSettingsProvider.UpdateInterval * 1000, Timeout.Infinite);
-            }
+            _poller.Stop();
         }
 
         private void CheckForNewOrders()

@@ -46,6 +46,21 @@ namespace MelroLor.SharedObjects.CustomerManagement
         }
 
         /// <summary>
+        /// "Flat 2 / Rose Court 12 High Street Leeds ": the flat, then the other parts given, as the till
+        /// builds a full address.
+        /// </summary>
+        public static string ComposeFullAddress(string flatNo, params string[] parts)
+        {
+            string fullAddress = flatNo.Trim() == "" ? "" : flatNo.Trim() + " / ";
+            foreach (string part in parts)
+            {
+                if (part.Trim() != "")
+                    fullAddress = fullAddress + part.Trim() + " ";
+            }
+            return fullAddress;
+        }
+
+        /// <summary>
         /// SAVE CUSTOMER INFO
         /// </summary>
         public Tuple<int,int> SaveCustomerInfo()

@@ -88,14 +88,7 @@ namespace MelroLor.SharedObjects.CustomerManagement
                     MessageManager.ShowMessageBox("Please enter the customer's telephone number");
                     return;
                 }
-                // "Flat 2 / Rose Court 12 High Street Leeds": the flat, then the other parts given,
-                // as the till builds a full address.
-                string fullAddress = txtFlatNo.Text.Trim() == "" ? "" : txtFlatNo.Text.Trim() + " / ";
-                foreach (string part in new[] { txtBuilding.Text, txtHouseNo.Text, txtStreet.Text, txtCity.Text })
-                {
-                    if (part.Trim() != "")
-                        fullAddress = fullAddress + part.Trim() + " ";
-                }
+                string fullAddress = Customer.ComposeFullAddress(txtFlatNo.Text, txtBuilding.Text, txtHouseNo.Text, txtStreet.Text, txtCity.Text);
                 double distance = ColumnNumber(_customer, "DISTANCE");
                 double deliveryCharge = ColumnNumber(_customer, "DELIVERY_CHARGE");
                 var customer = new Customer

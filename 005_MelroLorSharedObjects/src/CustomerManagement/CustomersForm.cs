@@ -156,16 +156,7 @@ namespace MelroLor.SharedObjects.CustomerManagement
                 {
                     double distance = DBNull.Value.Equals(row["DISTANCE"]) ? 0 : Convert.ToDouble(row["DISTANCE"]);
                     double deliveryCharge = DBNull.Value.Equals(row["DELIVERY_CHARGE"]) ? 0 : Convert.ToDouble(row["DELIVERY_CHARGE"]);
-                    // "Flat 2 / Rose Court 12 High Street Leeds": the flat, then the other parts
-                    // given, as the till builds a full address.
-                    string fullAddress = txtFlatNo.Text.Trim() == "" ? "" : txtFlatNo.Text.Trim() + " / ";
-                    foreach (string part in new[] { txtBuilding.Text, txtHouseNo.Text, txtStreet.Text, txtCity.Text })
-                    {
-                        if (part.Trim() != "")
-                        {
-                            fullAddress = fullAddress + part.Trim() + " ";
-                        }
-                    }
+                    string fullAddress = Customer.ComposeFullAddress(txtFlatNo.Text, txtBuilding.Text, txtHouseNo.Text, txtStreet.Text, txtCity.Text);
                     Customer customer = new Customer
                     {
                         Name = txtName.Text.Trim(),

@@ -48,7 +48,7 @@ namespace MelroLor.Forms
         {
             if (dgvCalls.CurrentRow != null)
             {
-                PhoneNumber = Convert.ToString(dgvCalls.CurrentRow.Cells["PHONE_NUMBER"].Value);
+                PhoneNumber = Convert.ToString(dgvCalls.CurrentRow.Cells["phone_number"].Value);
                 DialogResult = DialogResult.OK;
             }
         }

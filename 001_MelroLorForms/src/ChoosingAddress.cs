@@ -36,7 +36,7 @@ namespace MelroLor.Forms
                         addresses.Load(reader);
                     }
                     dgvAddresses.DataSource = addresses;
-                    dgvAddresses.Columns["ADDRESS_ID"].Visible = false;
+                    dgvAddresses.Columns["address_id"].Visible = false;
                 }
             }
             catch (Exception ex)
@@ -49,7 +49,7 @@ namespace MelroLor.Forms
         {
             if (dgvAddresses.CurrentRow != null)
             {
-                PassedAddressID = Convert.ToString(dgvAddresses.CurrentRow.Cells["ADDRESS_ID"].Value);
+                PassedAddressID = Convert.ToString(dgvAddresses.CurrentRow.Cells["address_id"].Value);
                 DialogResult = DialogResult.OK;
             }
         }

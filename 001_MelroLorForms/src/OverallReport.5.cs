@@ -128,12 +128,13 @@ Colorlinedatagrid(5);  }}}catch (Exception exception1) {ErrorManager.WriteToErro
        SUM(oh.total), 
        SUM(oh.nett_value), 
        SUM(oh.disc_value), 
-       oh.ws_id
+       oh.ws_id,
+       oh.workstationname
 FROM order_header oh
 WHERE oh.order_date BETWEEN @START_DATE AND @FINISH_DATE 
   AND oh.order_canceled = @ORDER_CANCEL
   AND (oh.is_deleted = 0 OR @IS_MANAGER = 1)
-GROUP BY oh.trans_type, oh.ws_id
+GROUP BY oh.trans_type, oh.ws_id, oh.workstationname
 ORDER BY oh.ws_id;";
 
 
@@ -144,10 +145,10 @@ ORDER BY oh.ws_id;";
                     cmd.Parameters.AddWithValue("@ORDER_CANCEL", 0);
                     cmd.Parameters.AddWithValue("@IS_MANAGER", 1);
 
-                    // Only column 5 is removed here, leaving the five displayed columns.
-                    var r = cmd.ExecuteReader();                     t.Load(r);                     r.Close();                     htable = t.Clone();                     dgvOverAllReport.DataSource = null;dgvOverAllReport.Rows.Clear();                   htable.Columns.RemoveAt(5);                   dgvOverAllReport.DataSource = htable;int count2 = 0;   htable.Columns[count2].ColumnName = "Trans Type";count2++;  htable.Columns[count2].ColumnName = "Order Count";  count2++; htable.Columns[count2].ColumnName = "Net Value";  count2++;    htable.Columns[count2].ColumnName = "Disc Value";count2++; htable.Columns[count2].ColumnName = "Total";count2++;   dgvOverAllReport.Columns[0].FillWeight = 70;dgvOverAllReport.Columns[0].Width = 350; foreach (DataGridViewColumn c in dgvOverAllReport.Columns) {   c.DefaultCellStyle.Font = new Font("Microsoft Sans Serif", 13, GraphicsUnit.Pixel);                     c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;                     c.SortMode = DataGridViewColumnSortMode.NotSortable;                }  dgvOverAllReport.Columns[0].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;                 bool flag = true;int num2 = t.Rows.Count;  decimal num3 = 0.0M;decimal num4 = 0.0M;decimal num5 = 0.0M; string text = "";System.Data.DataTable alltable = new System.Data.DataTable();alltable = htable.Clone(); for (int i = 0; i < num2; i++){                                 
-// Every row goes into alltable, and the sums run across all workstations together.
-System.Data.DataRow dataRow4 = alltable.NewRow();int num6 = 0;dataRow4[num6] = t.Rows[i][num6];num6++;  dataRow4[num6] = t.Rows[i][num6]; num6++; dataRow4[num6] = t.Rows[i][num6]; num6++;   dataRow4[num6] = t.Rows[i][num6]; num6++;   dataRow4[num6] = t.Rows[i][num6];num6++;   alltable.Rows.Add(dataRow4); num3 += Convert.ToDecimal(t.Rows[i][2]);  num4 += Convert.ToDecimal(t.Rows[i][4]);  num5 += Convert.ToDecimal(t.Rows[i][3]);                }    if (text != "") {
+                    // Columns 6 and 5 are removed here, leaving the five displayed columns.
+                    var r = cmd.ExecuteReader();                     t.Load(r);                     r.Close();                     htable = t.Clone();                     dgvOverAllReport.DataSource = null;dgvOverAllReport.Rows.Clear();                   htable.Columns.RemoveAt(6); htable.Columns.RemoveAt(5);                   dgvOverAllReport.DataSource = htable;int count2 = 0;   htable.Columns[count2].ColumnName = "Trans Type";count2++;  htable.Columns[count2].ColumnName = "Order Count";  count2++; htable.Columns[count2].ColumnName = "Net Value";  count2++;    htable.Columns[count2].ColumnName = "Disc Value";count2++; htable.Columns[count2].ColumnName = "Total";count2++;   dgvOverAllReport.Columns[0].FillWeight = 70;dgvOverAllReport.Columns[0].Width = 350; foreach (DataGridViewColumn c in dgvOverAllReport.Columns) {   c.DefaultCellStyle.Font = new Font("Microsoft Sans Serif", 13, GraphicsUnit.Pixel);                     c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;                     c.SortMode = DataGridViewColumnSortMode.NotSortable;                }  dgvOverAllReport.Columns[0].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;                 bool flag = true;int num2 = t.Rows.Count;  decimal num3 = 0.0M;decimal num4 = 0.0M;decimal num5 = 0.0M; string text = "";System.Data.DataTable alltable = new System.Data.DataTable();alltable = htable.Clone(); for (int i = 0; i < num2; i++){                                 
+// Each workstation's rows are buffered in alltable and written out after its last row.
+text = t.Rows[i][6].ToString(); System.Data.DataRow dataRow4 = alltable.NewRow();int num6 = 0;dataRow4[num6] = t.Rows[i][num6];num6++;  dataRow4[num6] = t.Rows[i][num6]; num6++; dataRow4[num6] = t.Rows[i][num6]; num6++;   dataRow4[num6] = t.Rows[i][num6]; num6++;   dataRow4[num6] = t.Rows[i][num6];num6++;   alltable.Rows.Add(dataRow4); num3 += Convert.ToDecimal(t.Rows[i][2]);  num4 += Convert.ToDecimal(t.Rows[i][4]);  num5 += Convert.ToDecimal(t.Rows[i][3]);    if (i == num2 - 1 || text != t.Rows[i + 1][6].ToString()) {
 System.Data.DataRow dataRow;
 System.Data.DataRow dataRow2;
 System.Data.DataRow dataRow3 = htable.NewRow();                     dataRow3[0] = "Workstation Name: " + text + " (" + num3.ToString("0.00") + ")";                     htable.Rows.Add(dataRow3);
@@ -155,8 +156,8 @@ System.Data.DataRow dataRow3 = htable.NewRow();                     dataRow3[0] 
 // in step with each row.
 Colorheaderdatagrid(5);                     count2 = 0; while (count2 < alltable.Rows.Count) {  dataRow = htable.NewRow();               int num11 = 0;  dataRow[num11] = alltable.Rows[count2][0]; num11++; dataRow[num11] = alltable.Rows[count2][1]; num11++;      dataRow[num11] = alltable.Rows[count2][3]; num11++;  dataRow[num11] = alltable.Rows[count2][4];num11++;                  dataRow[num11] = alltable.Rows[count2][2];num11++;                  htable.Rows.Add(dataRow); count2++;  }  dataRow2 = htable.NewRow();                 dataRow2[4] = num3.ToString("0.00");                 dataRow2[3] = num4.ToString("0.00");                 dataRow2[2] = num5.ToString("0.00");                 htable.Rows.Add(dataRow2);
 Coloritemsdatagrid(5);               dataRow2 = htable.NewRow();               htable.Rows.Add(dataRow2);
-// This last assignment rebinds the grid to alltable, replacing the htable binding set earlier.
-Colorlinedatagrid(5);  }dgvOverAllReport.DataSource = alltable;}}catch (Exception exception1) {ErrorManager.WriteToErrorLog(exception1.Message, exception1.StackTrace, "GetbyWorkstation Overall Report");}}
+// The buffer and sums are reset for the next workstation.
+Colorlinedatagrid(5); alltable.Rows.Clear(); num3 = 0.0M; num4 = 0.0M; num5 = 0.0M; }}}}catch (Exception exception1) {ErrorManager.WriteToErrorLog(exception1.Message, exception1.StackTrace, "GetbyWorkstation Overall Report");}}
         /// <summary>
         /// Lists till openings in the range, using alternating colour bands and no totals.
         /// </summary>

@@ -718,11 +718,11 @@ namespace MelroLor.Forms
                 // The active report mode is read from which button currently shows an image, so
                 // PrintFunction must run while the By Users or By Workstation button still holds
                 // its image.
-                cmd.CommandText = "\r\nSELECT COUNT(oh.order_id), SUM(oh.total), \r\n       SUM(oh.nett_value), SUM(oh.disc_value),\r\n       oh.trans_type, oh.user_id\r\nFROM order_header oh\r\nWHERE (oh.order_date BETWEEN @ISTART_DATE AND @IFINISH_DATE) AND\r\n      (oh.order_canceled = @ORDER_CANCEL) AND\r\n      ((oh.is_deleted = 0) OR (@IS_MANAGER = 1))\r\nGROUP BY oh.trans_type, oh.user_id\r\nORDER BY oh.user_id";
+                cmd.CommandText = "\r\nSELECT CAST(oh.trans_type AS VARCHAR), COUNT(oh.order_id), SUM(oh.total), \r\n       SUM(oh.nett_value), SUM(oh.disc_value),\r\n       oh.username\r\nFROM order_header oh\r\nWHERE (oh.order_date BETWEEN @START_DATE AND @FINISH_DATE) AND\r\n      (oh.order_canceled = @ORDER_CANCEL) AND\r\n      ((oh.is_deleted = 0) OR (@IS_MANAGER = 1))\r\nGROUP BY oh.trans_type, oh.user_id, oh.username\r\nORDER BY oh.user_id";
             }
             else if (btnByWorkstation.Image != null)
             {
-                cmd.CommandText = "\r\nSELECT COUNT(oh.order_id), SUM(oh.total), \r\n       SUM(oh.nett_value), SUM(oh.disc_value),\r\n       oh.trans_type, oh.ws_id\r\nFROM order_header oh\r\nWHERE (oh.order_date BETWEEN @ISTART_DATE AND @IFINISH_DATE) AND\r\n      (oh.order_canceled = @ORDER_CANCEL) AND\r\n      ((oh.is_deleted = 0) OR (@IS_MANAGER = 1))\r\nGROUP BY oh.trans_type, oh.ws_id\r\nORDER BY oh.ws_id";
+                cmd.CommandText = "\r\nSELECT CAST(oh.trans_type AS VARCHAR), COUNT(oh.order_id), SUM(oh.total), \r\n       SUM(oh.nett_value), SUM(oh.disc_value),\r\n       oh.workstationname\r\nFROM order_header oh\r\nWHERE (oh.order_date BETWEEN @START_DATE AND @FINISH_DATE) AND\r\n      (oh.order_canceled = @ORDER_CANCEL) AND\r\n      ((oh.is_deleted = 0) OR (@IS_MANAGER = 1))\r\nGROUP BY oh.trans_type, oh.ws_id, oh.workstationname\r\nORDER BY oh.ws_id";
 
             }
 
@@ -737,11 +737,7 @@ namespace MelroLor.Forms
             dr.Close();
             cmdcon.Close();
 
-            dt.Columns.Remove("TRANS_DATE");
-            dt.Columns.Remove("START_DATE");
-            dt.Columns.Remove("FINISH_DATE");
             dt.Columns[0].MaxLength = 200;
-            dt.Columns.Remove("TRANSTYPE");
 
             // Clone gives an empty table with the same columns. It is renamed here and filled with
             // formatted copies of each row.

@@ -83,6 +83,30 @@ namespace MelroLor.Tests
         }
 
         [Fact]
+        public void TakenByUsersAndByWorkstationPrintEachOrderTypeWithItsCountSumsAndName()
+        {
+            TestDatabase.Run("UPDATE ORDER_HEADER SET WS_ID = 1, WORKSTATIONNAME = 'Front' WHERE ORDER_ID IN (1, 3, 5); UPDATE ORDER_HEADER SET WS_ID = 2, WORKSTATIONNAME = 'Back' WHERE ORDER_ID IN (2, 4)");
+            foreach (string template in new[] { Settings.ByUser_Report_Path, Settings.ByWorkstation_Report_Path }.Select(t => t.Replace('\\', '/')))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(template));
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Docs", "V1", "ENGLISH", Path.GetFileName(template)), template, true);
+            }
+            using (var form = new OverallReport())
+            {
+                Ui.Show(form);
+                Ui.Click(form, "btnByUsers");
+                var printed = DriverReportsTests.Printed("TakenByUserReport", () => Ui.Click(form, "btnPrint"));
+                Assert.Contains("\n  Trans Type | Order Count | Total | Net Value | Disc Value | NAME\n  0 | 2 | 22.50 | 21.50 | 1.00 | Ann\n  0 | 1 | 20.00 | 20.00 | 0.00 | Bob\n", printed);
+
+                Ui.Click(form, "btnByWorkstation");
+                Assert.Equal(new[] { "Workstation Name: Front (10.50)||||", "0|1|9.50|1.00|10.50", "||9.50|1.00|10.50", "||||",
+                                     "Workstation Name: Back (32.00)||||", "0|2|32.00|0|32.00", "||32.00|0.00|32.00", "||||" }, Rows(form));
+                printed = DriverReportsTests.Printed("TakenbyWorkstationReport", () => Ui.Click(form, "btnPrint"));
+                Assert.Contains("\n  0 | 1 | 10.50 | 9.50 | 1.00 | Front\n  0 | 2 | 32.00 | 32.00 | 0.00 | Back\n", printed);
+            }
+        }
+
+        [Fact]
         public void SalesAnalysisListsTheItemsSoldAndPrintsTheSalesList()
         {
             TestDatabase.Run("DELETE FROM TBLMENU; DELETE FROM TBLMENUTYPE; " +

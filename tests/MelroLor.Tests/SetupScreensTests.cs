@@ -72,7 +72,7 @@ namespace MelroLor.Tests
         }
 
         [Fact]
-        public void EmployeeIsAddedWithItsRightsAndReadBack()
+        public void EmployeeIsAddedWithItsRightsAndLogsInWithThePin()
         {
             TestDatabase.Run("DELETE FROM EMPLOYEE WHERE EMPLOYEE_NAME = 'Zoe'");
             using (var setup = new TalvavioSetUp())
@@ -86,7 +86,7 @@ namespace MelroLor.Tests
                     Ui.Click(form, "OPEMPbutton1");
                     Ui.Find<TextBox>(form, "OPEMPtextBox1").Text = "Zoe";
                     Ui.Find<TextBox>(form, "OPEMPtextBox2").Text = "0113 496 0000";
-                    Ui.Find<TextBox>(form, "txtemppassword").Text = "4321";
+                    Ui.Find<TextBox>(form, "txtemppassword").Text = "2468";
                     Ui.Find<NumericUpDown>(form, "OPEMPnumericUpDown1").Value = 8.50m;
                     // A new employee starts with every right; Zoe is no driver and may not run the takings.
                     Ui.Click(form, "OPEMPbuttonC1");
@@ -109,7 +109,17 @@ namespace MelroLor.Tests
                 }
             }
             var zoe = Row("SELECT IS_DRIVER, RUN_SETUP, RUN_TAKINGS, CANCEL_ORDERS, PAY_TO_TILL, CHANGE_SERVICE_CHARGES, USER_PASSWORD, HOURLY_RATE FROM EMPLOYEE WHERE EMPLOYEE_NAME = 'Zoe'");
-            Assert.Equal("0|1|0|1|1|0|4321|8.50", string.Join("|", zoe.ItemArray));
+            Assert.Equal("0|1|0|1|1|0|2468|8.50", string.Join("|", zoe.ItemArray));
+            // Zoe logs in at the till with her PIN, without the right taken from her.
+            using (var login = new MainLogin())
+            {
+                Ui.Show(login);
+                foreach (char key in "2468") Ui.Click(login, "btn" + key);
+                Assert.Empty(Ui.AnswerDialogs(() => Ui.Click(login, "btnOK")));
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+            }
+            Assert.Equal("Zoe", SharedObjects.Permission.UserManager.CurrentUserName);
+            Assert.False(SharedObjects.Permission.UserManager.CanRunTakings);
             // She was added while the manager, the default user, was shown, so she took that over.
             TestDatabase.Run("DELETE FROM EMPLOYEE WHERE EMPLOYEE_NAME = 'Zoe'; UPDATE EMPLOYEE SET DEFAULT_USER = 1 WHERE EMPLOYEE_NAME = 'Manager'");
         }

@@ -202,6 +202,21 @@ namespace MelroLor.Tests
         }
 
         [Fact]
+        public void StockScreenListsTheItemsAndSavesAChangedQuantity()
+        {
+            TestDatabase.Run("DELETE FROM STOCK; INSERT INTO STOCK (STOCK_ID, STOCK_NAME, STOCK_ACTIVE, STOCK_QTY, REORDER_LEVEL) VALUES (1, 'Flour', 1, 12, 5), (2, 'Cheese', 1, 0, 3)");
+            using (var form = new SharedObjects.StockManager.StockControlManager())
+            {
+                Ui.Show(form);
+                var stock = (DataTable)Ui.Find<DataGridView>(form, "dgvStock").DataSource;
+                Assert.Equal(new[] { "Cheese|0", "Flour|12" }, stock.Rows.Cast<DataRow>().Select(r => r["STOCK_NAME"] + "|" + r["STOCK_QTY"]));
+                stock.Rows[1]["STOCK_QTY"] = 20;
+                Ui.Click(form, "btnSave");
+            }
+            Assert.Equal(20, Convert.ToInt32(DatabaseManager.ExecuteScalar("SELECT STOCK_QTY FROM STOCK WHERE STOCK_ID = 1")));
+        }
+
+        [Fact]
         public void BusinessSetupSavesTheBusinessDetails()
         {
             TestDatabase.Run("UPDATE SETTINGS SET COMPANY_NAME = 'Old Name', CITY = 'Leeds'");

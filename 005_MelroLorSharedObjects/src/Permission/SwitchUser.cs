@@ -6,7 +6,7 @@ using MelroLor.SharedObjects.CustomerManagement;
 namespace MelroLor.SharedObjects.Permission
 {
     /// <summary>
-    /// Logs another employee in: the PIN typed (EMPLOYEE.USER_PASSWORD) picks an active user, whose
+    /// Logs another employee in: the PIN typed (EMPLOYEE.USER_PASSWORD) picks an active employee, whose
     /// name and rights then fill UserManager as the start-up load of the default user does.
     /// ShowDialog returns OK once that is done; an unknown PIN is refused as a wrong password.
     /// </summary>
@@ -24,7 +24,7 @@ namespace MelroLor.SharedObjects.Permission
                 return false;
             }
             DataTable employee = new DataTable();
-            NpgsqlCommand command = new NpgsqlCommand("SELECT * FROM EMPLOYEE WHERE USER_PASSWORD=@pin AND IS_ACTIVE=1 AND IS_USER=1 ORDER BY EMPLOYEE_ID LIMIT 1", DatabaseManager.fbcon);
+            NpgsqlCommand command = new NpgsqlCommand("SELECT * FROM EMPLOYEE WHERE USER_PASSWORD=@pin AND IS_ACTIVE=1 ORDER BY EMPLOYEE_ID LIMIT 1", DatabaseManager.fbcon);
             command.Parameters.AddWithValue("@pin", password);
             using (NpgsqlDataReader reader = command.ExecuteReader())
             {

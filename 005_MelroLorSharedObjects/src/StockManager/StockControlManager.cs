@@ -31,14 +31,14 @@ namespace MelroLor.SharedObjects.StockManager
         {
             stock = DatabaseManager.ExecuteSelectStatement("SELECT STOCK_ID, STOCK_NAME, STOCK_QTY, REORDER_LEVEL, REORDER_QTY, MEASURE_TYPE, SUPPLIER_CODE FROM STOCK WHERE STOCK_ACTIVE = 1 OR STOCK_ACTIVE IS NULL ORDER BY STOCK_NAME");
             dgvStock.DataSource = stock;
-            dgvStock.Columns["STOCK_ID"].Visible = false;
+            dgvStock.Columns["stock_id"].Visible = false;
         }
 
         private void dgvStock_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
         {
             DataGridViewRow row = dgvStock.Rows[e.RowIndex];
-            int qty = Convert.IsDBNull(row.Cells["STOCK_QTY"].Value) || row.Cells["STOCK_QTY"].Value == null ? 0 : Convert.ToInt32(row.Cells["STOCK_QTY"].Value);
-            int level = Convert.IsDBNull(row.Cells["REORDER_LEVEL"].Value) || row.Cells["REORDER_LEVEL"].Value == null ? 0 : Convert.ToInt32(row.Cells["REORDER_LEVEL"].Value);
+            int qty = Convert.IsDBNull(row.Cells["stock_qty"].Value) || row.Cells["stock_qty"].Value == null ? 0 : Convert.ToInt32(row.Cells["stock_qty"].Value);
+            int level = Convert.IsDBNull(row.Cells["reorder_level"].Value) || row.Cells["reorder_level"].Value == null ? 0 : Convert.ToInt32(row.Cells["reorder_level"].Value);
             if (qty <= 0)
             {
                 row.DefaultCellStyle.BackColor = Color.FromArgb(StockOptionsProvider.ZeroStockColor);

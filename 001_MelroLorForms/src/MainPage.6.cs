@@ -534,7 +534,7 @@ namespace MelroLor.Forms
 
                     // The argument order must match the DgvCart column order. All three prices are
                     // stored so the row can be repriced if the order type changes.
-                    this.DgvCart.Rows.Add(Quabti, itemid, ButtonName0, Amount, "", "1", qty, null, Typeidnumber, Convert.ToInt32(MenuItemidnumber), ds1.Rows[0]["SIZENUMBER"].ToString(), ButtonName1, hasActiveToppings, 0, 0, quickFindCode, labelPrintNo, dressingIndex, "0", ds1.Rows[0]["MODELNUMBER"].ToString(), 0, itemPrinterNo2, itemPrinterNo3, itemPrinterNo4, ds1.Rows[0]["PRICE"].ToString(), ds1.Rows[0]["TAKEAWAY_PRICE"].ToString(), ds1.Rows[0]["EATIN_PRICE"].ToString(), 0, itemKitchenScreenNo, TypeName, Food_Group_Name, itemVatAmount);
+                    this.DgvCart.Rows.Add(Quabti, itemid, ButtonName0, Amount, "", "1", qty, null, Typeidnumber, Convert.ToInt32(MenuItemidnumber), ds1.Rows[0]["SIZENUMBER"].ToString(), ButtonName1, buttonInfo.kitchenPrinterNo1, 0, 0, quickFindCode, labelPrintNo, dressingIndex, "0", ds1.Rows[0]["MODELNUMBER"].ToString(), 0, itemPrinterNo2, itemPrinterNo3, itemPrinterNo4, ds1.Rows[0]["PRICE"].ToString(), ds1.Rows[0]["TAKEAWAY_PRICE"].ToString(), ds1.Rows[0]["EATIN_PRICE"].ToString(), 0, itemKitchenScreenNo, TypeName, Food_Group_Name, itemVatAmount);
 
                     string itemDescriptionToUpperChar = ButtonName0.ToUpper();
                     string itemPriceToUpperChar = "PRICE = " + Convert.ToDouble(Amount).ToString("0.00");
@@ -626,7 +626,7 @@ namespace MelroLor.Forms
                         // Column 11 gets the dialog's column 9 here, which the direct path uses
                         // for the second-language name.
                         this.DgvCart[11, index].Value = itemVatAmountStr;
-                        this.DgvCart[12, index].Value = hasActiveToppings;
+                        this.DgvCart[12, index].Value = buttonInfo.kitchenPrinterNo1;
                         this.DgvCart[15, index].Value = quickFindCode;
                         this.DgvCart[16, index].Value = labelPrintNo;
                         this.DgvCart[17, index].Value = dressingIndex;

@@ -8,48 +8,31 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 
 namespace MelroLor.StubServers
 {
-    public sealed class SmtpServer : IDisposable
+    public sealed class SmtpServer
     {
-        private readonly TcpListener listener;
         private readonly string folder;
         private static int count;
         private static readonly Encoding Latin1 = Encoding.GetEncoding(28591);
 
-        private SmtpServer(int port, string folder)
+        private SmtpServer(string folder)
         {
             this.folder = folder;
             Directory.CreateDirectory(folder);
-            listener = new TcpListener(IPAddress.Loopback, port);
-            listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
         }
 
         public static IDisposable Start(string[] args)
         {
-            return new SmtpServer(Convert.ToInt32(args[0]), args[1]);
-        }
-
-        private void Serve()
-        {
-            while (true)
-            {
-                TcpClient client;
-                try { client = listener.AcceptTcpClient(); }
-                catch (Exception) { return; }
-                new Thread(() => Talk(client)) { IsBackground = true }.Start();
-            }
+            return new TcpStandIn(Convert.ToInt32(args[0]), new SmtpServer(args[1]).Talk);
         }
 
         private void Talk(TcpClient client)
         {
-            using (client)
             using (var stream = client.GetStream())
             {
                 // Latin-1 keeps every byte of an 8-bit message as it came.
@@ -148,11 +131,6 @@ namespace MelroLor.StubServers
         {
             int open = rest.IndexOf('<'), close = rest.IndexOf('>');
             return open >= 0 && close > open ? rest.Substring(open + 1, close - open - 1) : rest.Substring(rest.IndexOf(':') + 1).Trim();
-        }
-
-        public void Dispose()
-        {
-            listener.Stop();
         }
     }
 }

@@ -1,9 +1,7 @@
 using System;
 using System.Data;
-using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using MelroLor.Forms;
 using MelroLor.SharedObjects;
@@ -26,15 +24,11 @@ namespace MelroLor.Tests
             CleanUp();
         }
 
-        /// <summary>No orders; a receipt printer; the takeaway receipt compiled as the till compiles it.</summary>
+        /// <summary>No orders; a receipt printer (a print queue ./test makes); the takeaway receipt compiled as the till compiles it.</summary>
         internal static void Prepare()
         {
             TestDatabase.Run("DELETE FROM ORDER_HEADER; DELETE FROM TBLORDERDETAILS; DELETE FROM TBLORDERDETAILGROUPED; DELETE FROM TBLCANCELREASONS");
             Settings.Default_Receipt_Printer = "Receipt";
-            // No print server runs here: Mono's printing layer, told CUPS is absent, takes the
-            // printer's name as it does on a machine without CUPS.
-            typeof(PrinterSettings).Assembly.GetType("System.Drawing.Printing.PrintingServicesUnix")
-                .GetField("cups_installed", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
             Settings.Company_Name = "My Restaurant";
             Settings.Company_PostCode = "AB1 2CD";
             Settings.OrderStartNo = 1;
@@ -42,16 +36,21 @@ namespace MelroLor.Tests
             Settings.Order4Payment = Settings.ForcePayment = Settings.Order4SplitPayment = false;
             UserManager.CurrentUserId = 1;
             UserManager.CurrentUserName = "Manager";
-            // The till compiles its receipts with its database at start (MainPage); the takeaway one here.
-            var receipt = new StiReport();
-            receipt.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Docs", "V1", "ENGLISH", "TakeawayRecieptReport.mrt"));
-            receipt.Dictionary.Databases.Add(new StiPostgreSQLDatabase("PostgreSQL", DatabaseManager.ConnectionString));
-            receipt.Compile(Settings.GetReportFilePath("TakeawayRecieptReport.dll"));
+            Compile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Docs", "V1", "ENGLISH", "TakeawayRecieptReport.mrt"), Settings.GetReportFilePath("TakeawayRecieptReport.dll"));
+        }
+
+        /// <summary>The till compiles its receipts and kitchen tickets with its database at start (MainPage).</summary>
+        static void Compile(string template, string compiled)
+        {
+            var report = new StiReport();
+            report.Load(template);
+            report.Dictionary.Databases.Add(new StiPostgreSQLDatabase("PostgreSQL", DatabaseManager.ConnectionString));
+            report.Compile(compiled);
         }
 
         internal static void CleanUp()
         {
-            Settings.Default_Receipt_Printer = "";
+            Settings.Default_Receipt_Printer = Settings.Kitchen_Printer_1 = "";
             Settings.Order2Edit = 0;
             File.Delete(Settings.GetReportFilePath("TakeawayRecieptReport.dll"));
         }
@@ -109,6 +108,32 @@ namespace MelroLor.Tests
             Assert.Contains($"ORDERHEADERIDVAR = {order["ORDER_ID"]}\n", printed);
             Assert.Contains(" | Ann |  | 0 | CASH | 0 | 0 | 0 | 14.5\n", printed);
             Assert.Contains("\n  2 | Burger | 12\n  1 | Chips | 2.5\n", printed);
+        }
+
+        [Fact]
+        public void KitchenLineSendsTheOrderToTheKitchenPrinter()
+        {
+            // As the till reads its workstation: kitchen printer names upper-cased, tickets from the Kitchen folder.
+            Settings.Kitchen_Printer_1 = "KITCHEN";
+            Settings.Printer1Copies = 1;
+            Settings.Printer1_Kitchen_Document_Path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Docs", "V1", "ENGLISH", "Kitchen");
+            Compile(Settings.Printer1_Kitchen_Document_Path + "\\TakeawayRecieptReport.mrt", Settings.Printer1_Kitchen_Document_Path + "\\Compiled\\TakeawayRecieptReport_kitchen.dll");
+            string ticket;
+            using (var form = NewCheckout("TAKEAWAY", ("Burger", 2, 12.00), ("Cola", 1, 1.50)))
+            {
+                var burger = form.OrderInfo.orddet[0];
+                burger.PrinterNo = 1;
+                form.OrderInfo.orddet[0] = burger;
+                Ui.Show(form);
+                Ui.Click(form, "TypePanelbutton0");
+                foreach (var key in new[] { "btn2", "btn0" }) Ui.Click(form, key);
+                ticket = DriverReportsTests.Printed("TakeawayRecieptReport_kitchen", () => Ui.AnswerDialogs(() => Ui.Click(form, "btnPayPrint")));
+            }
+            File.Delete(Settings.Printer1_Kitchen_Document_Path + "\\Compiled\\TakeawayRecieptReport_kitchen.dll");
+            Assert.StartsWith("Printer: KITCHEN,", ticket);
+            Assert.Contains("PRINTER_NO = 1\n", ticket);
+            Assert.Contains("\n  2 | Burger | 12\n", ticket);
+            Assert.Equal(1, Convert.ToInt32(DatabaseManager.ExecuteScalar("SELECT PRINTER_NO FROM TBLORDERDETAILS WHERE ORDDETAILSDESCRIPTION = 'Burger'")));
         }
 
         [Fact]

@@ -79,8 +79,8 @@ namespace MelroLor.Tests
             {
                 Ui.Show(setup);
                 DatabaseSettings opened = null;
-                // Without printers the documents tab says so as the screen opens.
-                Ui.AnswerDialogs(() => opened = Open<DatabaseSettings>(setup, "btnDatabasesetup"));
+                // The documents tab lists the print queues (./test makes them), so no "Printer not found!" box.
+                Assert.Empty(Ui.AnswerDialogs(() => opened = Open<DatabaseSettings>(setup, "btnDatabasesetup")));
                 using (var form = opened)
                 {
                     Ui.Click(form, "OPEMPbutton1");

@@ -39,11 +39,11 @@ namespace MelroLor.Forms
                     new NpgsqlDataAdapter(strSql, DatabaseManager.fbcon);
                     DataSet ds = new DataSet();
                     da.Fill(dt);
-                    // DisplayMember and ValueMember are set after DataSource, so SelectedValue
-                    // holds MMNUMBER once these are in place.
-                    cmbMenuSelection.DataSource = dt;
+                    // DisplayMember and ValueMember are set before DataSource, so SelectedValue
+                    // holds MMNUMBER as soon as the rows are bound.
                     cmbMenuSelection.DisplayMember = "MMNAME";
                     cmbMenuSelection.ValueMember = "MMNUMBER";
+                    cmbMenuSelection.DataSource = dt;
 
                     // An empty menu table leaves nothing selected, so _selectedMenuNumber is only
                     // set when at least one row exists.

@@ -7,16 +7,14 @@ using System.Linq;
 using System.Net;
 using System.Net.Mail;
 using System.Net.Sockets;
-using System.ServiceModel;
 using System.Windows.Forms;
+using MelroLor.Forms;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Crm.Emails;
-using MelroLor.SharedObjects.EasyposWeb;
 using MelroLor.SharedObjects.Forms;
 using MelroLor.SharedObjects.Helpers.PostCodeApi;
 using MelroLor.StubServers;
 using Newtonsoft.Json.Linq;
-using Npgsql;
 using Xunit;
 
 namespace MelroLor.Tests
@@ -142,55 +140,66 @@ namespace MelroLor.Tests
         }
 
         [Fact]
-        public void MenuIsUploadedToTheWebShopAndANewWebOrderIsFetchedAndAnswered()
+        public void WebsiteSetupAppliesItsChangesAndSyncsTheMenuWithTheWebShop()
         {
             int port = TestDatabase.FreePort();
-            TestDatabase.Run("DELETE FROM TBLMENU");
-            TestDatabase.Run("INSERT INTO TBLMENU (NAME, DESCRIPTION, TYPENUMBER, MENUORDER) VALUES ('Margherita', 'Tomato & mozzarella', 1, 1)");
-            using (WebShop.Start(new[] { port.ToString(), folder }))
+            // The screen loads its settings with a refresh time within its range (20 to 1000 seconds).
+            TestDatabase.Run(@"UPDATE WEB_SETTINGS SET ORDER_REFRESH_TIME = 20; UPDATE SETTINGS SET SUPER_PW = '9999'; DELETE FROM POSTCODE_RANGE;
+INSERT INTO TBLMAINMENUS (MMNUMBER, MMNAME) VALUES (9201, 'WEB MENU');
+INSERT INTO TBLMENUTYPE (TYPENUMBER, TYPENAME, TYPEORDER, MMNUMBER, FOR_WEB) VALUES (9201, 'Web Pizzas', 1, 9201, 1), (9202, 'Till Only', 2, 9201, 0);
+INSERT INTO TBLMENU (MENUNUMBER, NAME, DESCRIPTION, TYPENUMBER, MENUORDER) VALUES (9201, 'Web Margherita', 'Tomato & mozzarella', 9201, 1)");
+            try
             {
-                Settings.WebServiceUrl = "http://127.0.0.1:" + port + "/EasyposSyncService.svc";
-                var client = new EasyposSyncServiceClient(new BasicHttpBinding(), new EndpointAddress(Settings.WebServiceUrl));
-
-                // The menu items as WebSettings' uploader reads and sends them.
-                Assert.True(client.ClearAllData());
-                var ds = new DataSet();
-                new NpgsqlDataAdapter(new NpgsqlCommand("SELECT a.MENUNUMBER, a.NAME, a.DESCRIPTION, a.TYPENUMBER, a.TOPPING, a.MENUORDER, a.TOPPINGDETAILS, a.MMFOODDRINK, a.MMVATSETTINGS, a.PRINTLABEL, a.MMPRINTFIRST, a.MENUPICTURE,a.REMARKS FROM TBLMENU a ORDER BY a.MENUORDER", DatabaseManager.fbcon)).Fill(ds);
-                Assert.True(client.CopyDataSet(ds, "TBLMENU"));
-                Assert.True(client.UpdateWebSettings("UPDATE WEB_SETTINGS SET WEBSITE_STATUS=1"));
-
-                var order = new DataSet("WebOrder");
-                var header = order.Tables.Add("WEB_ORDERS");
-                header.Columns.Add("ORDER_ID", typeof(long));
-                header.Columns.Add("CUSTOMER_NAME");
-                header.Rows.Add(501L, "Ann");
-                var lines = order.Tables.Add("WEB_ORDER_LINES");
-                lines.Columns.Add("ORDER_ID", typeof(long));
-                lines.Columns.Add("ITEM");
-                lines.Rows.Add(501L, "Margherita");
-                lines.Rows.Add(501L, "Cola");
-                order.WriteXml(Path.Combine(folder, "orders", "501.xml"), XmlWriteMode.WriteSchema);
-
-                var fetched = client.SyncForNewOrder();
-                var detail = client.SyncForNewOrderDetail(501);
-                Assert.True(client.UpdateOrderStatus(501, "ACCEPTED"));
-                Assert.False(client.UpdateOrderStatus(999, "ACCEPTED"));
-                var afterwards = client.SyncForNewOrder();
-                client.Close();
-
-                Assert.Equal("Ann", fetched.Tables["WEB_ORDERS"].Rows.Cast<DataRow>().Single()["CUSTOMER_NAME"]);
-                Assert.Equal(new[] { "Margherita", "Cola" }, detail.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["ITEM"]));
-                Assert.Equal(0, afterwards.Tables.Count);
+                using (WebShop.Start(new[] { port.ToString(), folder }))
+                {
+                    // The main window reads the address from WEB_SETTINGS.ORDERSYNC_URL at start.
+                    Settings.WebServiceUrl = "http://127.0.0.1:" + port + "/EasyposSyncService.svc";
+                    // Apply Changes saves and uploads everything, then closes the screen.
+                    using (var form = new WebSettings())
+                    {
+                        Ui.Show(form);
+                        Ui.Find<TextBox>(form, "txtPostCode").Text = "ab1";
+                        Ui.Click(form, "btnAddPostCode");
+                        var apply = (ToolStripButton)Ui.Find<ToolStrip>(form, "toolStrip1").Items["tsbUploadChanges"];
+                        Assert.Equal("Changes uploaded to server successfully", Ui.AnswerDialogs(() => apply.PerformClick()).First());
+                    }
+                    using (var form = new WebSettings())
+                    {
+                        Ui.Show(form);
+                        Ui.Find<ComboBox>(form, "cmbMenuSelection").SelectedValue = 9201;
+                        SharedFormsTests.WithDialogs(() => Ui.Click(form, "btnSyncMenu"), login =>
+                        {
+                            foreach (char key in "9999") Ui.Click(login, "btn" + key);
+                            Ui.Click(login, "btnOK");
+                        });
+                        // The upload runs on bgUploadMenu; the button is enabled again when it is done.
+                        var sync = Ui.Find<Control>(form, "btnSyncMenu");
+                        for (int i = 0; i < 600 && !sync.Enabled; i++)
+                        {
+                            Application.DoEvents();
+                            System.Threading.Thread.Sleep(50);
+                        }
+                        Assert.True(sync.Enabled);
+                    }
+                }
             }
-            var uploaded = new DataSet();
-            uploaded.ReadXml(Path.Combine(folder, "tables", "TBLMENU.xml"));
-            var item = uploaded.Tables[0].Rows.Cast<DataRow>().Single();
-            Assert.Equal("Margherita", item["NAME"]);
+            finally
+            {
+                TestDatabase.Run("DELETE FROM TBLMENU WHERE MENUNUMBER = 9201; DELETE FROM TBLMENUTYPE WHERE MMNUMBER = 9201; DELETE FROM TBLMAINMENUS WHERE MMNUMBER = 9201");
+            }
+            // Every statement of Apply Changes reached the web shop, in order: none was lost on the way.
+            var statements = File.ReadAllLines(Path.Combine(folder, "statements.log")).Select(l => l.Split('\t')).ToList();
+            var timings = Enumerable.Repeat("ClearShopTiming", 1).Concat(Enumerable.Repeat("UpdateShopTiming", 7));
+            Assert.Equal(new[] { "UpdateWebSettings" }.Concat(timings).Concat(timings).Concat(new[] { "ClearPostCodeRange", "UpdatePostCodeRange" }), statements.Select(s => s[0]));
+            Assert.Equal("INSERT INTO POSTCODE_RANGE (POSTCODE_ID, POSTCODE_DESC, REMARKS) VALUES (1,'AB1','')", statements.Last()[1]);
+            // The menu's web categories and its items are on the web shop.
+            var categories = new DataSet();
+            categories.ReadXml(Path.Combine(folder, "tables", "TBLMENUTYPE.xml"));
+            Assert.Equal(new[] { "Web Pizzas" }, categories.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["TYPENAME"]));
+            var items = new DataSet();
+            items.ReadXml(Path.Combine(folder, "tables", "TBLMENU.xml"));
+            var item = items.Tables[0].Rows.Cast<DataRow>().Single(r => (string)r["NAME"] == "Web Margherita");
             Assert.Equal("Tomato & mozzarella", item["DESCRIPTION"]);
-            var kept = new DataSet();
-            kept.ReadXml(Path.Combine(folder, "orders", "501.xml"));
-            Assert.Equal("ACCEPTED", kept.Tables["WEB_ORDERS"].Rows[0]["ORDER_STATUS"]);
-            Assert.Equal(new[] { "UpdateWebSettings\tUPDATE WEB_SETTINGS SET WEBSITE_STATUS=1", "UpdateOrderStatus\t501 ACCEPTED" }, File.ReadAllLines(Path.Combine(folder, "statements.log")));
         }
 
         [Fact]

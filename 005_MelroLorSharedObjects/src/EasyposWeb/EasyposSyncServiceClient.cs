@@ -27,51 +27,67 @@ namespace MelroLor.SharedObjects.EasyposWeb {
         }
         
         public bool CopyDataSet(System.Data.DataSet ds, string TableName) {
-            return base.Channel.CopyDataSet(ds, TableName);
+            return Call(() => base.Channel.CopyDataSet(ds, TableName));
         }
         
         public bool ClearAllData() {
-            return base.Channel.ClearAllData();
+            return Call(() => base.Channel.ClearAllData());
         }
         
         public System.Data.DataSet SyncForNewOrder() {
-            return base.Channel.SyncForNewOrder();
+            return Call(() => base.Channel.SyncForNewOrder());
         }
         
         public System.Data.DataSet SyncForNewOrderDetail(long OrderId) {
-            return base.Channel.SyncForNewOrderDetail(OrderId);
+            return Call(() => base.Channel.SyncForNewOrderDetail(OrderId));
         }
         
         public bool UpdateOrderStatus(long OrderId, string OrderStatus) {
-            return base.Channel.UpdateOrderStatus(OrderId, OrderStatus);
+            return Call(() => base.Channel.UpdateOrderStatus(OrderId, OrderStatus));
         }
         
         public bool UpdateShopStatus(string strquery) {
-            return base.Channel.UpdateShopStatus(strquery);
+            return Call(() => base.Channel.UpdateShopStatus(strquery));
         }
         
         public bool UpdateCardPaymentStatus(string strquery) {
-            return base.Channel.UpdateCardPaymentStatus(strquery);
+            return Call(() => base.Channel.UpdateCardPaymentStatus(strquery));
         }
         
         public bool UpdateWebSettings(string strquery) {
-            return base.Channel.UpdateWebSettings(strquery);
+            return Call(() => base.Channel.UpdateWebSettings(strquery));
         }
         
         public bool UpdatePostCodeRange(string strquery) {
-            return base.Channel.UpdatePostCodeRange(strquery);
+            return Call(() => base.Channel.UpdatePostCodeRange(strquery));
         }
         
         public bool ClearPostCodeRange(string strquery) {
-            return base.Channel.ClearPostCodeRange(strquery);
+            return Call(() => base.Channel.ClearPostCodeRange(strquery));
         }
         
         public bool ClearShopTiming(string strquery) {
-            return base.Channel.ClearShopTiming(strquery);
+            return Call(() => base.Channel.ClearShopTiming(strquery));
         }
         
         public bool UpdateShopTiming(string strquery) {
-            return base.Channel.UpdateShopTiming(strquery);
+            return Call(() => base.Channel.UpdateShopTiming(strquery));
+        }
+        
+        /// <summary>
+        /// Makes the call with no synchronization context on the thread. Under Mono, Mono's HTTP stack can
+        /// post a step of the reply to the calling thread's context; on the UI thread, which is blocked
+        /// waiting for that reply, the step never runs and the call hangs until its send timeout.
+        /// </summary>
+        private static T Call<T>(System.Func<T> call) {
+            var context = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            try {
+                return call();
+            }
+            finally {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(context);
+            }
         }
     }
 }

@@ -93,8 +93,9 @@ namespace MelroLor.Forms
 
         /// <summary>
         /// Saves the order the way this checkout was opened for: a part payment of a split bill,
-        /// the payment or edit of the order in Settings.Order2Edit, or a new order. Links the
-        /// customer to the payment method's partner once saved.
+        /// the payment or edit of the order in Settings.Order2Edit (or of the table's order that Add
+        /// Items keeps in Settings.Order2Add), or a new order. Links the customer to the payment
+        /// method's partner once saved.
         /// </summary>
         bool SaveOrder(bool isUserPaying)
         {
@@ -103,9 +104,9 @@ namespace MelroLor.Forms
             {
                 saved = SaveSplitOrder();
             }
-            else if (Settings.Order2Edit > 0)
+            else if (Settings.Order2Edit > 0 || Settings.Order2Add > 0)
             {
-                OrderInfo.order_header_id = Settings.Order2Edit;
+                OrderInfo.order_header_id = Settings.Order2Edit > 0 ? Settings.Order2Edit : Settings.Order2Add;
                 saved = EditOrder();
             }
             else

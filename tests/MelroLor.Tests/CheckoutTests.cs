@@ -38,7 +38,7 @@ namespace MelroLor.Tests
             Settings.Company_Name = "My Restaurant";
             Settings.Company_PostCode = "AB1 2CD";
             Settings.OrderStartNo = 1;
-            Settings.Order2Edit = 0;
+            Settings.Order2Edit = Settings.Order2Add = 0;
             Settings.Order4Payment = Settings.ForcePayment = Settings.Order4SplitPayment = false;
             UserManager.CurrentUserId = 1;
             UserManager.CurrentUserName = "Manager";
@@ -52,7 +52,7 @@ namespace MelroLor.Tests
         internal static void CleanUp()
         {
             Settings.Default_Receipt_Printer = "";
-            Settings.Order2Edit = 0;
+            Settings.Order2Edit = Settings.Order2Add = 0;
             File.Delete(Settings.GetReportFilePath("TakeawayRecieptReport.dll"));
         }
 
@@ -153,6 +153,32 @@ namespace MelroLor.Tests
                 new[] { "ORDER_ID", "TOTAL", "EDITED_VALUE", "ORDER_EDITED", "EDITED_MSG", "PAID" }.Select(c => edited[c]));
             Assert.Equal(new[] { "1 Pizza 9.00", "2 Cola 3.00" }, Lines());
             Assert.Equal(0, Settings.Order2Edit);
+        }
+
+        [Fact]
+        public void ItemsAddedToATablesOrderAreSavedInThatOrder()
+        {
+            using (var form = NewCheckout("EATIN", ("Samosa", 1, 3.50), ("Bhaji", 1, 4.25)))
+            {
+                form.OrderInfo.Table_Id = 1;
+                Ui.Show(form);
+                Ui.Click(form, "btnPlaceOrder");
+            }
+            var placed = Header();
+
+            // The table's order view keeps its order in Order2Add (Add Items); MainPage loads its lines
+            // into the basket, a Naan is added and the basket is checked out again.
+            Settings.Order2Add = Convert.ToInt32(placed["ORDER_ID"]);
+            using (var form = NewCheckout("EATIN", ("Samosa", 1, 3.50), ("Bhaji", 1, 4.25), ("Naan", 1, 2.10)))
+            {
+                form.OrderInfo.Table_Id = 1;
+                Ui.Show(form);
+                Ui.Click(form, "btnPlaceOrder");
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            var order = Header();
+            Assert.Equal(new object[] { placed["ORDER_ID"], 9.85m, 1 }, new[] { "ORDER_ID", "TOTAL", "TABLE_ID" }.Select(c => order[c]));
+            Assert.Equal(new[] { "1 Samosa 3.50", "1 Bhaji 4.25", "1 Naan 2.10" }, Lines());
         }
     }
 }

@@ -181,12 +181,15 @@ namespace MelroLor.Forms
                 truEEndTime = truEEndTime.AddMinutes(Convert.ToDouble(Settings.StartTime.Substring(3, 2)));
                 truEEndTime = truEEndTime.AddSeconds(Convert.ToDouble(Settings.StartTime.Substring(6, 2)));
 
+                // The number and the id below are taken under the lock online orders take theirs
+                // under, held until the commit.
+                transaction = DatabaseManager.fbcon.BeginTransaction();
+                OnlineOrderWriter.LockNumbering(DatabaseManager.fbcon, transaction);
+
                 // Order numbers are counted within the trading window, not the calendar day.
                 // Late-night orders therefore keep numbering on from the evening's orders.
                 OrderInfo.OrderNo =
                     OrderHelper.GetNextOrderNo(trueStartTime, truEEndTime);
-
-                transaction = DatabaseManager.fbcon.BeginTransaction();
 
                 NpgsqlCommand cmd = DatabaseManager.fbcon.CreateCommand(); ;
                 cmd.Transaction = transaction;

@@ -11,11 +11,13 @@ using MelroLor.SharedObjects.Franchize.Models;
 using MelroLor.SharedObjects.JECommon.JEFormat;
 using MelroLor.SharedObjects.JustEatOrders;
 using MelroLor.SharedObjects.JustEatOrders.Helpers;
+using MelroLor.SharedObjects.Order;
 using MelroLor.SharedObjects.ZPos;
 using MelroLor.SharedObjects.ZPos.ZPosFormat;
 using MelroLor.StubServers;
 using Newtonsoft.Json;
 using Xunit;
+using PosOrderDetail = MelroLor.SharedObjects.ZPos.Order.OrderDetail;
 using PosOrderInfo = MelroLor.SharedObjects.ZPos.Order.OrderInfo;
 
 namespace MelroLor.Tests
@@ -168,6 +170,38 @@ namespace MelroLor.Tests
                 Assert.Contains("\"OrderId\":77", reply);
                 Assert.Contains("\"Status\":\"ACCEPTED\"", reply);
             }
+        }
+
+        [Fact]
+        public void OrdersSavedAtTheSameMomentAsATillCheckoutGetTheirOwnIdsNumbersAndLines()
+        {
+            Settings.ResetOrderAfterZ = false;
+            Settings.OrderStartNo = 1;
+            Settings.Order2Edit = Settings.Order2Add = 0;
+            // Two feeds' pollers, which all poll at once at start, and a till checkout with enough lines
+            // that it is still writing them while the pollers take their numbers.
+            var orders = Enumerable.Range(1, 2).Select(i => new PosOrderInfo
+            {
+                OrderType = "COLLECTION", PayStatus = "PAID", OrderDateTime = DateTime.Now, TotalAmount = 2,
+                customerInfo = new SharedObjects.ZPos.Order.CustomerInfo { Name = "Web " + i, PhoneNumber = "0700000010" + i },
+                orderDetail = Enumerable.Repeat(new PosOrderDetail { Quantity = 1, ItemName = "Web item " + i, Price = 1 }, 2).ToArray()
+            }).ToList();
+            using (var start = new Barrier(orders.Count + 1))
+            using (var checkout = CheckoutTests.NewCheckout("TAKEAWAY", Enumerable.Repeat(("Till item", 1, 1.0), 200).ToArray()))
+            {
+                Ui.Show(checkout);
+                var saved = orders.Select((order, i) => Task.Run(() => { start.SignalAndWait(); OnlineOrderWriter.SaveOrder(order, 600 + i, "W" + i, "WEB", "NEW"); })).ToArray();
+                start.SignalAndWait();
+                Ui.Click(checkout, "btnPlaceOrder");
+                Assert.True(Task.WaitAll(saved, 15000));
+            }
+
+            var headers = DatabaseManager.ExecuteSelectStatement("SELECT ORDER_ID, ORDER_NO FROM ORDER_HEADER ORDER BY ORDER_ID").Rows.Cast<DataRow>();
+            Assert.Equal(new[] { 1, 2, 3 }, headers.Select(r => (int)r["ORDER_ID"]));
+            Assert.Equal(new[] { 1, 2, 3 }, headers.Select(r => (int)r["ORDER_NO"]).OrderBy(n => n));
+            var lines = DatabaseManager.ExecuteSelectStatement("SELECT ORDER_HEADER_ID, ORDDETAILSDESCRIPTION FROM TBLORDERDETAILS").Rows.Cast<DataRow>()
+                .GroupBy(r => (int)r["ORDER_HEADER_ID"], r => (string)r["ORDDETAILSDESCRIPTION"]);
+            Assert.Equal(new[] { "Till item x200", "Web item 1 x2", "Web item 2 x2" }, lines.Select(g => $"{g.Distinct().Single()} x{g.Count()}").OrderBy(d => d));
         }
     }
 }

@@ -90,7 +90,9 @@ namespace MelroLor.SharedObjects.Order
                     }
 
                     // Numbered as Checkout numbers a till order: the highest id plus one, and the next
-                    // number within the trading day that starts at Settings.StartTime.
+                    // number within the trading day that starts at Settings.StartTime; under the lock
+                    // Checkout takes too, so orders saved at the same moment get their own id and number.
+                    LockNumbering(connection, transaction);
                     order.OrderId = Convert.ToInt32(Command("SELECT COALESCE(MAX(ORDER_ID), 0) + 1 FROM ORDER_HEADER").ExecuteScalar());
                     var dayStart = DateTime.Today.Add(TimeSpan.Parse(Settings.StartTime));
                     if (DateTime.Now < dayStart) dayStart = dayStart.AddDays(-1);
@@ -168,6 +170,15 @@ namespace MelroLor.SharedObjects.Order
                     transaction.Commit();
                 }
             }
+        }
+
+        /// <summary>
+        /// Holds, until the transaction ends, the lock under which a new order takes the highest
+        /// ORDER_ID and ORDER_NO plus one (here and in Checkout), on every till of the database.
+        /// </summary>
+        public static void LockNumbering(NpgsqlConnection connection, NpgsqlTransaction transaction)
+        {
+            new NpgsqlCommand("SELECT pg_advisory_xact_lock(hashtext('ORDER_HEADER'))", connection, transaction).ExecuteNonQuery();
         }
 
         static void AddAddressParameters(NpgsqlCommand command, CustomerInfo customer, decimal deliveryCharge)

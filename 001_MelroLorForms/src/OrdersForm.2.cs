@@ -1,6 +1,7 @@
 using Npgsql;
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using MelroLor.SharedObjects;
@@ -256,8 +257,7 @@ namespace MelroLor.Forms
 
                 if (ShopPostCode != "" && PostCode[z] != null)
                 {
-
-
+                    Process.Start("https://www.bing.com/maps?q=" + Uri.EscapeDataString(DGVOrderList["Address", rowIndex].Value + " " + PostCode[z]));
                 }
 
 
@@ -272,6 +272,8 @@ namespace MelroLor.Forms
         {
             try
             {
+                int rowIndex = DGVOrderList.SelectedCells[0].RowIndex;
+                Process.Start("https://www.google.com/maps/search/?api=1&query=" + Uri.EscapeDataString(DGVOrderList["Address", rowIndex].Value + " " + DGVOrderList["POST_CODE", rowIndex].Value));
             }
             catch (Exception ex)
             {

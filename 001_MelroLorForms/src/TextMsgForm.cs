@@ -6,7 +6,6 @@ using System.Text;
 using System.Web;
 using System.Windows.Forms;
 using MelroLor.SharedObjects;
-using MelroLor.SharedObjects.Crm.SMS;
 using MelroLor.SharedObjects.Crm.SMS.SMSTemplates;
 using Npgsql;
 using NpgsqlTypes;
@@ -351,20 +350,54 @@ namespace MelroLor.Forms
 
         private string readHtmlPage(string url)
         {
-            // The selected number is prefixed with 0044. For example, "7700900123" is sent as
-            // "00447700900123".
-            ISmsManager smsManager = new SmsManager()
+            try
             {
-                PhoneNumberList = "0044" + this.comboBoxTele.SelectedItem.ToString(),
-                ServiceProvider = SmsServiceProviders.TxtLocal,
-                SenderName = this.CompName,
-                UserName = this.UserName,
-                Password = this.Password,
-                WebServiceLink = url,
-                MessageBody = this.MessageFinal
-            };
-            smsManager.SendSms();
-            return smsManager.Response;
+                string telephone = this.comboBoxTele.SelectedItem.ToString();
+                string response = "";
+                string encodedMessage = HttpUtility.UrlEncode(this.MessageFinal);
+                // The selected number is prefixed with 0044. For example, "7700900123" is sent as
+                // "00447700900123". The message text is URL-encoded before being joined into the
+                // form body.
+                string postData = "uname=" + this.UserName + "&pword=" + this.Password + "&message=" + encodedMessage + "&from=" + this.CompName + "&selectednums=0044" + telephone + "&info=1";
+                StreamWriter writer = null;
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+                request.Method = "POST";
+                // ContentLength counts UTF-8 bytes. A StreamWriter built without an encoding
+                // writes UTF-8 without a byte-order mark, so the bytes written match this count.
+                request.ContentLength = Encoding.UTF8.GetByteCount(postData);
+                request.ContentType = "application/x-www-form-urlencoded";
+                try
+                {
+                    writer = new StreamWriter(request.GetRequestStream());
+                    writer.Write(postData);
+                }
+                catch (Exception ex)
+                {
+                    // A failure while writing the body is returned as text to be shown in the
+                    // result label, not written to the error log.
+                    return ex.Message;
+                }
+                finally
+                {
+                    if (writer != null)
+                    {
+                        writer.Close();
+                    }
+                }
+                // The response is read only after the writer is closed, because the request body
+                // has to be complete before GetResponse.
+                using (StreamReader reader = new StreamReader(((HttpWebResponse)request.GetResponse()).GetResponseStream()))
+                {
+                    response = reader.ReadToEnd();
+                    reader.Close();
+                }
+                return response;
+            }
+            catch (Exception ex)
+            {
+                ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "readHtmlPage in Txtmsg Form");
+                return null;
+            }
         }
     }
 }

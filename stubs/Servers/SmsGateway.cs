@@ -1,5 +1,5 @@
 // Stands in for the SMS gateway at the SMS settings' URL (SETTINGS.TEXT_MSG_URL, Settings.SMS_URL) that
-// SmsManager posts to: a form post uname, pword, message, from, selectednums (numbers joined by commas)
+// SmsManager and TextMsgForm post to: a form post uname, pword, message, from, selectednums (numbers joined by commas)
 // and info=1. Each number gets one message, recorded as a JSON line {time, number, from, message, uname}
 // in the log file; the answer says how many were sent and to whom. A post with no number or no message
 // is refused (400).

@@ -1,13 +1,12 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using MelroLor.Forms;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Permission;
+using MelroLor.StubServers;
+using Newtonsoft.Json.Linq;
 using Stimulsoft.Report.Viewer;
 using Xunit;
 
@@ -213,44 +212,31 @@ namespace MelroLor.Tests
         {
             TestDatabase.Run("DELETE FROM CUSTOMERS; INSERT INTO CUSTOMERS (CUSTOMER_ID, CUSTOMER_NAME, TELEPHONE_NO) VALUES (9007, 'Bob', '7700900123')");
             AddOrder(1, "DELIVERY", 0, customer: 9007);
-            // A gateway on this machine that keeps the form it is posted (the SMS stand-in is not in this branch).
-            var port = new TcpListener(IPAddress.Loopback, 0);
-            port.Start();
-            string url = $"http://127.0.0.1:{((IPEndPoint)port.LocalEndpoint).Port}/sms/";
-            port.Stop();
-            TestDatabase.Run($"UPDATE SETTINGS SET TEXT_MSG_USERNAME = 'shop', TEXT_MSG_PW = 'secret', TEXT_MSG_URL = '{url}', COMPANY_NAME = 'My Restaurant'");
+            int port = TestDatabase.FreePort();
+            string log = Path.Combine(Path.GetTempPath(), "MelroLorSms-" + Guid.NewGuid().ToString("N") + ".log");
+            TestDatabase.Run($"UPDATE SETTINGS SET TEXT_MSG_USERNAME = 'shop', TEXT_MSG_PW = 'secret', TEXT_MSG_URL = 'http://127.0.0.1:{port}/sms/', COMPANY_NAME = 'My Restaurant'");
             Settings.SmsAllowed = true;
-            using (var gateway = new HttpListener())
+            try
             {
-                gateway.Prefixes.Add(url);
-                gateway.Start();
-                var posted = Task.Run(() =>
+                using (SmsGateway.Start(new[] { port.ToString(), log }))
+                using (var list = new OrdersForm())
                 {
-                    var context = gateway.GetContext();
-                    string form = new StreamReader(context.Request.InputStream).ReadToEnd();
-                    using (var answer = new StreamWriter(context.Response.OutputStream)) answer.Write("Message Submitted");
-                    return form;
-                });
-                try
-                {
-                    using (var list = new OrdersForm())
-                    {
-                        Ui.Show(list);
-                        Ui.Click(list, "btnSMS");
-                        var sms = Application.OpenForms.OfType<TextMsgForm>().Single();
-                        Ui.Find<TextBox>(sms, "textBoxMsg").Text = "Your order is on its way";
-                        var result = Ui.Find<Label>(sms, "labelTextResult");
-                        Assert.Equal(new[] { "Message Sent" }, Ui.AnswerDialogs(() => Ui.Click(sms, "btnSend")));
-                        Assert.Equal("Message Submitted", result.Text);
-                    }
+                    Ui.Show(list);
+                    Ui.Click(list, "btnSMS");
+                    var sms = Application.OpenForms.OfType<TextMsgForm>().Single();
+                    Ui.Find<TextBox>(sms, "textBoxMsg").Text = "Your order is on its way";
+                    var result = Ui.Find<Label>(sms, "labelTextResult");
+                    Assert.Equal(new[] { "Message Sent" }, Ui.AnswerDialogs(() => Ui.Click(sms, "btnSend")));
+                    Assert.Equal("Message Submitted: 1 message(s) from My Restaura to 00447700900123", result.Text);
                 }
-                finally
-                {
-                    Settings.SmsAllowed = false;
-                    TestDatabase.Run("UPDATE SETTINGS SET TEXT_MSG_USERNAME = NULL, TEXT_MSG_PW = NULL, TEXT_MSG_URL = NULL");
-                }
-                Assert.True(posted.Wait(10000));
-                Assert.Equal("uname=shop&pword=secret&message=Your+order+is+on+its+way&from=My Restaura&selectednums=00447700900123&info=1", posted.Result);
+                var sent = JObject.Parse(File.ReadAllLines(log).Single());
+                Assert.Equal(new[] { "00447700900123", "Your order is on its way", "shop" }, new[] { "number", "message", "uname" }.Select(k => (string)sent[k]));
+            }
+            finally
+            {
+                Settings.SmsAllowed = false;
+                TestDatabase.Run("UPDATE SETTINGS SET TEXT_MSG_USERNAME = NULL, TEXT_MSG_PW = NULL, TEXT_MSG_URL = NULL");
+                File.Delete(log);
             }
         }
     }

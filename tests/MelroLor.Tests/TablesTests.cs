@@ -173,6 +173,7 @@ namespace MelroLor.Tests
             Assert.Equal(new[] { "2 Lasagne 16", "1 Cola 4" }, lines);
             Assert.Equal("20.00", total);
             Assert.Equal(10, Settings.Order2Add);
+            Settings.Order2Add = 0;
             // Ignore: MainPage loads order 10 into the cart to add to it.
             Assert.Equal(DialogResult.Ignore, form.DialogResult);
             Assert.False(form.Visible);

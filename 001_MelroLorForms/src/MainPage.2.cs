@@ -228,7 +228,7 @@ namespace MelroLor.Forms
         {
             if (DatabaseManager.ConnectToDataBase())
             {
-                string strSql = "Update WORKSTATION SET DB_MAP_KEY=@keyMap where WORKSTATION_NAME=@workstationName";
+                string strSql = "Update WORKSTATION SET DB_MAP_KEY=@keyMap where UPPER(WORKSTATION_NAME)=UPPER(@workstationName)";
                 var command = DatabaseManager.fbcon.CreateCommand();
                 command.CommandText = strSql;
                 command.Parameters.AddWithValue("@keyMap", keyMap ?? string.Empty);
@@ -250,7 +250,7 @@ namespace MelroLor.Forms
             {
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    string strSql = "SELECT DB_MAP_KEY FROM WORKSTATION WHERE WORKSTATION_NAME = @workstationName LIMIT 1";
+                    string strSql = "SELECT DB_MAP_KEY FROM WORKSTATION WHERE UPPER(WORKSTATION_NAME) = UPPER(@workstationName) LIMIT 1";
                     var command = DatabaseManager.fbcon.CreateCommand();
                     command.CommandText = strSql;
                     command.Parameters.AddWithValue("@workstationName", Environment.MachineName);

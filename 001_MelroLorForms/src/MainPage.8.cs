@@ -78,6 +78,8 @@ namespace MelroLor.Forms
             {
                 int x = Convert.ToInt32(5);
                 int y = Convert.ToInt32(25);
+                // The settings are loaded again after a database update: the lines made then replace the first ones.
+                pnlPhoneLines.Controls.Clear();
                 for (int i = 0; i < NoTelLines; i++)
                 {
                     // buttontelephone and TelLookupButtons must hold at least NoTelLines entries.

@@ -42,8 +42,8 @@ namespace MelroLor.Forms
                         reader.Close();
                     }
                     NpgsqlCommand wsCmd = new NpgsqlCommand
-                     ("SELECT * FROM WORKSTATION AS a where a.WORKSTATION_NAME = @name", DatabaseManager.fbcon);
-                    // The station is found by Windows machine name. If several rows share that
+                     ("SELECT * FROM WORKSTATION AS a where UPPER(a.WORKSTATION_NAME) = UPPER(@name)", DatabaseManager.fbcon);
+                    // The station is found by machine name, in any case. If several rows share that
                     // name, only the first one returned is used.
                     wsCmd.Parameters.AddWithValue("@name", Environment.MachineName);
                     using (NpgsqlDataReader m_rd = wsCmd.ExecuteReader())

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Threading;
 using Npgsql;
 
 namespace MelroLor.SharedObjects
@@ -17,21 +19,44 @@ namespace MelroLor.SharedObjects
 
         public static string ConnectionString { get; set; }
 
+        private static readonly object handOut = new object();
+        private static readonly List<NpgsqlConnection> handedOn = new List<NpgsqlConnection>();
+        private static int user;
+
         public static bool ConnectToDataBase()
         {
             try
             {
-                if (fbcon == null || (fbcon.State == ConnectionState.Closed && fbcon.ConnectionString != ConnectionString))
+                lock (handOut)
                 {
-                    fbcon = new NpgsqlConnection(ConnectionString);
-                }
-                if (fbcon.State == ConnectionState.Broken)
-                {
-                    fbcon.Close();
-                }
-                if (fbcon.State == ConnectionState.Closed)
-                {
-                    fbcon.Open();
+                    // Npgsql runs one command at a time on a connection. A reader this thread still has open on
+                    // the shared one (read in a loop that queries again, or left open by an error) would block
+                    // every later statement: the shared one is handed on to a fresh connection, and closed once
+                    // its reader is. A reader another thread has open is left to it.
+                    int thread = Thread.CurrentThread.ManagedThreadId;
+                    if (IsBusy(fbcon) && user == thread)
+                    {
+                        handedOn.Add(fbcon);
+                        fbcon = null;
+                    }
+                    if (!IsBusy(fbcon)) user = thread;
+                    foreach (NpgsqlConnection done in handedOn.FindAll(c => !IsBusy(c)))
+                    {
+                        done.Close();
+                        handedOn.Remove(done);
+                    }
+                    if (fbcon == null || (fbcon.State == ConnectionState.Closed && fbcon.ConnectionString != ConnectionString))
+                    {
+                        fbcon = new NpgsqlConnection(ConnectionString);
+                    }
+                    if (fbcon.State == ConnectionState.Broken)
+                    {
+                        fbcon.Close();
+                    }
+                    if (fbcon.State == ConnectionState.Closed)
+                    {
+                        fbcon.Open();
+                    }
                 }
                 return true;
             }
@@ -40,6 +65,11 @@ namespace MelroLor.SharedObjects
                 ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "ConnectToDataBase");
                 return false;
             }
+        }
+
+        private static bool IsBusy(NpgsqlConnection connection)
+        {
+            return connection != null && (connection.FullState & (ConnectionState.Executing | ConnectionState.Fetching)) != 0;
         }
 
         public static DataTable ExecuteSelectStatement(string sql)

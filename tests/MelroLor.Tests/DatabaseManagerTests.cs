@@ -1,7 +1,10 @@
 using System;
+using System.Data;
 using System.IO;
+using System.Threading;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Order;
+using Npgsql;
 using Xunit;
 
 namespace MelroLor.Tests
@@ -55,6 +58,28 @@ namespace MelroLor.Tests
 
             Assert.Contains("ExecuteUpdateStatement: UPDATE NO_SUCH_TABLE", File.ReadAllText(log));
             Assert.Equal(1, DatabaseManager.ExecuteSelectStatement("SELECT COUNT(*) FROM SETTINGS").Rows.Count);
+        }
+
+        [Fact]
+        public void ReaderLeftOpenByThisThreadBlocksNoLaterStatementAndItsConnectionIsClosedOnceRead()
+        {
+            TestDatabase.Connect();
+            DatabaseManager.ConnectToDataBase();
+            var shared = DatabaseManager.fbcon;
+            var reader = new NpgsqlCommand("SELECT 1", shared).ExecuteReader();
+            Assert.Equal(1, Convert.ToInt32(DatabaseManager.ExecuteScalar("SELECT 1")));
+            reader.Close();
+            DatabaseManager.ConnectToDataBase();
+            Assert.Equal(ConnectionState.Closed, shared.State);
+
+            // A reader another thread has open is left to it.
+            var other = new Thread(() => { DatabaseManager.ConnectToDataBase(); reader = new NpgsqlCommand("SELECT 1", DatabaseManager.fbcon).ExecuteReader(); });
+            other.Start();
+            other.Join();
+            shared = DatabaseManager.fbcon;
+            DatabaseManager.ConnectToDataBase();
+            Assert.Same(shared, DatabaseManager.fbcon);
+            reader.Close();
         }
 
         [Fact]

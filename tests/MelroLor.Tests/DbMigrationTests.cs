@@ -71,6 +71,10 @@ namespace MelroLor.Tests
             TestDatabase.Run("DELETE FROM DELIVERY_CHARGES WHERE DEL_CHARGE_ID = 10; UPDATE DELIVERY_CHARGES SET DEL_CHARGE = 9 WHERE DEL_CHARGE_ID = 11");
             TestDatabase.Run("UPDATE COLLECTION_TIMING SET STARTTIME_1 = '11:00' WHERE TIME_ID = 1");
 
+            // As Main opens it for a .bdb argument: before the main window has read Setting.txt.
+            File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Setting.txt"), "localhost\n");
+            DatabaseManager.fbcon.Close();
+            DatabaseManager.ConnectionString = null;
             Assert.Contains("Database restored successfully !", Restore(path));
 
             var charges = DatabaseManager.ExecuteSelectStatement("SELECT DEL_CHARGE_ID, DEL_CHARGE FROM DELIVERY_CHARGES ORDER BY DEL_CHARGE_ID").Rows.Cast<DataRow>()

@@ -1,11 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using MelroLor.Forms;
 using MelroLor.SharedObjects;
+using MelroLor.SharedObjects.CustomerManagement;
 using MelroLor.SharedObjects.DbMigration.Management;
 using MelroLor.SharedObjects.Managment;
 using Xunit;
@@ -202,6 +205,39 @@ namespace MelroLor.Tests
                 Settings.IsServer = false;
                 File.Delete(file);
             }
+        }
+
+        [Fact]
+        public void WebsiteSetupOpensOnAFreshDatabaseAfterTheSupervisorPromptEachTime()
+        {
+            // WEB_SETTINGS as a fresh database has it.
+            string schema = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "005_MelroLorSharedObjects", "src", "DbMigration", "Schema.sql"));
+            TestDatabase.Run("DELETE FROM WEB_SETTINGS; " + Regex.Match(schema, "INSERT INTO WEB_SETTINGS[^;]*;").Value + " UPDATE SETTINGS SET SUPER_PW = '9999'");
+            Settings.WebsiteAllowed = true;
+            Settings.WebServiceUrl = "";
+            var opened = new List<string>();
+            using (var setup = new TalvavioSetUp())
+            {
+                Ui.Show(setup);
+                string log = TestDatabase.ErrorsLogged(() =>
+                {
+                    for (int time = 0; time < 2; time++)
+                        SharedFormsTests.WithDialogs(() => Ui.Click(setup, "btnWebsiteSetup"), form =>
+                        {
+                            opened.Add(form.Text);
+                            if (form is Login)
+                            {
+                                Ui.Find<TextBox>(form, "txtPassword").Text = "9999";
+                                Ui.Click(form, "btnOK");
+                                if (form.DialogResult != DialogResult.OK) form.DialogResult = DialogResult.Cancel;
+                            }
+                            else form.DialogResult = DialogResult.Cancel;
+                        });
+                });
+                Assert.DoesNotContain("InitWebSettings", log);
+            }
+            Settings.WebsiteAllowed = false;
+            Assert.Equal(new[] { "Login", "Website Setup", "Login", "Website Setup" }, opened);
         }
 
         [Fact]

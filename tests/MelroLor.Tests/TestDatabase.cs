@@ -1,3 +1,4 @@
+using System.IO;
 using MelroLor.SharedObjects;
 using Xunit;
 
@@ -25,6 +26,15 @@ namespace MelroLor.Tests
             int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return port;
+        }
+
+        /// <summary>What the program writes to its error log while the action runs.</summary>
+        public static string ErrorsLogged(System.Action action)
+        {
+            string log = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "ErrorLog", "ErrorLog" + System.DateTime.Now.ToString("yyyyMMdd") + ".txt");
+            if (File.Exists(log)) File.Delete(log);
+            action();
+            return File.Exists(log) ? File.ReadAllText(log) : "";
         }
 
         public static void Run(string sql)

@@ -57,6 +57,19 @@ namespace MelroLor.Tests
         }
 
         [Fact]
+        public void NameTypedOnTheScreenAsOpenedIsRegisteredAtTheFirstSave()
+        {
+            TestDatabase.Run("DELETE FROM WORKSTATION");
+            using (var form = new WorkStation())
+            {
+                Ui.Show(form);
+                Ui.Find<TextBox>(form, "Workstationtxt").Text = ThisTill;
+                Assert.Equal(new[] { "New workstation added successfully" }, Save(form));
+            }
+            Assert.Equal("Google Maps", DatabaseManager.ExecuteScalar("SELECT MAP_TYPE FROM WORKSTATION"));
+        }
+
+        [Fact]
         public void AnotherTillsRowIsNeitherShownNorChangedForThisMachine()
         {
             TestDatabase.Run("DELETE FROM WORKSTATION");

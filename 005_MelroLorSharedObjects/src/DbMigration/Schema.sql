@@ -441,8 +441,8 @@ CREATE TABLE SETTINGS (
     TEXT_MSG_USERNAME         text,
     TEXT_MSG_PW               text,
     TEXT_MSG_URL              text,
-    AZGRIDNORTH               text,
-    ATGRIDEAST                text,
+    AZGRIDNORTH               integer,
+    ATGRIDEAST                integer,
     CAT_PANEL_SIZE            smallint,
     ITCOMPANY_NAME            text,
     ITCOMPANY_MOBILE          text,
@@ -498,7 +498,7 @@ CREATE TABLE SETTINGS (
     AREA_CODE4                text,
     CHECK_TEL_DIGITS          smallint,
     FORCE_CUSTOMER_DETAIL     smallint,
-    GRID_SCALE                text,
+    GRID_SCALE                double precision,
     PP_REFUND_ORDER           smallint,
     FORCE_PAYMENT             smallint,
     ZREPORTPROGRESS           smallint,
@@ -1118,18 +1118,20 @@ VALUES (
     0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0,
     0, 0, 0, 0, '11:00', '11:00');
 
--- Working defaults: orders are numbered from 1, one telephone line, cash preselected for every order type.
-UPDATE SETTINGS SET ORDERSTARTNO = 1, NOTELLINES = 1,
+-- Working defaults: orders are numbered from 1, one telephone line, the map grid numbers at 0 (Business Setup saves its
+-- boxes as loaded), cash preselected for every order type.
+UPDATE SETTINGS SET ORDERSTARTNO = 1, NOTELLINES = 1, AZGRIDNORTH = 0, ATGRIDEAST = 0, GRID_SCALE = 0,
     TW_DEF_PAY_METHOD = 'CASH', COL_DEF_PAY_METHOD = 'CASH', DEL_DEF_PAY_METHOD = 'CASH', EAT_IN_DEF_PAY_METHOD = 'CASH';
 
--- WEB_SETTINGS: row 1 (flags read with Convert.ToBoolean, ORDER_REFRESH_TIME with Convert.ToInt32).
+-- WEB_SETTINGS: row 1 (flags read with Convert.ToBoolean, ORDER_REFRESH_TIME with Convert.ToInt32, 30 as the screen's box starts,
+-- within its 20 to 1000).
 
 INSERT INTO WEB_SETTINGS (
     SETTING_ID, WEBSITE_STATUS, WEBCARD_PAYMENT, EMIL_CONFIRMATION, TEXT_CONFIRMATION, PLAY_SOUND_ORDER, PLAY_SOUND_INTERNET, AUTO_ACCEPT_ORDERS,
     SENDTO_GPRS_PRINTER, SENDTO_MOBILE, SENDTO_EMAIL, ORDER_REFRESH_TIME, CARD_CHARGES, MINIMUM_ORDER, ONLINE_DISCOUNT, DELIVERY_CHARGES,
     ORDER_WAIT_TIME, AUTO_PRINT_ORDERS)
 VALUES (
-    1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, 0,
+    1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 30, 0, 0, 0, 0,
     0, 0);
 
 -- EMPLOYEE: the default user the till logs in automatically (DEFAULT_USER = 1), with every right.

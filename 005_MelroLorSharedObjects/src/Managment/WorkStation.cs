@@ -53,6 +53,11 @@ namespace MelroLor.SharedObjects.Managment
 				cmbLabelPrinter1Size.SelectedItem = "57 X 51";
 				cmbLabelPrinter2Size.SelectedItem = "57 X 51";
 				cmbPaymentProcessor.SelectedIndex = 0;
+				// and those NewRecord gives.
+				CashDrawerType.SelectedIndex = 0;
+				cmbMapType.SelectedIndex = 1;
+				cmbDisplayType.SelectedIndex = 0;
+				cmbBaudRate.SelectedItem = "9600";
 
 				if (DatabaseManager.ConnectToDataBase())
 				{

@@ -93,6 +93,13 @@ namespace MelroLor.SharedObjects.DbMigration.Management
                     backup.ReadXml(gzip, XmlReadMode.ReadSchema);
                 }
 
+                if (DatabaseManager.ConnectionString == null)
+                {
+                    // Opened from Main before the main window has read Setting.txt: the server it names, as the main window connects.
+                    string setting = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Setting.txt");
+                    DatabaseManager.ServerName = File.Exists(setting) ? File.ReadLines(setting).FirstOrDefault()?.Trim() : "localhost";
+                    DatabaseManager.ConnectionString = $"Host={DatabaseManager.ServerName};Username=postgres;Password=YOUR_DB_PASSWORD;Database=POSDB;";
+                }
                 if (!DatabaseManager.ConnectToDataBase()) return false;
                 NpgsqlConnection connection = DatabaseManager.fbcon;
                 transaction = connection.BeginTransaction();

@@ -517,10 +517,11 @@ namespace MelroLor.Forms
                     dataGridViewOrders.Columns[1].Width = 150;
                     dataGridViewOrders.Columns[2].Width = 120;
                     
-                    dataGridViewOrders.Columns["TOTAL"].DefaultCellStyle.Format = "N2";
+                    // The grid's columns keep the query's lower-case names, and Mono looks them up by case.
+                    dataGridViewOrders.Columns["total"].DefaultCellStyle.Format = "N2";
                     // Newest orders come first, and the first row is pre-selected so the latest
                     // order is the one highlighted.
-                    dataGridViewOrders.Sort(dataGridViewOrders.Columns["ORDER_DATE"], ListSortDirection.Descending);
+                    dataGridViewOrders.Sort(dataGridViewOrders.Columns["order_date"], ListSortDirection.Descending);
                     NoOfOrderstxt.Text = dataGridViewOrders.Rows.Count.ToString();
                     if (dataGridViewOrders.Rows.Count > 0)
                     {

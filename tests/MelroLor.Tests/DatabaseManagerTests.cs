@@ -67,8 +67,9 @@ namespace MelroLor.Tests
             DatabaseManager.ConnectToDataBase();
             var shared = DatabaseManager.fbcon;
             var reader = new NpgsqlCommand("SELECT 1", shared).ExecuteReader();
-            Assert.Equal(1, Convert.ToInt32(DatabaseManager.ExecuteScalar("SELECT 1")));
+            object later = DatabaseManager.ExecuteScalar("SELECT 1");
             reader.Close();
+            Assert.Equal(1, Convert.ToInt32(later));
             DatabaseManager.ConnectToDataBase();
             Assert.Equal(ConnectionState.Closed, shared.State);
 
@@ -78,8 +79,8 @@ namespace MelroLor.Tests
             other.Join();
             shared = DatabaseManager.fbcon;
             DatabaseManager.ConnectToDataBase();
-            Assert.Same(shared, DatabaseManager.fbcon);
             reader.Close();
+            Assert.Same(shared, DatabaseManager.fbcon);
         }
 
         [Fact]

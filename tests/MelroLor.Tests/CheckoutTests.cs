@@ -112,6 +112,24 @@ namespace MelroLor.Tests
         }
 
         [Fact]
+        public void KeypadClicksTypeTheAmountReceived()
+        {
+            using (var form = NewCheckout("TAKEAWAY", ("Burger", 1, 14.50)))
+            {
+                Ui.Show(form);
+                foreach (var key in new[] { "btn2", "btn0" })
+                {
+                    // A mouse click under Mono selects the button it lands on before the button acts.
+                    Ui.Find<Control>(form, key).Select();
+                    Ui.Click(form, key);
+                }
+
+                Assert.Equal("20", Ui.Find<TextBox>(form, "txtAmountReceived").Text);
+                Assert.Equal("5.50", Ui.Find<Label>(form, "lblChangeGiven").Text);
+            }
+        }
+
+        [Fact]
         public void PaymentShortOfTheAmountDueIsRefusedAndNothingIsSaved()
         {
             using (var form = NewCheckout("TAKEAWAY", ("Pizza", 1, 9.00)))

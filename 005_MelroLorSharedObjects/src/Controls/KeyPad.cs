@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
@@ -123,7 +124,7 @@ namespace MelroLor.SharedObjects.Controls
 
         /// <summary>
         /// Sends one half of a keystroke through user32. Where user32 has no keybd_event (Mono on
-        /// Linux), the key-down half is typed into the focused text box instead.
+        /// Linux), the key-down half is typed into the text box focused when the key is processed.
         /// </summary>
         public static void keybd_event(byte bVk, byte bScan, UInt32 dwFlags, UIntPtr dwExtraInfo)
         {
@@ -133,7 +134,9 @@ namespace MelroLor.SharedObjects.Controls
             }
             catch (Exception ex) when (ex is EntryPointNotFoundException || ex is DllNotFoundException)
             {
-                TypeIntoFocusedBox(bVk, dwFlags != KEYEVENTF_KEYUP);
+                // Queued like the key event: it lands once the handler that sent it has returned.
+                Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated)?
+                    .BeginInvoke(new Action(() => TypeIntoFocusedBox(bVk, dwFlags != KEYEVENTF_KEYUP)));
             }
         }
 

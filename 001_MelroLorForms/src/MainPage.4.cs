@@ -255,9 +255,9 @@ namespace MelroLor.Forms
 
                     if (dtActiveTodayOffer.Rows.Count > 0)
                     {
-                        // An offer with no detail rows keeps a zero item count and no detail
-                        // array.
-                        OfferDetection._spoffers[index].OfferItemsCount = dtActiveTodayOffer.Rows.Count;
+                        // The item count is the units the detail rows ask for; an offer with no
+                        // detail rows keeps a zero item count and no detail array.
+                        OfferDetection._spoffers[index].OfferItemsCount = Convert.ToInt32(dtActiveTodayOffer.Compute("SUM(SPDTLSQUANTITY)", ""));
                         OfferDetection._spoffers[index].spdetail = new OfferDetection.SPOffersDetail[dtActiveTodayOffer.Rows.Count];
                         for (int i = 0; i < dtActiveTodayOffer.Rows.Count; i++)
                         {

@@ -52,11 +52,13 @@ namespace MelroLor.Forms
                                 int itemlistcount = OfferDetection._spoffers[o].spdetail.Length;
                                 for (int i = 0; i < itemlistcount; i++) //check all offer items in cart
                                 {
+                                    // Each unit a detail line asks for claims a cart row of its own.
+                                    for (int u = 0; u < OfferDetection._spoffers[o].spdetail[i].ItemQty; u++)
                                     for (var c = 0; c < DgvCart.Rows.Count; c++)
                                     {
                                         // Rows already tagged with this offer are skipped, so one
                                         // cart row is never counted twice for the same offer.
-                                        if (DgvCart.Rows[c].Cells["DealId"].Value.ToString().Contains(OfferDetection._spoffers[o].OfferId.ToString()))
+                                        if (DgvCart.Rows[c].Cells["DealId"].Value.ToString().Split('|').Contains(OfferDetection._spoffers[o].OfferId.ToString()))
                                         {
                                             continue;
                                         }
@@ -131,7 +133,7 @@ namespace MelroLor.Forms
                                                         OfferDetection._spoffers[o].ConflictedOffersList.Add(OfferDetection._spoffers[o].OfferId);
                                                         break;
                                                     }
-                                                    else if (DgvCart.Rows[c].Cells["DealId"].Value.ToString().Contains(OfferDetection._spoffers[o].OfferId.ToString()))
+                                                    else if (DgvCart.Rows[c].Cells["DealId"].Value.ToString().Split('|').Contains(OfferDetection._spoffers[o].OfferId.ToString()))
                                                     {
                                                         //already counted the item for this offer in a loop run - could be item in multiple lines
                                                         break;
@@ -161,8 +163,8 @@ namespace MelroLor.Forms
                                 }// offer items end
                             } //offer & dict exists if end
 
-                            // An offer counts as detected only when every one of its detail lines
-                            // matched a distinct cart row; an offer with zero matches never
+                            // An offer counts as detected only when every unit its detail lines
+                            // ask for matched a distinct cart row; an offer with zero matches never
                             // qualifies, even if OfferItemsCount is zero.
                             if (OfferDetection._spoffers[o].OfferItemsCount == OfferDetection._spoffers[o].OffersItemDetectedCount && OfferDetection._spoffers[o].OffersItemDetectedCount > 0)
                             {
@@ -254,7 +256,7 @@ namespace MelroLor.Forms
                                     // remove deal id
                                     for (int c = 0; c < DgvCart.Rows.Count; c++)
                                     {
-                                        if (DgvCart.Rows[c].Cells["DealId"].Value.ToString().Contains(OfferDetection._spoffers[k].OfferId.ToString()))
+                                        if (DgvCart.Rows[c].Cells["DealId"].Value.ToString().Split('|').Contains(OfferDetection._spoffers[k].OfferId.ToString()))
                                         {
                                             // The index is decremented after removal so the row
                                             // that shifts into this slot is not skipped.
@@ -401,9 +403,7 @@ namespace MelroLor.Forms
 
                     for (int i = 0; i < DgvCart.Rows.Count; i++)
                     {
-                        // Rows are matched by substring, so an offer id such as 1 also matches
-                        // rows tagged with 12 or 21.
-                        if (DgvCart.Rows[i].Cells["DealId"].Value.ToString().Contains(SpecialOfferNumber.ToString()))
+                        if (DgvCart.Rows[i].Cells["DealId"].Value.ToString().Split('|').Contains(SpecialOfferNumber.ToString()))
                         {
                             messageboxdetails += System.Environment.NewLine + Convert.ToInt32(DgvCart.Rows[i].Cells["Qty"].Value.ToString()).ToString("0") + "x " + DgvCart.Rows[i].Cells["Description"].Value.ToString();
                             offerdetail += "Q" + DgvCart[0, i].Value.ToString()   //0 QTY	

@@ -31,8 +31,9 @@ namespace MelroLor.Offers
                 int FREEDRESSINGNUMBER = 0;
 
                 // A cart row must be selected, or SelectedRows[0] throws and the click ends in the
-                // catch block. The price and type number of the line being replaced are read
-                // before it is removed, because the new row carries them in columns 7 and 8.
+                // catch block. The quantity, price and type number of the line being replaced are
+                // read before it is removed, because the new row carries them in columns 0, 7 and 8.
+                string typenumber = Convert.ToString(DgvCart.SelectedRows[0].Cells[0].Value);
                 lprice = Convert.ToDouble(DgvCart.SelectedRows[0].Cells[3].Value).ToString("0.00");
                 ltypenumber = Convert.ToString(DgvCart.SelectedRows[0].Cells[8].Value);
 
@@ -76,7 +77,6 @@ namespace MelroLor.Offers
                 // Update the current menu item's details.
                 MenuItemName = @this.Text;
 
-                string typenumber = "1";
                 string finalname = "";
                 string sectionnumber = "9999";
 
@@ -205,7 +205,7 @@ namespace MelroLor.Offers
                             // example, with 3 rows the new row sits at index 3.
                             int LastRowIndex = DgvCart.Rows.Count;
                             DgvCart.Rows.Add();
-                            DgvCart[0, LastRowIndex].Value = 1;
+                            DgvCart[0, LastRowIndex].Value = typenumber;
 
                             // A null key cell yields just "AQ" + Typeidnumber. A null in the other
                             // cells throws instead.

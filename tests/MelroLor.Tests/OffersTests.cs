@@ -30,8 +30,8 @@ DELETE FROM TBLMODEL WHERE MODELNUMBER IN (1, 931, 932) OR MODELNAME = 'None';
 DELETE FROM TBLTOPPING WHERE TOPPINGNUMBER BETWEEN 911 AND 914;
 DELETE FROM TBLTOPPINGPRICE WHERE TOPPINGNUMBER BETWEEN 911 AND 914;
 DELETE FROM REPORT_SECTIONS WHERE SECTION_ID IN (971, 972);
-DELETE FROM TBLSPECIALOFFER WHERE SPECIALOFFERNUMBER IN (951, 952);
-DELETE FROM TBLSPOFFERDETAILS WHERE SPECIALOFFERNUMBER IN (951, 952);
+DELETE FROM TBLSPECIALOFFER WHERE SPECIALOFFERNUMBER IN (951, 952, 953);
+DELETE FROM TBLSPOFFERDETAILS WHERE SPECIALOFFERNUMBER IN (951, 952, 953);
 INSERT INTO TBLMENUTYPE (TYPENUMBER, TYPENAME, TYPEORDER, MMNUMBER, YESNODRESSING, INC_HALF_OPTION) VALUES (941, 'Pizzas', 2, 1, 1, 1), (942, 'Drinks', 1, 1, 0, 0);
 INSERT INTO REPORT_SECTIONS (SECTION_ID, SECTION_DESC, SECTION_ORDER) VALUES (971, 'Pizza', 1), (972, 'Drinks', 2);
 INSERT INTO TBLMENU (MENUNUMBER, NAME, TYPENUMBER, TOPPING, TOPPINGDETAILS, MENUORDER, HIDE, MMREPORTSECTION, MMKITCHENPRINTER, MMVATSETTINGS, VAT_AMOUNT) VALUES
@@ -157,6 +157,31 @@ UPDATE SETTINGS SET YES_PREFIX = 'Add', NO_PREFIX = 'No', DRESSINGMETHODTYPE = 0
                 });
                 var summary = (DataGridView)deal.Controls["dataGridView1"];
                 Assert.Equal("3.30", summary[3, 0].Value);
+            }
+        }
+
+        [Fact]
+        public void SwappedLineKeepsTheQuantityOfItsSlot()
+        {
+            TestDatabase.Run(@"
+INSERT INTO TBLSPECIALOFFER (SPECIALOFFERNUMBER, SPECIALOFFERNAME, SPECIALOFFERPRICE, SPECIALOFFERTYPE, SPECIALOFFERDISCOUNTTYPE, SPECIALOFFERDISCOUNTVALUE) VALUES (953, 'Pizza Deal', 15.00, 1, 0, 0);
+INSERT INTO TBLSPOFFERDETAILS (SPDTLSNUMBER, SPECIALOFFERNUMBER, SPDTLSQUANTITY, MENUNUMBER, SIZENUMBER, MODELNUMBER, FREEDRESSINGNUMBER, ORSTATUS, DISACOUNT, TYPE, DISACOUNTTYPE, AUTO_ADD_TO_CART)
+VALUES (965, 953, 2, -1, 922, -1, 0, 0, 0, 941, 1, 0);");
+            using (var deal = new Offerdetails("953", "Pizza Deal", 1))
+            {
+                ShowDialog(deal, d =>
+                {
+                    Tap(d, "pnlCategories", "Any Pizzas (Large)");
+                    Tap(d, "pnlMenu", "Veggie");
+                    Ui.Click(d, "btnSwapItems");
+                    Tap(d, "pnlCategories", "Pizzas");
+                    Tap(d, "pnlMenu", "Margherita");
+                    Ui.Click(d, "btnOK");
+                }, options => Ui.Click(options, "btnOK"), dressing => Ui.Click(dressing, "btnOK"));
+
+                var summary = (DataGridView)deal.Controls["dataGridView1"];
+                Assert.Equal("2", summary[0, 0].Value);
+                Assert.Contains(NL + "2x Margherita", (string)summary[2, 0].Value);
             }
         }
 

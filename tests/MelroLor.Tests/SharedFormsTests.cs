@@ -208,12 +208,18 @@ namespace MelroLor.Tests
             using (var form = new SharedObjects.StockManager.StockControlManager())
             {
                 Ui.Show(form);
-                var stock = (DataTable)Ui.Find<DataGridView>(form, "dgvStock").DataSource;
-                Assert.Equal(new[] { "Cheese|0", "Flour|12" }, stock.Rows.Cast<DataRow>().Select(r => r["STOCK_NAME"] + "|" + r["STOCK_QTY"]));
-                stock.Rows[1]["STOCK_QTY"] = 20;
+                var grid = Ui.Find<DataGridView>(form, "dgvStock");
+                Assert.Equal(new[] { "Cheese|0", "Flour|12" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["stock_name"].Value + "|" + r.Cells["stock_qty"].Value));
+                foreach (var typed in new[] { Tuple.Create(0, "stock_qty", "20"), Tuple.Create(grid.NewRowIndex, "stock_name", "Eggs") })
+                {
+                    grid.CurrentCell = grid.Rows[typed.Item1].Cells[typed.Item2];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = typed.Item3;
+                }
                 Ui.Click(form, "btnSave");
             }
-            Assert.Equal(20, Convert.ToInt32(DatabaseManager.ExecuteScalar("SELECT STOCK_QTY FROM STOCK WHERE STOCK_ID = 1")));
+            var stock = DatabaseManager.ExecuteSelectStatement("SELECT STOCK_NAME, STOCK_QTY FROM STOCK ORDER BY STOCK_NAME").Rows.Cast<DataRow>();
+            Assert.Equal(new[] { "Cheese|20", "Eggs|", "Flour|12" }, stock.Select(r => r[0] + "|" + r[1]));
         }
 
         [Fact]

@@ -30,7 +30,14 @@ namespace MelroLor.SharedObjects.StockManager
         private void LoadStock()
         {
             stock = DatabaseManager.ExecuteSelectStatement("SELECT STOCK_ID, STOCK_NAME, STOCK_QTY, REORDER_LEVEL, REORDER_QTY, MEASURE_TYPE, SUPPLIER_CODE FROM STOCK WHERE STOCK_ACTIVE = 1 OR STOCK_ACTIVE IS NULL ORDER BY STOCK_NAME");
-            dgvStock.DataSource = stock;
+            // The grid is filled, not bound: Mono's bound grid keeps an edit pending and drops or blanks a row typed
+            // in its new row. Save copies what was typed into the table.
+            dgvStock.Rows.Clear();
+            if (dgvStock.Columns.Count == 0)
+                foreach (DataColumn column in stock.Columns)
+                    dgvStock.Columns[dgvStock.Columns.Add(column.ColumnName, column.ColumnName)].ValueType = column.DataType;
+            foreach (DataRow row in stock.Rows)
+                dgvStock.Rows.Add(row.ItemArray);
             dgvStock.Columns["stock_id"].Visible = false;
         }
 
@@ -58,6 +65,13 @@ namespace MelroLor.SharedObjects.StockManager
             try
             {
                 dgvStock.EndEdit();
+                foreach (DataGridViewRow gridRow in dgvStock.Rows)
+                {
+                    if (gridRow.IsNewRow) continue;
+                    DataRow typed = gridRow.Index < stock.Rows.Count ? stock.Rows[gridRow.Index] : stock.Rows.Add();
+                    foreach (DataGridViewCell cell in gridRow.Cells)
+                        if (!Equals(typed[cell.ColumnIndex], cell.Value ?? DBNull.Value)) typed[cell.ColumnIndex] = cell.Value ?? DBNull.Value;
+                }
                 if (!DatabaseManager.ConnectToDataBase()) return;
                 foreach (DataRow row in stock.Rows)
                 {

@@ -537,6 +537,8 @@ namespace MelroLor.Forms
         {
             try
             {
+                if (pnlGroupList.Controls.Count == 0)
+                    return;
                 for (Int32 i = 0; i < SelectedOrderList.Count; i++)
                 {
                     string query = "Update ORDER_HEADER set DELIVERY_GROUP_NO=" + SelectedGroupId.ToString() + " where ORDER_ID=" + SelectedOrderList[i].ToString() + "";

@@ -54,17 +54,17 @@ namespace MelroLor.Forms
 
                             // Null values fall back to 120 wide, 45 high and 12-point Arial. A
                             // non-numeric value throws, and the catch stops the build at that row.
-                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONWIDTH"]) && dt.Rows[i]["BUTTONWIDTH"] != "0" && dt.Rows[i]["BUTTONWIDTH"] != "")
+                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONWIDTH"]) && dt.Rows[i]["BUTTONWIDTH"].ToString() != "0" && dt.Rows[i]["BUTTONWIDTH"].ToString() != "")
                                 btnArrayin3[i].Width = Convert.ToInt32(dt.Rows[i]["BUTTONWIDTH"]);
                             else
                                 btnArrayin3[i].Width = 120;
 
-                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONHEIGHT"]) && dt.Rows[i]["BUTTONHEIGHT"] != "0" && dt.Rows[i]["BUTTONHEIGHT"] != "")
+                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONHEIGHT"]) && dt.Rows[i]["BUTTONHEIGHT"].ToString() != "0" && dt.Rows[i]["BUTTONHEIGHT"].ToString() != "")
                                 btnArrayin3[i].Height = Convert.ToInt32(dt.Rows[i]["BUTTONHEIGHT"]);
                             else
                                 btnArrayin3[i].Height = 45;
 
-                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONFONTSIZE"]) && dt.Rows[i]["BUTTONFONTSIZE"] != "0" && dt.Rows[i]["BUTTONFONTSIZE"] != "")
+                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONFONTSIZE"]) && dt.Rows[i]["BUTTONFONTSIZE"].ToString() != "0" && dt.Rows[i]["BUTTONFONTSIZE"].ToString() != "")
                                 btnArrayin3[i].Font = new System.Drawing.Font("Arial", Convert.ToInt32(dt.Rows[i]["BUTTONFONTSIZE"]));
                             else
                                 btnArrayin3[i].Font = new System.Drawing.Font("Arial", 12F);
@@ -98,7 +98,7 @@ namespace MelroLor.Forms
 
                             ExButton.CornersProperty corner = new ExButton.CornersProperty();
                             // Without a corner value the button is drawn square.
-                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONCORNER"]) && dt.Rows[i]["BUTTONCORNER"] != "")
+                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONCORNER"]) && dt.Rows[i]["BUTTONCORNER"].ToString() != "")
                                 corner.All = Convert.ToInt32(dt.Rows[i]["BUTTONCORNER"]);
                             else
                                 corner.All = 0;
@@ -236,17 +236,17 @@ namespace MelroLor.Forms
                             btnArrayin4[i] = new EasyPosButton();
                             btnArrayin4[i].Name = "Panel4button" + (i).ToString();
 
-                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONWIDTH"]) && dt.Rows[i]["BUTTONWIDTH"] != "0" && dt.Rows[i]["BUTTONWIDTH"] != "")
+                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONWIDTH"]) && dt.Rows[i]["BUTTONWIDTH"].ToString() != "0" && dt.Rows[i]["BUTTONWIDTH"].ToString() != "")
                                 btnArrayin4[i].Width = Convert.ToInt32(dt.Rows[i]["BUTTONWIDTH"]);
                             else
                                 btnArrayin4[i].Width = 120;
 
-                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONHEIGHT"]) && dt.Rows[i]["BUTTONHEIGHT"] != "0" && dt.Rows[i]["BUTTONHEIGHT"] != "")
+                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONHEIGHT"]) && dt.Rows[i]["BUTTONHEIGHT"].ToString() != "0" && dt.Rows[i]["BUTTONHEIGHT"].ToString() != "")
                                 btnArrayin4[i].Height = Convert.ToInt32(dt.Rows[i]["BUTTONHEIGHT"]);
                             else
                                 btnArrayin4[i].Height = 45;
 
-                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONFONTSIZE"]) && dt.Rows[i]["BUTTONFONTSIZE"] != "0" && dt.Rows[i]["BUTTONFONTSIZE"] != "")
+                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONFONTSIZE"]) && dt.Rows[i]["BUTTONFONTSIZE"].ToString() != "0" && dt.Rows[i]["BUTTONFONTSIZE"].ToString() != "")
                                 btnArrayin4[i].Font = new Font("Arial", Convert.ToInt32(dt.Rows[i]["BUTTONFONTSIZE"]));
                             else
                                 btnArrayin4[i].Font = new Font("Arial", 12F);
@@ -275,14 +275,14 @@ namespace MelroLor.Forms
                             btnArrayin4[i].ColorFillBlend.iPoint = iPoint;
 
                             ExButton.CornersProperty corner = new ExButton.CornersProperty();
-                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONCORNER"]) && dt.Rows[i]["BUTTONCORNER"] != "")
+                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONCORNER"]) && dt.Rows[i]["BUTTONCORNER"].ToString() != "")
                                 corner.All = Convert.ToInt32(dt.Rows[i]["BUTTONCORNER"]);
                             else
                                 corner.All = 0;
                             btnArrayin4[i].Corners = corner;
                             btnArrayin4[i].TextShadowShow = false;// to remove text shadow effect
 
-                            double n3 = pnlSize.Width / (btnArrayin4[i].Width + m);
+                            double n3 = pnlModel.Width / (btnArrayin4[i].Width + m);
                             if (n3.ToString().IndexOf(".") != -1)//found dot
                                 n3 = Convert.ToDouble(n3.ToString().Substring(0, n3.ToString().IndexOf(".")));
 

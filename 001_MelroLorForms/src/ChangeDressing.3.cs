@@ -341,9 +341,9 @@ namespace MelroLor.Forms
                                     cnt1 += 1;
                                 }
                             }
-                            // Here the allowance is read from cmbSecondPizza without a guard. With
-                            // no selection this throws, and the whole refresh ends in the catch.
-                            optioncnt = Convert.ToInt32(comboBox3.Items[cmbSecondPizza.SelectedIndex].ToString());
+                            // Here the allowance is read from cmbSecondPizza as above. With no
+                            // selection the allowance stays 0 and every "" second-half topping is charged.
+                            if (cmbSecondPizza.SelectedIndex >= 0) { optioncnt = Convert.ToInt32(comboBox3.Items[cmbSecondPizza.SelectedIndex].ToString()); }
                             if (cnt1 > optioncnt)
                             {
                                 cnt1 = 0;

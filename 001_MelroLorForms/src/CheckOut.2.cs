@@ -136,14 +136,20 @@ namespace MelroLor.Forms
                     cmdRead.Transaction = trans;
                     cmdRead.CommandText = tsql;
                     Npgsql.NpgsqlDataReader reader = cmdRead.ExecuteReader(CommandBehavior.Default);
-                    if (reader.Read() == true)
+                    try
                     {
-                        // MAX over zero rows still returns one row holding NULL, and
-                        // Convert.ToInt32 turns DBNull into an exception, which lands in the
-                        // rollback.
-                        tMax = Convert.ToInt32(reader.GetValue(0));
+                        if (reader.Read() == true)
+                        {
+                            // MAX over zero rows still returns one row holding NULL, and
+                            // Convert.ToInt32 turns DBNull into an exception, which lands in the
+                            // rollback.
+                            tMax = Convert.ToInt32(reader.GetValue(0));
+                        }
                     }
-                    reader.Close();
+                    finally
+                    {
+                        reader.Close();
+                    }
 
 
                     // Detail rows are removed and reinserted rather than updated, so any line
@@ -423,6 +429,8 @@ namespace MelroLor.Forms
         {
             try
             {
+                if (trans != null)
+                    trans.Save("table_release");
                 // This check runs before the reset; the commands below still use fbcon with the
                 // transaction passed in.
                 if (DatabaseManager.ConnectToDataBase())
@@ -457,6 +465,8 @@ namespace MelroLor.Forms
             }
             catch (Exception ex)
             {
+                if (trans != null)
+                    trans.Rollback("table_release");
                 SharedObjects.ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "UpdateTableStatus in Checkout");
             }
         }

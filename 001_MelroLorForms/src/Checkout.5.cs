@@ -22,11 +22,11 @@ namespace MelroLor.Forms
             {
                 // In a mixed payment the dot goes to whichever box is ticked, and only if that
                 // amount has no decimal point yet, so a value holds at most one point.
-                if (btnCash.Image != null && (!OrderInfo.CashAmountReceived.ToString().Contains(".")))
+                if (btnCash.Image != null && (!txtCash.Text.Contains(".")))
                 {
                     ExecuteKeyPressed("DOT");
                 }
-                else if (btnCard.Image != null && (!OrderInfo.CardAmountReceived.ToString().Contains(".")))
+                else if (btnCard.Image != null && (!txtCard.Text.Contains(".")))
                 {
                     ExecuteKeyPressed("DOT");
                 }
@@ -67,7 +67,7 @@ namespace MelroLor.Forms
             if (OrderInfo.PaymentMethod == "MIX" && btnCash.Image != null)
             {
                 OrderInfo.CardAmountReceived = 0;
-                OrderInfo.CashAmountReceived = Convert.ToDouble(txtCash.Text);
+                OrderInfo.CashAmountReceived = string.IsNullOrEmpty(txtCash.Text) ? 0 : Convert.ToDouble(txtCash.Text);
                 // Card is zeroed above so the remainder is the amount due minus cash only; e.g.
                 // due 30.00, cash 12.50 gives card 17.50, and cash of 30 or more gives card 0.00.
                 OrderInfo.CardAmountReceived = CalculateRemainingAmount();
@@ -85,7 +85,7 @@ namespace MelroLor.Forms
             if (OrderInfo.PaymentMethod == "MIX" && btnCard.Image != null)
             {
                 OrderInfo.CashAmountReceived = 0;
-                OrderInfo.CardAmountReceived = Convert.ToDouble(txtCard.Text);
+                OrderInfo.CardAmountReceived = string.IsNullOrEmpty(txtCard.Text) ? 0 : Convert.ToDouble(txtCard.Text);
                 // Cash is zeroed above so the remainder reflects only the card part; the cash box
                 // is then filled with what is still owed, never below zero.
                 OrderInfo.CashAmountReceived = CalculateRemainingAmount();

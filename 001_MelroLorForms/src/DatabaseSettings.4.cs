@@ -4,6 +4,7 @@ using Npgsql;
 using System;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace MelroLor.Forms
@@ -126,7 +127,7 @@ namespace MelroLor.Forms
                     sqlq += ",   TELEPHONE_2=@telephone2";
                     sqlq += ",   USER_PASSWORD=@userPassword";
 
-                    sqlq = sqlq + ",   HOURLY_RATE=" + OPEMPnumericUpDown1.Value.ToString("0.00");
+                    sqlq = sqlq + ",   HOURLY_RATE=" + OPEMPnumericUpDown1.Value.ToString("0.00", CultureInfo.InvariantCulture);
 
                     if (OPEMPbuttonActive.Text != "No")
                     {
@@ -368,7 +369,7 @@ namespace MelroLor.Forms
                     }
                     sqlq = sqlq + ", " + xx.Replace("'", "''");
                     sqlq = sqlq + ", 0.00";
-                    sqlq = sqlq + ", " + OPEMPnumericUpDown1.Value.ToString("0.00");
+                    sqlq = sqlq + ", " + OPEMPnumericUpDown1.Value.ToString("0.00", CultureInfo.InvariantCulture);
                     sqlq = sqlq + ", 0";
                     if (OPEMPbuttonC1.Text != "No")
                     {

@@ -623,7 +623,7 @@ namespace MelroLor.Forms
                     dcmd3.Parameters.AddWithValue("@docfile", SYSREPtextBox3.Text);
                     if (PrinterNameComboBox.SelectedIndex != 0)
                     {
-                        dcmd3.Parameters.AddWithValue("@printer", PrinterNameComboBox.Items[PrinterNameComboBox.SelectedIndex].ToString());
+                        dcmd3.Parameters.AddWithValue("@printer", PrinterNameComboBox.SelectedIndex > 0 ? PrinterNameComboBox.Items[PrinterNameComboBox.SelectedIndex].ToString() : SYSREPlistBox8.Items[SYSREPlistBox4.SelectedIndex].ToString());
                     }
                     dcmd3.ExecuteNonQuery();
                     if (SYSREPlistBox4.Items.Count > 0)

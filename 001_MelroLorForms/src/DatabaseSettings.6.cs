@@ -18,7 +18,7 @@ namespace MelroLor.Forms
             webPartners.ParterRemarks = txtPartnerRemarks.Text.Trim().Replace("'", "`");
             webPartners.IsDefault = chkSetDefault.Checked;
 
-            webPartners.PartnerWebLink = cmbPartnerLink.SelectedItem.ToString();
+            webPartners.PartnerWebLink = Convert.ToString(cmbPartnerLink.SelectedItem);
 
             if (!bEditMode)
             {

@@ -35,15 +35,22 @@ namespace MelroLor.Forms
         {
             NumericKeyBoard p1 = new NumericKeyBoard();
             p1.ShowDialog();
-            nudAfterHour.Value = Convert.ToInt32(p1.FinalInputString);
+            SetFromKeypad(nudAfterHour, p1.FinalInputString);
             p1.Dispose();
         }
         private void button86_Click(object sender, EventArgs e)
         {
             NumericKeyBoard p1 = new NumericKeyBoard();
             p1.ShowDialog();
-            nudAfterMinute.Value = Convert.ToInt32(p1.FinalInputString);
+            SetFromKeypad(nudAfterMinute, p1.FinalInputString);
             p1.Dispose();
+        }
+
+        private static void SetFromKeypad(NumericUpDown nud, string text)
+        {
+            int v;
+            if (int.TryParse(text ?? "0", out v) && v >= nud.Minimum && v <= nud.Maximum)
+                nud.Value = v;
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -137,7 +144,7 @@ namespace MelroLor.Forms
         {
             NumericKeyBoard p1 = new NumericKeyBoard();
             p1.ShowDialog();
-            nudAtHour.Value = Convert.ToInt32(p1.FinalInputString);
+            SetFromKeypad(nudAtHour, p1.FinalInputString);
             p1.Dispose();
         }
 
@@ -145,7 +152,7 @@ namespace MelroLor.Forms
         {
             NumericKeyBoard p1 = new NumericKeyBoard();
             p1.ShowDialog();
-            nudAtMinutes.Value = Convert.ToInt32(p1.FinalInputString);
+            SetFromKeypad(nudAtMinutes, p1.FinalInputString);
             p1.Dispose();
 
         }

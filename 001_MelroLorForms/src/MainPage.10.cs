@@ -196,7 +196,7 @@ namespace MelroLor.Forms
                         {
                             employee.PermissionsList.Add(MelroLor.SharedObjects.Models.Permissions.DeleteCustomer);
                         }
-                        if (Convert.ToBoolean(dr["PP_REFUND_ORDER"]))
+                        if (!DBNull.Value.Equals(dr["PP_REFUND_ORDER"]) && Convert.ToBoolean(dr["PP_REFUND_ORDER"]))
                         {
                             employee.PermissionsList.Add(MelroLor.SharedObjects.Models.Permissions.RefundOrder);
                         }
@@ -294,7 +294,7 @@ namespace MelroLor.Forms
                             BtnArrayMenuName[i].Name = "pnlMenuSelectionbutton" + i.ToString();
 
 
-                            if (!(DBNull.Value.Equals(dtblTablesPlans.Rows[i]["BUTTONWIDTH"])) && dtblTablesPlans.Rows[i]["BUTTONWIDTH"] != "0" && dtblTablesPlans.Rows[i]["BUTTONWIDTH"] != "")
+                            if (!(DBNull.Value.Equals(dtblTablesPlans.Rows[i]["BUTTONWIDTH"])) && dtblTablesPlans.Rows[i]["BUTTONWIDTH"].ToString() != "0" && dtblTablesPlans.Rows[i]["BUTTONWIDTH"].ToString() != "")
                             {
                                 BtnArrayMenuName[i].Width = Convert.ToInt32(dtblTablesPlans.Rows[i]["BUTTONWIDTH"]);
                             }
@@ -304,7 +304,7 @@ namespace MelroLor.Forms
                                 BtnArrayMenuName[i].Width = 120;
                             }
 
-                            if (!(DBNull.Value.Equals(dtblTablesPlans.Rows[i]["BUTTONHEIGHT"])) && dtblTablesPlans.Rows[i]["BUTTONHEIGHT"] != "0" && dtblTablesPlans.Rows[i]["BUTTONHEIGHT"] != "")
+                            if (!(DBNull.Value.Equals(dtblTablesPlans.Rows[i]["BUTTONHEIGHT"])) && dtblTablesPlans.Rows[i]["BUTTONHEIGHT"].ToString() != "0" && dtblTablesPlans.Rows[i]["BUTTONHEIGHT"].ToString() != "")
                             {
                                 BtnArrayMenuName[i].Height = Convert.ToInt32(dtblTablesPlans.Rows[i]["BUTTONHEIGHT"]);
                             }
@@ -313,7 +313,7 @@ namespace MelroLor.Forms
                                 BtnArrayMenuName[i].Height = 45;
                             }
 
-                            if (!(DBNull.Value.Equals(dtblTablesPlans.Rows[i]["BUTTONFONTSIZE"])) && dtblTablesPlans.Rows[i]["BUTTONFONTSIZE"] != "0" && dtblTablesPlans.Rows[i]["BUTTONFONTSIZE"] != "")
+                            if (!(DBNull.Value.Equals(dtblTablesPlans.Rows[i]["BUTTONFONTSIZE"])) && dtblTablesPlans.Rows[i]["BUTTONFONTSIZE"].ToString() != "0" && dtblTablesPlans.Rows[i]["BUTTONFONTSIZE"].ToString() != "")
                             {
                                 BtnArrayMenuName[i].Font = new System.Drawing.Font("Arial", Convert.ToInt32(dtblTablesPlans.Rows[i]["BUTTONFONTSIZE"]));
                             }

@@ -69,8 +69,8 @@ namespace MelroLor.Forms
                             colIndex++;
                             DgvCart[colIndex, rwIndex].Value = fa["ORDDETAILSPRICE"].ToString();
                             String oneItemPrice = fa["ORDDETAILSPRICE"].ToString();
-                            short itemTaxable = Convert.ToInt16(fa["VATABLE"]);
-                            double itemVat = Convert.ToDouble(fa["VAT_AMOUNT"]);
+                            short itemTaxable = DBNull.Value.Equals(fa["VATABLE"]) ? (short)0 : Convert.ToInt16(fa["VATABLE"]);
+                            double itemVat = DBNull.Value.Equals(fa["VAT_AMOUNT"]) ? 0 : Convert.ToDouble(fa["VAT_AMOUNT"]);
                             // ORDDETAILSPRICE holds the line total, so the unit price is derived
                             // from it. For example, 9.00 for a quantity of 3 gives "3.00". A
                             // quantity of 0 or 1 keeps the stored price.
@@ -402,6 +402,7 @@ namespace MelroLor.Forms
 
         private void BringCustomerData(string callerPhoneNumber)
         {
+            NpgsqlDataReader fa = null;
             try
             {
                 if (!DatabaseManager.ConnectToDataBase()) return;
@@ -420,7 +421,7 @@ namespace MelroLor.Forms
                     " LEFT JOIN POSTCODES pc ON REPLACE(a.POST_CODE,' ','') = pc.PCD" +
                     " where a.TELEPHONE_NO=@tel", DatabaseManager.fbcon);
                 customerCommand.Parameters.AddWithValue("@tel", callerPhoneNumber.Trim());
-                NpgsqlDataReader fa = customerCommand.ExecuteReader();
+                fa = customerCommand.ExecuteReader();
                 if (fa.Read())
                 {
                     txtPostCode.Text = fa["POST_CODE"].ToString();
@@ -462,15 +463,16 @@ namespace MelroLor.Forms
                     // the post code, either as a direct distance or on a separate thread.
                     if (Settings.UseStoredCustomerDistance)
                     {
-                        FinalDistance = Convert.ToDouble(fa["DISTANCE"]);
-                        txtDistance.Text = Convert.ToDouble(fa["DISTANCE"]).ToString("0.00");
+                        FinalDistance = DBNull.Value.Equals(fa["DISTANCE"]) ? 0 : Convert.ToDouble(fa["DISTANCE"]);
+                        txtDistance.Text = FinalDistance.ToString("0.00");
                     }
                     else // CALCULATE DISTANCE
                     {
                         bUsePostCodefordistanceCalcualation = true;
                         if (Settings.CalculateDirectDistance)
                         {
-                            CalculateDirectDistance(Convert.ToDouble(Settings.Company_Grn),Convert.ToDouble(Settings.Company_Gre),Convert.ToDouble(directLng),Convert.ToDouble(directLat));
+                            if (directLng != "" && directLat != "")
+                                CalculateDirectDistance(Convert.ToDouble(Settings.Company_Grn),Convert.ToDouble(Settings.Company_Gre),Convert.ToDouble(directLng),Convert.ToDouble(directLat));
                         }
                         else
                         {
@@ -545,6 +547,7 @@ namespace MelroLor.Forms
             catch (Exception ex)
             {
                 ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "BringCustomerData in Main Form");
+                if (fa != null && !fa.IsClosed) fa.Close();
             }
         }
     }

@@ -195,7 +195,9 @@ namespace MelroLor.Forms
                         // The dressing starts three characters after the break: two for "\r\n" and
                         // one more, which is dropped. For example, "Burger\r\n-No onion" gives the
                         // name "Burger" and the dressing "No onion".
-                        checkOutForm.OrderItem.ItemDressing = description.Substring((pos + 2) + (1));
+                        checkOutForm.OrderItem.ItemDressing = (pos + 2) + (1) <= description.Length
+                            ? description.Substring((pos + 2) + (1))
+                            : string.Empty;
                     }
                     else
                     {
@@ -647,6 +649,8 @@ namespace MelroLor.Forms
         /// </summary>
         private void btnAcceptCustomerHistory_Click(object sender, EventArgs e)
         {
+            NpgsqlDataReader HRdr = null;
+            NpgsqlDataReader Rdr = null;
             try
             {
                 int order_type_id = 0;
@@ -672,7 +676,7 @@ namespace MelroLor.Forms
                             "SELECT a.ORDER_NO,a.TRANS_TYPE, a.CUSTOMER_ID, a.ADDRESS_ID,a.CUSTOMER_NAME, a.CUST_TELEPHONE FROM ORDER_HEADER AS a where a.ORDER_ID=@orderId";
                         NpgsqlCommand selectHCmd = new NpgsqlCommand(queryOrderHeader, DatabaseManager.fbcon);
                         selectHCmd.Parameters.AddWithValue("orderId", Convert.ToInt64(_orderHeaderId));
-                        NpgsqlDataReader HRdr = selectHCmd.ExecuteReader(CommandBehavior.Default);
+                        HRdr = selectHCmd.ExecuteReader(CommandBehavior.Default);
                         while (HRdr.Read())
                         {
                             if (HRdr[0].ToString() == "")
@@ -730,7 +734,7 @@ namespace MelroLor.Forms
                             "SELECT a.ORDERDETAILSQTY, a.ORDDETAILSCODE, a.ORDDETAILSDESCRIPTION, a.ORDDETAILSPRICE, a.ORDDETAILSNOTE, a.ORDDETAILSNOOFITEMS, a.ORDDETAILSORDER,a.ORDDETAILSNUMBER,a.ORDDETAILSTYPE, a.ORDDETAILSITEMID, a.ORDDETAILSITEMSIZEID, a.SECONDLANGDESC, a.PRINTER_NO, a.GROUP_NO, a.PAID,a.QUICK_FIND_NO,a.LABEL_PRINTER_NO,a.KITCHEN_SCREEN,a.KITCHEN_PRINTER_2,a.KITCHEN_PRINTER_3,a.KITCHEN_PRINTER_4,a.VATABLE,a.VAT_AMOUNT FROM TBLORDERDETAILS AS a where a.ORDER_HEADER_ID=@orderId";
                         NpgsqlCommand cmd = new NpgsqlCommand(queryOrderDetails, DatabaseManager.fbcon);
                         cmd.Parameters.AddWithValue("orderId", Convert.ToInt64(_orderHeaderId));
-                        NpgsqlDataReader Rdr = cmd.ExecuteReader(CommandBehavior.Default);
+                        Rdr = cmd.ExecuteReader(CommandBehavior.Default);
                         while (Rdr.Read())
                         {
                             if (Rdr[0].ToString() == "")
@@ -867,6 +871,11 @@ namespace MelroLor.Forms
             catch (Exception ex)
             {
                 ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "Accept Customer in Main Form");
+            }
+            finally
+            {
+                if (HRdr != null) HRdr.Close();
+                if (Rdr != null) Rdr.Close();
             }
 
         }

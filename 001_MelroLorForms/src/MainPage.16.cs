@@ -84,7 +84,8 @@ namespace MelroLor.Forms
                     "SELECT a.ORDERDETAILSQTY, a.ORDDETAILSCODE, a.ORDDETAILSDESCRIPTION, a.ORDDETAILSPRICE, a.ORDDETAILSNOTE, a.ORDDETAILSNOOFITEMS, a.ORDDETAILSORDER,a.ORDDETAILSNUMBER,a.ORDDETAILSTYPE, a.ORDDETAILSITEMID, a.ORDDETAILSITEMSIZEID, a.SECONDLANGDESC, a.PRINTER_NO, a.GROUP_NO, a.PAID,a.QUICK_FIND_NO,a.LABEL_PRINTER_NO,a.KITCHEN_SCREEN,a.KITCHEN_PRINTER_2,a.KITCHEN_PRINTER_3,a.KITCHEN_PRINTER_4,a.DELIVERY_PRICE,a.TAKEAWAY_PRICE,a.EATIN_PRICE,a.VATABLE,a.ITEM_CATEGORY_NAME,a.FOOD_GROUP_NAME,a.VAT_AMOUNT FROM TBLORDERDETAILS AS a where a.ORDER_HEADER_ID=" +
                     orderId2Edit,
                     DatabaseManager.fbcon);
-                NpgsqlDataReader rs2 = dataOneCmd.ExecuteReader();
+                using (NpgsqlDataReader rs2 = dataOneCmd.ExecuteReader())
+                {
                 while (rs2.Read())
                 {
                     // Detail rows with an empty quantity are skipped and get no cart row.
@@ -183,6 +184,7 @@ namespace MelroLor.Forms
                 }
 
                 rs2.Close();
+                }
 
                 // Totals are recalculated only after all rows are loaded, using the header charges
                 // set above.
@@ -353,9 +355,10 @@ namespace MelroLor.Forms
                 customerAddress.Distance = distanceValue;
 
 
-                // Unlike the distance, a non-numeric delivery charge throws here. The catch logs
-                // it and the customer is not saved.
-                customerAddress.DeliveryCharge = Convert.ToDouble(txtDeliveryCharge.Text);
+                // As with the distance, a delivery charge that is not a number is stored as 0.
+                double deliveryChargeValue = 0.0;
+                double.TryParse(txtDeliveryCharge.Text, out deliveryChargeValue);
+                customerAddress.DeliveryCharge = deliveryChargeValue;
                 customerAddress.PostCode = txtPostCode.Text;
                 customerAddress.AddressNotes = txtComments.Text.Replace("'", "`").Trim();
 

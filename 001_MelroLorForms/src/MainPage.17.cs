@@ -260,12 +260,16 @@ namespace MelroLor.Forms
             try
             {
                 // Typing a price below the order total records the difference as a hidden
-                // discount; a higher price leaves it unchanged. Non-numeric text throws and is
+                // discount; a price equal to or above the total clears it. Non-numeric text throws and is
                 // only logged.
                 if (txtPrice.Text.Trim() != "" && Convert.ToDouble(txtPrice.Text) < TotalOrderValue)
                 {
                     HiddenDiscount = TotalOrderValue - Convert.ToDouble(txtPrice.Text);
 
+                }
+                else if (txtPrice.Text.Trim() != "")
+                {
+                    HiddenDiscount = 0;
                 }
             }
             catch (Exception ex1)
@@ -521,7 +525,7 @@ namespace MelroLor.Forms
                                         DgvCart.Rows[n].Height = 82;
                                     }
 
-                                    string itemText = a.ToUpper();
+                                    string itemText = DgvCart[2, n].Value.ToString().ToUpper();
                                     UpdateCustomerDisplay(itemText, 1, Convert.ToDouble(mygrid[2, 0].Value).ToString("0.00"), 2);
                                     if (DgvCart.CurrentRow != null)
                                     {

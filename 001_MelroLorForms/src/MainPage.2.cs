@@ -262,8 +262,8 @@ namespace MelroLor.Forms
                         {
                             dBMapKey = "NOTPRESENT";
                         }
-                        // This early return leaves the reader open; only the no-row path reaches
-                        // Close.
+                        // The reader is closed before this early return, as on the no-row path.
+                        reader.Close();
                         return dBMapKey;
                     }
                     reader.Close();

@@ -57,10 +57,10 @@ namespace MelroLor.Forms
                             bool show = false;
                             for (int j = 0; j < activeOfferItems.Count; j++)
                             {
-                                // The match is by substring on the offer number's text. Offer
-                                // number 1 therefore counts as active in any SPOFFERITEMS value
-                                // that contains the digit 1, for example "12,30".
-                                if (!activeOfferItems[j].Contains(offersTable.Rows[i][0].ToString()))
+                                // The match is on whole numbers within the SPOFFERITEMS text.
+                                // Offer number 1 therefore does not count as active in a value
+                                // such as "12,30".
+                                if (!ContainsOfferNumber(activeOfferItems[j], offersTable.Rows[i][0].ToString()))
                                 {
                                     continue;
                                 }
@@ -226,7 +226,7 @@ namespace MelroLor.Forms
                                                     {
                                                         MainPage.BtnArraySpecialType[categoryCount] = new EasyPosButtonLib.EasyPosButton();
                                                         MainPage.BtnArraySpecialType[categoryCount].Name = "Panel5button" + categoryCount.ToString();
-                                                        if (!(System.DBNull.Value.Equals(menuTypeTable.Rows[typeRowIndex]["TYPEBUTTONWIDTH"]) || menuTypeTable.Rows[typeRowIndex]["TYPEBUTTONWIDTH"] == (object)"0" || menuTypeTable.Rows[typeRowIndex]["TYPEBUTTONWIDTH"] == (object)""))
+                                                        if (!(System.DBNull.Value.Equals(menuTypeTable.Rows[typeRowIndex]["TYPEBUTTONWIDTH"]) || menuTypeTable.Rows[typeRowIndex]["TYPEBUTTONWIDTH"].ToString() == "0" || menuTypeTable.Rows[typeRowIndex]["TYPEBUTTONWIDTH"].ToString() == ""))
                                                         {
                                                             MainPage.BtnArraySpecialType[categoryCount].Width = Convert.ToInt32(menuTypeTable.Rows[typeRowIndex]["TYPEBUTTONWIDTH"]);
                                                         }
@@ -234,7 +234,7 @@ namespace MelroLor.Forms
                                                         {
                                                             MainPage.BtnArraySpecialType[categoryCount].Width = 120;
                                                         }
-                                                        if (!(System.DBNull.Value.Equals(menuTypeTable.Rows[typeRowIndex]["TYPEBUTTONHEIGHT"]) || menuTypeTable.Rows[typeRowIndex]["TYPEBUTTONHEIGHT"] == (object)"0" || menuTypeTable.Rows[typeRowIndex]["TYPEBUTTONHEIGHT"] == (object)""))
+                                                        if (!(System.DBNull.Value.Equals(menuTypeTable.Rows[typeRowIndex]["TYPEBUTTONHEIGHT"]) || menuTypeTable.Rows[typeRowIndex]["TYPEBUTTONHEIGHT"].ToString() == "0" || menuTypeTable.Rows[typeRowIndex]["TYPEBUTTONHEIGHT"].ToString() == ""))
                                                         {
                                                             MainPage.BtnArraySpecialType[categoryCount].Height = Convert.ToInt32(menuTypeTable.Rows[typeRowIndex]["TYPEBUTTONHEIGHT"]);
                                                         }
@@ -242,7 +242,7 @@ namespace MelroLor.Forms
                                                         {
                                                             MainPage.BtnArraySpecialType[categoryCount].Height = 45;
                                                         }
-                                                        if (!(System.DBNull.Value.Equals(menuTypeTable.Rows[typeRowIndex]["BUTTONFONTSIZE"]) || menuTypeTable.Rows[typeRowIndex]["BUTTONFONTSIZE"] == (object)"0" || menuTypeTable.Rows[typeRowIndex]["BUTTONFONTSIZE"] == (object)""))
+                                                        if (!(System.DBNull.Value.Equals(menuTypeTable.Rows[typeRowIndex]["BUTTONFONTSIZE"]) || menuTypeTable.Rows[typeRowIndex]["BUTTONFONTSIZE"].ToString() == "0" || menuTypeTable.Rows[typeRowIndex]["BUTTONFONTSIZE"].ToString() == ""))
                                                         {
                                                             MainPage.BtnArraySpecialType[categoryCount].Font = new Font("Arial", (float)Convert.ToInt32(menuTypeTable.Rows[typeRowIndex]["BUTTONFONTSIZE"]));
                                                         }
@@ -471,9 +471,9 @@ namespace MelroLor.Forms
                                     bool flag = false;
                                     foreach (string item in lstSpOfrItems)
                                     {
-                                        // Matches by substring, the same as in
+                                        // Matches whole numbers, the same as in
                                         // LoadOfferCategories.
-                                        if (!item.Contains(dt.Rows[j]["SPECIALOFFERNUMBER"].ToString()))
+                                        if (!ContainsOfferNumber(item, dt.Rows[j]["SPECIALOFFERNUMBER"].ToString()))
                                         {
                                             continue;
                                         }
@@ -698,6 +698,12 @@ namespace MelroLor.Forms
             tagList.Add(!Convert.IsDBNull(dataRow["KITCHEN_PRINTER_4"]) ? dataRow["KITCHEN_PRINTER_4"].ToString() : "0");
 
             return string.Join("|", tagList);
+        }
+
+        private static bool ContainsOfferNumber(string offerItems, string offerNumber)
+        {
+            string[] parts = System.Text.RegularExpressions.Regex.Split(offerItems, @"\D+");
+            return Array.IndexOf(parts, offerNumber) >= 0;
         }
 
     }

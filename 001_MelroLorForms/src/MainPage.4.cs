@@ -191,10 +191,11 @@ namespace MelroLor.Forms
                     dtActiveTodayMenu.Load(drOffers);
                     drOffers.Close();
 
+                    OfferDetection._spoffers = new OfferDetection.SPOffers[0];
                     if (dtActiveTodayMenu.Rows.Count > 0)
                     {
-                        // The array is replaced only when rows exist. With no offers for this
-                        // order type, the offers already loaded stay in place.
+                        // The array is replaced with one sized to the rows found. With no offers
+                        // for this order type, it stays empty.
                         OfferDetection._spoffers = new OfferDetection.SPOffers[dtActiveTodayMenu.Rows.Count];
                         for (int i = 0; i < dtActiveTodayMenu.Rows.Count; i++)
                         {
@@ -210,7 +211,7 @@ namespace MelroLor.Forms
                             OfferDetection._spoffers[i].PrintLabel = Convert.ToBoolean(dtActiveTodayMenu.Rows[i]["SPECIALOFFERLABELPRINT"]);
                             OfferDetection._spoffers[i].PrinterNo = (DBNull.Value.Equals(dtActiveTodayMenu.Rows[i]["PRINTER_NO"]) == true) ? 0 : Convert.ToInt32(dtActiveTodayMenu.Rows[i]["PRINTER_NO"]);
                             OfferDetection._spoffers[i].KitchenScreen = (DBNull.Value.Equals(dtActiveTodayMenu.Rows[i]["KITCHEN_SCREEN"]) == false) ? Convert.ToInt16(dtActiveTodayMenu.Rows[i]["KITCHEN_SCREEN"]) : 0;
-                            OfferDetection._spoffers[i].Secondlang = (DBNull.Value.Equals(dtActiveTodayMenu.Rows[i]["SPECIALOFFERNAME"]) == true) ? "" : Convert.ToString(dtActiveTodayMenu.Rows[i]["SPECIALOFFERNAME"]);
+                            OfferDetection._spoffers[i].Secondlang = (DBNull.Value.Equals(dtActiveTodayMenu.Rows[i]["SP_SECONDLANG"]) == true) ? "" : Convert.ToString(dtActiveTodayMenu.Rows[i]["SP_SECONDLANG"]);
                                 
                            // A missing day mask becomes "0000000", so an offer with no days stored
                            // never passes the day check.

@@ -182,9 +182,9 @@ namespace MelroLor.Forms
                             // This is the number of buttons that fit across the panel. For
                             // example, with a 600 px panel and 120 px buttons plus 5 px spacing,
                             // 600 / 125 = 4. The division is already an integer, so the Floor does
-                            // not change it. If a button is wider than the panel, the result is 0
-                            // and the modulo below throws DivideByZeroException.
-                            int MenuButtonPerRow = (int)Math.Floor((double)numofitem);
+                            // not change it. If a button is wider than the panel, one button per
+                            // row is used.
+                            int MenuButtonPerRow = Math.Max(1, (int)Math.Floor((double)numofitem));
                             string itemsecondLang = this.menuItemSecondLangNames[j][k];
 
                             newButton.Text = MenuItemName;
@@ -370,9 +370,8 @@ namespace MelroLor.Forms
                 short hasActiveToppings = buttonInfo.hasActiveToppings;
                 short hasMultiplePrices = buttonInfo.hasMultiplePrices; 
                 string quickFindCode = buttonInfo.quickFindCode;
-                // A category label printer number set by the last loaded category still overrides
-                // the number stored on the button.
-                short labelPrintNo = (this.CategoryLabelPrinterNo > 0 ? Convert.ToInt16(this.CategoryLabelPrinterNo) : buttonInfo.labelPrinterNo);
+                // The number stored on the button already includes its own category's override.
+                short labelPrintNo = buttonInfo.labelPrinterNo;
                 int dressingIndex = buttonInfo.dressingIndex;
                 short itemPrinterNo2 = buttonInfo.kitchenPrinterNo2;
                 short itemPrinterNo3 = buttonInfo.kitchenPrinterNo3;
@@ -700,6 +699,11 @@ namespace MelroLor.Forms
         {
             try
             {
+                if (this.InvokeRequired)
+                {
+                    this.Invoke(new Action(() => UpdateTelephoneNumber(PhoneNumber, CallDate, CallTime, lineNumber)));
+                    return;
+                }
                 buttontelephone[lineNumber].Text = PhoneNumber;
                 lineNumber++;
 
@@ -711,12 +715,8 @@ namespace MelroLor.Forms
                 // The call is logged even when the number is blank.
                 LogCallHistory(PhoneNumber, "ANSWERED", 1, lineNumber);
                 
-                // The tab switch is done only when this is called from another thread; when called
-                // on the UI thread, the tab is left as it is.
-                if (this.InvokeRequired)
-                {
-                    this.Invoke(new Action(SetCustomerTab));
-                }
+                // This runs on the UI thread, so the tab is switched directly.
+                SetCustomerTab();
 
             }
             catch (Exception ex)

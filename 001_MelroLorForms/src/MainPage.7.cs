@@ -89,6 +89,10 @@ namespace MelroLor.Forms
                 {
                     this.Invoke(new Action(SetCustomerTab));
                 }
+                else
+                {
+                    SetCustomerTab();
+                }
             }
             catch (Exception error)
             {

@@ -37,7 +37,8 @@ namespace MelroLor.Forms
                 if (DatabaseManager.ConnectToDataBase())
                 {
                     NpgsqlCommand sql = new NpgsqlCommand("select * from WEB_SETTINGS", DatabaseManager.fbcon);
-                    NpgsqlDataReader myreader = sql.ExecuteReader();
+                    using (NpgsqlDataReader myreader = sql.ExecuteReader())
+                    {
 
                     // Only the first row is read. With no row, every web setting keeps its current
                     // value.
@@ -64,6 +65,7 @@ namespace MelroLor.Forms
                         Settings.webOrderRefreshTime = Convert.ToInt32(myreader["ORDER_REFRESH_TIME"]);
                     }
                     myreader.Close();
+                    }
                 }
             }
             catch (Exception ex)
@@ -289,7 +291,16 @@ LIMIT 1;";
         
         static bool FirewallRuleExists(string ruleName)
         {
-            string output = RunNetshCommand($"advfirewall firewall show rule name=\"{ruleName}\"");
+            string output;
+            try
+            {
+                output = RunNetshCommand($"advfirewall firewall show rule name=\"{ruleName}\"");
+            }
+            catch (Exception)
+            {
+                // netsh exits nonzero when no rule matches the name.
+                return false;
+            }
             // Existence is judged by the "Rule Name:" label in netsh's text output.
             return output.Contains("Rule Name:");
         }

@@ -35,8 +35,8 @@ namespace MelroLor.Forms
                         while (reader.Read())
                         {
                             Settings.WorkstationInfo ws = new Settings.WorkstationInfo();
-                            ws.Name = (DBNull.Value.Equals(reader.GetValue(0).ToString()) == true ? "INVALID" : reader.GetValue(0).ToString());
-                            ws.PortNo = (DBNull.Value.Equals(reader.GetValue(1).ToString()) == true ? "1501" : reader.GetValue(1).ToString());
+                            ws.Name = (DBNull.Value.Equals(reader.GetValue(0)) == true ? "INVALID" : reader.GetValue(0).ToString());
+                            ws.PortNo = (DBNull.Value.Equals(reader.GetValue(1)) == true ? "1501" : reader.GetValue(1).ToString());
                             Settings._workstation.Add(ws);
                         }
                         reader.Close();

@@ -524,9 +524,14 @@ namespace MelroLor.Forms
             }
             catch (Exception ex)
             {
-                // Any failure during loading is only written to the error log and no message is
-                // shown. If it happens before Visible is set, the window stays hidden.
+                // Any failure during loading is written to the error log. If it happens before
+                // Visible is set, the user is told and every instance is closed.
                 ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "MainPage_Load");
+                if (!Visible)
+                {
+                    MessageManager.ShowMessageBox("System could not start, please contact technical support !");
+                    HelperFunctions.CloseAllInstancesOfCurrentProcess();
+                }
           
             }
         }

@@ -362,7 +362,7 @@ namespace MelroLor.Forms
                         updatesql = updatesql + "   NAME=@name";
                         // The price is written with two decimals, so 2.5 is stored as 2.50. The
                         // user-typed texts below go in as parameters.
-                        updatesql = updatesql + ",   PRICE=" + ENCnumericUpDown1.Value.ToString("0.00").Replace("'", "''") + "";
+                        updatesql = updatesql + ",   PRICE=" + ENCnumericUpDown1.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).Replace("'", "''") + "";
                         updatesql = updatesql + ",   MENUSECONDLANG=@secondlang";
                         updatesql = updatesql + ",   SUBMENUPICTURE=@picture";
                         // The colour is saved as an HTML colour string.
@@ -404,7 +404,7 @@ namespace MelroLor.Forms
                     {
                         updatesql = "INSERT INTO TBLSUBMENU (NAME,PRICE,MENUSECONDLANG,SUBMENUPICTURE,SUBMENUCOLOUR, SUBMENUSTATUS, MMKITCHENPRINTER, MMREPORTSECTION, MMFOODDRINK, MMVATSETTINGS) VALUES ( ";
                         updatesql = updatesql + "  @name";
-                        updatesql = updatesql + ", " + ENCnumericUpDown1.Value.ToString("0.00").Replace("'", "''") + "";
+                        updatesql = updatesql + ", " + ENCnumericUpDown1.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).Replace("'", "''") + "";
                         updatesql = updatesql + ", @secondlang";
                         updatesql = updatesql + ", @picture";
                         updatesql = updatesql + ", '" + ColorTranslator.ToHtml(ENCbutton4.BackColor) + "'";

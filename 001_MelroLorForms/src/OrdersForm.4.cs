@@ -364,8 +364,6 @@ namespace MelroLor.Forms
             {
                 Success = false;
                 RefundDojoOrderOnDatabase(_frmWaiting._initAmount, _frmWaiting._content);
-                DialogResult = DialogResult.OK;
-                Close();
             }
         }
         private void RefundDojoOrderOnDatabase(double num, string cancelReason = "")

@@ -85,8 +85,8 @@ namespace MelroLor.Forms
                             }
                         }
                     }
-                    // Nets out the cancelled amounts, using whatever _totalCancelledCash and
-                    // TotalCancelledCard hold when this runs. For example, cash 300 plus card 200,
+                    // Nets out the cancelled amounts CalculateCancelledSale set for the same range
+                    // (TakingOverview runs it first). For example, cash 300 plus card 200,
                     // less 20 cancelled cash and 10 cancelled card, gives 470.
                     total = total - _totalCancelledCash - TotalCancelledCard;
                     // With no orders in the range, neither the "Total Sale" grid row nor the grid
@@ -274,9 +274,9 @@ namespace MelroLor.Forms
                             }
                         }
                     }
-                    // Only the cash part is stored here. CalculateTotalSale and
-                    // CalculateCashInTill both read this value.
+                    // CalculateTotalSale reads both parts, CalculateCashInTill the cash part.
                     _totalCancelledCash = deliveryCashAmount + collectCashAmount + takeawayCashAmount + eatInCashAmount;
+                    TotalCancelledCard = deliveryCardAmount + collectCardAmount + takeawayCardAmount + eatInCardAmount;
                     bool hasCancelledSale = false;
                     // The section and its four type rows are shown only when at least one
                     // cancelled order exists. A type with no cancellations still shows a row of

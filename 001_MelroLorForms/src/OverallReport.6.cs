@@ -790,7 +790,7 @@ namespace MelroLor.Forms
                                     // write category with cost
                                     DataRow hdrow = tbl.NewRow();
                                     hdrow[0] = "VAT: " + _prevCategory + " (" + _categoryTotal.ToString("0.00") + ")";
-                                    hdrow[3] = "";
+                                    hdrow[3] = DBNull.Value;
                                     hdrow[4] = "";
                                     tbl.Rows.Add(hdrow);
                                     Colorheaderdatagrid(5);
@@ -825,7 +825,7 @@ namespace MelroLor.Forms
                                     // A DataRow stays the same object after Add, so the values
                                     // still land in the table.
                                     tbl.Rows.Add(FF);
-                                    FF[3] = "";
+                                    FF[3] = DBNull.Value;
                                     FF[4] = "";
                                     Colorlinedatagrid(5);
 

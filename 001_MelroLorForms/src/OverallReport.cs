@@ -459,13 +459,13 @@ namespace MelroLor.Forms
                                 i--;
                             }
                         }
-                        // Unlike the other branches, this table is not removed from ds afterwards.
-                        // Because the DataSet is local, the table stays bound to it, and a later
-                        // print of the same table can throw when it is added to a new DataSet.
+                        // As in the other branches, this table is removed from ds afterwards so a
+                        // later print of the same table can add it to a new DataSet.
                         ds.Tables.Add(_allOrdersByOrderTypeTable);
                         String reportpath = Settings.ByOrderTypes_Report_Path;
                         string existForSite = Settings.GetReportFilePath("AllOrdersByOrderTypes.dll", true, false);
                         PrintReceipt(ds, reportpath, existForSite);
+                        ds.Tables.Clear();
                     }
                     else if (btnAllOrderReport.Image != null)
                     {
@@ -711,7 +711,7 @@ namespace MelroLor.Forms
         {
             List<int> RealX = new List<int>(10);
             List<int> RealW = new List<int>(10);
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i <= Math.Max(9, dgvOverAllReport.Columns.Count); i++)
             {
                 RealX.Add(40);
                 RealW.Add(40);
@@ -726,9 +726,8 @@ namespace MelroLor.Forms
                 x = x + (Int32)width;
 
                 // RealX[i + 1] is the left edge of the column after i, and RealW[i] is column i's
-                // width. The lists hold 10 entries, so a grid with 10 or more columns throws
-                // ArgumentOutOfRangeException on RealX[10]. Entries with no matching column keep
-                // 40.
+                // width. The lists hold at least 10 entries and one more than the column count.
+                // Entries with no matching column keep 40.
                 RealX[i + 1] = x;
                 RealW[i] = (Int32)width;
 
@@ -802,10 +801,10 @@ namespace MelroLor.Forms
             _sDate = _sDate.AddMinutes(Convert.ToInt32(Settings.StartTime.Substring(3, 2)));
             _sDate = _sDate.AddSeconds(Convert.ToInt32(Settings.StartTime.Substring(6, 2)));
 
-            // The end date gets the same start-of-day offset, so the week runs from Monday plus
-            // offset to Sunday plus offset. Example: with "06:30:00", the range ends Sunday
-            // 06:30:00.
-            _eDate = _eDate.AddHours(Convert.ToInt32(Settings.StartTime.Substring(0, 2)));
+            // The end date moves to the day after Sunday and gets the same start-of-day offset, so
+            // the week runs from Monday plus offset to the next Monday plus offset. Example: with
+            // "06:30:00", the range ends the next Monday 06:30:00.
+            _eDate = _eDate.AddDays(1).AddHours(Convert.ToInt32(Settings.StartTime.Substring(0, 2)));
             _eDate = _eDate.AddMinutes(Convert.ToInt32(Settings.StartTime.Substring(3, 2)));
             _eDate = _eDate.AddSeconds(Convert.ToInt32(Settings.StartTime.Substring(6, 2)));
 
@@ -844,13 +843,10 @@ namespace MelroLor.Forms
             _sDate = varStart.AddDays(1);
 
             DateTime varFinish = DateTime.Today;
-            // One month ahead minus today's day-of-month gives the last day of this month.
-            // Example: on 17 March, 17 April minus 17 days is 31 March. When the next month is
-            // shorter, AddMonths clamps the day, so the result can land before month end: on 31
-            // January, AddMonths gives 28 or 29 February, and minus 31 days gives 28 or 29
-            // January.
-            varFinish = varFinish.AddMonths(1);
-            _eDate = varFinish.AddDays((-1) * (DateTime.Today.Day));
+            // The 1st of next month minus one day gives the last day of this month.
+            // Example: in March, 1 April minus one day is 31 March.
+            varFinish = _sDate.AddMonths(1);
+            _eDate = varFinish.AddDays(-1);
             dtSDate.Value = _sDate;
             dtEDate.Value = _eDate;
 
@@ -858,7 +854,7 @@ namespace MelroLor.Forms
             _sDate = _sDate.AddMinutes(Convert.ToInt32(Settings.StartTime.Substring(3, 2)));
             _sDate = _sDate.AddSeconds(Convert.ToInt32(Settings.StartTime.Substring(6, 2)));
 
-            _eDate = _eDate.AddHours(Convert.ToInt32(Settings.StartTime.Substring(0, 2)));
+            _eDate = _eDate.AddDays(1).AddHours(Convert.ToInt32(Settings.StartTime.Substring(0, 2)));
             _eDate = _eDate.AddMinutes(Convert.ToInt32(Settings.StartTime.Substring(3, 2)));
             _eDate = _eDate.AddSeconds(Convert.ToInt32(Settings.StartTime.Substring(6, 2)));
 

@@ -221,9 +221,14 @@ namespace MelroLor.Forms
                     this.CompName = this.SenderNameTxt.Text;
                 }
                 this.MessageFinal = this.textBoxMsg.Text;
-                // readHtmlPage returns the gateway's reply text, or the exception message if the
-                // request body could not be written, or null if anything else failed.
-                this.labelTextResult.Text = this.readHtmlPage(this.MessageURL);
+                // readHtmlPage returns the gateway's reply text, or null if the request failed.
+                string result = this.readHtmlPage(this.MessageURL);
+                if (result == null)
+                {
+                    MessageBox.Show("Message Not Sent");
+                    return;
+                }
+                this.labelTextResult.Text = result;
                 MessageBox.Show("Message Sent");
                 this.Close();
             }
@@ -356,9 +361,9 @@ namespace MelroLor.Forms
                 string response = "";
                 string encodedMessage = HttpUtility.UrlEncode(this.MessageFinal);
                 // The selected number is prefixed with 0044. For example, "7700900123" is sent as
-                // "00447700900123". The message text is URL-encoded before being joined into the
-                // form body.
-                string postData = "uname=" + this.UserName + "&pword=" + this.Password + "&message=" + encodedMessage + "&from=" + this.CompName + "&selectednums=0044" + telephone + "&info=1";
+                // "00447700900123". The message text and sender name are URL-encoded before being
+                // joined into the form body.
+                string postData = "uname=" + this.UserName + "&pword=" + this.Password + "&message=" + encodedMessage + "&from=" + HttpUtility.UrlEncode(this.CompName) + "&selectednums=0044" + telephone + "&info=1";
                 StreamWriter writer = null;
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
                 request.Method = "POST";
@@ -373,9 +378,10 @@ namespace MelroLor.Forms
                 }
                 catch (Exception ex)
                 {
-                    // A failure while writing the body is returned as text to be shown in the
-                    // result label, not written to the error log.
-                    return ex.Message;
+                    // A failure while writing the body is shown as text in the result label, not
+                    // written to the error log.
+                    this.labelTextResult.Text = ex.Message;
+                    return null;
                 }
                 finally
                 {

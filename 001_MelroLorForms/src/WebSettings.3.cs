@@ -18,6 +18,7 @@ namespace MelroLor.Forms
 
         void UploadDeliveryTiming()
         {
+            NpgsqlTransaction tx = null;
             try
             {
                 if (DatabaseManager.ConnectToDataBase())
@@ -29,6 +30,7 @@ namespace MelroLor.Forms
                         EndpointAddress myAddress = new EndpointAddress(Settings.WebServiceUrl);
                         client = new EasyposSyncServiceClient(myBind, myAddress);
                     }
+                    tx = DatabaseManager.fbcon.BeginTransaction();
                     sql = "Delete from DELIVERY_TIMING";
                     new NpgsqlCommand(sql, DatabaseManager.fbcon).ExecuteNonQuery();
                     client.ClearShopTiming(sql);
@@ -88,12 +90,15 @@ namespace MelroLor.Forms
                     new NpgsqlCommand(sql, DatabaseManager.fbcon).ExecuteNonQuery();
                     client.UpdateShopTiming(sql);
                     #endregion Sunday
+                    tx.Commit();
+                    tx = null;
                     client.Close();
                 }
             }
 
             catch (Exception ex)
             {
+                if (tx != null) tx.Rollback();
                 ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "UploadDeliveryTiming");
             }
             client = null;
@@ -101,11 +106,12 @@ namespace MelroLor.Forms
 
         void InitWebSettings()
         {
+            NpgsqlDataReader dr = null;
             try
             {
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    NpgsqlDataReader dr = new NpgsqlCommand("select * from WEB_SETTINGS", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
+                    dr = new NpgsqlCommand("select * from WEB_SETTINGS", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
                     if (dr.Read())
                     {
                         this.txtwebsiteurl.Text = dr["WEBSITE_URL"].ToString();
@@ -168,6 +174,7 @@ namespace MelroLor.Forms
             }
             catch (Exception ex)
             {
+                if (dr != null) dr.Close();
                 ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "InitWebSettings");
             }
         }
@@ -198,11 +205,12 @@ namespace MelroLor.Forms
 
         void InitShopTiming()
         {
+            NpgsqlDataReader dr = null;
             try
             {
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    NpgsqlDataReader dr =new NpgsqlCommand("select * from COLLECTION_TIMING", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default); 
+                    dr =new NpgsqlCommand("select * from COLLECTION_TIMING", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default); 
                     if (dr.Read())
                     {
                         #region Monday
@@ -328,6 +336,7 @@ namespace MelroLor.Forms
             }
             catch (Exception ex)
             {
+                if (dr != null) dr.Close();
                 ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "InitShopTiming");
             }
         }
@@ -346,8 +355,8 @@ namespace MelroLor.Forms
                         BasicHttpBinding myBind = new BasicHttpBinding();
                         EndpointAddress myAddress = new EndpointAddress(Settings.WebServiceUrl);
                         client = new EasyposSyncServiceClient(myBind, myAddress);
-                        client.UpdateShopStatus(sql);
                     }
+                    client.UpdateShopStatus(sql);
                     client.Close();
                     client = null;
                     InitWebSettings();
@@ -358,6 +367,8 @@ namespace MelroLor.Forms
             catch (Exception ex)
             {
                 ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "SetWebShopStatus");
+                if (client != null) client.Abort();
+                client = null;
             }
         }
 
@@ -375,8 +386,8 @@ namespace MelroLor.Forms
                         BasicHttpBinding myBind = new BasicHttpBinding();
                         EndpointAddress myAddress = new EndpointAddress(Settings.WebServiceUrl);
                         client = new EasyposSyncServiceClient(myBind, myAddress);
-                        client.UpdateCardPaymentStatus(sql);
                     }
+                    client.UpdateCardPaymentStatus(sql);
                     client.Close();
                     client = null;
                     InitWebSettings();
@@ -387,6 +398,8 @@ namespace MelroLor.Forms
             catch (Exception ex)
             {
                 ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "SetWebCardStatus");
+                if (client != null) client.Abort();
+                client = null;
             }
         }
         #endregion Web shop

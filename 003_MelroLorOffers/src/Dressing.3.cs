@@ -78,8 +78,8 @@ namespace MelroLor.Offers
     {
       try
       {
-        pnlFirstHalf.Controls.Clear();
-        pnlSecondHalf.Controls.Clear();
+        ClearAndDispose(pnlFirstHalf.Controls);
+        ClearAndDispose(pnlSecondHalf.Controls);
         // These are copies, so the defaults can be used up one match at a time without changing
         // list13 or list17. With two default entries for one code, only two buttons for that code
         // are marked as defaults.
@@ -203,6 +203,15 @@ namespace MelroLor.Offers
       {
         MelroLor.SharedObjects.ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "Selected1st2ndhalfRefresh");
       }
+    }
+
+    private void ClearAndDispose(System.Windows.Forms.Control.ControlCollection controls)
+    {
+      System.Windows.Forms.Control[] old = new System.Windows.Forms.Control[controls.Count];
+      controls.CopyTo(old, 0);
+      controls.Clear();
+      // Disposal waits until the current click has finished, since the clicked button is among these.
+      BeginInvoke(new Action(() => { foreach (System.Windows.Forms.Control c in old) c.Dispose(); }));
     }
 
     private void comboBox2_SelectedIndexChanged(object sender, System.EventArgs e)

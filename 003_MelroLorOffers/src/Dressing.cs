@@ -132,7 +132,7 @@ namespace MelroLor.Offers
                     {
                         SelectedToppingArray[j] = new EasyPosButton();
                         SelectedToppingArray[j].Name = "Panel2button" + j.ToString();
-                        if (!DBNull.Value.Equals(reader1["BUTTONWIDTH"]) && reader1["BUTTONWIDTH"] != "0" && reader1["BUTTONWIDTH"] != "")
+                        if (!DBNull.Value.Equals(reader1["BUTTONWIDTH"]) && reader1["BUTTONWIDTH"].ToString() != "0" && reader1["BUTTONWIDTH"].ToString() != "")
                         {
                             SelectedToppingArray[j].Width = Convert.ToInt32(reader1["BUTTONWIDTH"]);
                         }
@@ -148,7 +148,7 @@ namespace MelroLor.Offers
                         {
                             SelectedToppingArray[j].Height = 45;
                         }
-                        if (!DBNull.Value.Equals(reader1["BUTTONFONTSIZE"]) && reader1["BUTTONFONTSIZE"] != "0" && reader1["BUTTONFONTSIZE"] != "")
+                        if (!DBNull.Value.Equals(reader1["BUTTONFONTSIZE"]) && reader1["BUTTONFONTSIZE"].ToString() != "0" && reader1["BUTTONFONTSIZE"].ToString() != "")
                         {
                             SelectedToppingArray[j].Font = new Font("Arial", Convert.ToInt32(reader1["BUTTONFONTSIZE"]));
                         }

@@ -53,11 +53,10 @@ namespace MelroLor.Offers
                             spospl[i].IndexOf("AQ", StringComparison.Ordinal) -
                             spospl[i].IndexOf("OR", StringComparison.Ordinal) - 2);
                         // Markers are found by first occurrence, so no field text before a marker
-                        // may contain that marker. The bare "S" is the first uppercase S left
-                        // after the split; an S inside an earlier field gives a negative length,
-                        // and Substring throws.
+                        // may contain that marker. The bare "S" is the first uppercase S found
+                        // after "AQ", so an S inside an earlier field is not taken for it.
                         string autoadd2c = spospl[i].Substring(spospl[i].IndexOf("AQ", StringComparison.Ordinal) + 2,
-                            spospl[i].IndexOf("S", StringComparison.Ordinal) -
+                            spospl[i].IndexOf("S", spospl[i].IndexOf("AQ", StringComparison.Ordinal) + 2, StringComparison.Ordinal) -
                             spospl[i].IndexOf("AQ", StringComparison.Ordinal) - 2);
 
                         // Regex.Split removed the "SPN" separator, so it is put back to keep the
@@ -321,22 +320,26 @@ namespace MelroLor.Offers
                             using (var conn2 = new NpgsqlConnection(DatabaseManager.ConnectionString))
                             {
                                 conn2.Open();
-                                NpgsqlDataReader dr2 = new NpgsqlCommand(sql2 + val2, DatabaseManager.fbcon).ExecuteReader();
                                 string tempname = "";
-                                while (dr2.Read())
+                                string temptag = "";
+                                using (NpgsqlDataReader dr2 = new NpgsqlCommand(sql2 + val2, DatabaseManager.fbcon).ExecuteReader())
                                 {
-                                    string abc = dr2[0].ToString();
-                                    if (abc != "")
+                                    while (dr2.Read())
                                     {
-                                        tempname = abc + sqlsiz;
-                                        break;
+                                        temptag = dr2[1].ToString();
+                                        string abc = dr2[0].ToString();
+                                        if (abc != "")
+                                        {
+                                            tempname = abc + sqlsiz;
+                                            break;
+                                        }
                                     }
+                                    dr2.Close();
                                 }
 
-                                // Tag takes TYPENUMBER from the row the loop stopped on, so the
-                                // menu row must exist with a non-empty name.
-                                btnArrayin1[r].Tag = dr2[1].ToString();
-                                dr2.Close();
+                                // Tag takes TYPENUMBER from the last row read, and is empty when
+                                // the menu row is missing.
+                                btnArrayin1[r].Tag = temptag;
                                 conn2.Close();
 
                                 btnArrayin1[r].Text = tempname;
@@ -395,11 +398,12 @@ namespace MelroLor.Offers
                             using (var conn2 = new NpgsqlConnection(DatabaseManager.ConnectionString))
                             {
                                 conn2.Open();
-                                NpgsqlDataReader dr2s = new NpgsqlCommand(
-                                    "SELECT a.TYPENAME,a.TYPECOLOUR,a.TYPEBUTTONWIDTH, a.TYPEBUTTONHEIGHT, a.TYPEBUTTONCORNER, a.TYPEBUTTONCOLOR1, a.TYPEBUTTONCOLOR2, a.TYPEBUTTONCOLOR3, a.BUTTONFONTSIZE FROM TBLMENUTYPE AS a where a.TYPENUMBER=" +
-                                    offerDetailsList[index].TypeOfOffer, DatabaseManager.fbcon).ExecuteReader();
-
                                 string types = "";
+                                using (NpgsqlDataReader dr2s = new NpgsqlCommand(
+                                    "SELECT a.TYPENAME,a.TYPECOLOUR,a.TYPEBUTTONWIDTH, a.TYPEBUTTONHEIGHT, a.TYPEBUTTONCORNER, a.TYPEBUTTONCOLOR1, a.TYPEBUTTONCOLOR2, a.TYPEBUTTONCOLOR3, a.BUTTONFONTSIZE FROM TBLMENUTYPE AS a where a.TYPENUMBER=" +
+                                    offerDetailsList[index].TypeOfOffer, DatabaseManager.fbcon).ExecuteReader())
+                                {
+
                                 while (dr2s.Read())
                                 {
                                     string tempname = dr2s["TYPENAME"].ToString();
@@ -414,8 +418,8 @@ namespace MelroLor.Offers
                                 // from the TBLMENUTYPE row. Where the row has no value, height
                                 // defaults to 45, font size to 12, text to white and corners to 5.
                                 btnArrayin1[r].Width = pnlCategories.Width - 10;
-                                if (!DBNull.Value.Equals(dr2s["TYPEBUTTONHEIGHT"]) && dr2s["TYPEBUTTONHEIGHT"] != "0" &&
-                                    dr2s["TYPEBUTTONHEIGHT"] != "")
+                                if (!DBNull.Value.Equals(dr2s["TYPEBUTTONHEIGHT"]) && dr2s["TYPEBUTTONHEIGHT"].ToString() != "0" &&
+                                    dr2s["TYPEBUTTONHEIGHT"].ToString() != "")
                                 {
                                     btnArrayin1[r].Height = Convert.ToInt32(dr2s["TYPEBUTTONHEIGHT"]);
                                 }
@@ -424,8 +428,8 @@ namespace MelroLor.Offers
                                     btnArrayin1[r].Height = 45;
                                 }
 
-                                if (!DBNull.Value.Equals(dr2s["BUTTONFONTSIZE"]) && dr2s["BUTTONFONTSIZE"] != "0" &&
-                                    dr2s["BUTTONFONTSIZE"] != "")
+                                if (!DBNull.Value.Equals(dr2s["BUTTONFONTSIZE"]) && dr2s["BUTTONFONTSIZE"].ToString() != "0" &&
+                                    dr2s["BUTTONFONTSIZE"].ToString() != "")
                                 {
                                     btnArrayin1[r].Font = new Font("Arial", Convert.ToInt32(dr2s["BUTTONFONTSIZE"]));
                                 }
@@ -482,6 +486,7 @@ namespace MelroLor.Offers
                                 btnArrayin1[r].TextShadowShow = false;
 
                                 dr2s.Close();
+                                }
                                 conn2.Close();
 
                                 btnArrayin1[r].Text = types;

@@ -253,15 +253,15 @@ namespace MelroLor.Offers
                         else if (num7 == 0)
                         {
                             double num9 = num6 * (num8 / 100.0);
-                            text2 = (num2 - num9).ToString("0.00");
+                            text2 = Math.Max(0.0, num2 - num9).ToString("0.00");
                         }
                         else if (num7 == 1)
                         {
-                            text2 = (num2 - num8).ToString("0.00");
+                            text2 = Math.Max(0.0, num2 - num8).ToString("0.00");
                         }
                         else if (num7 == 2)
                         {
-                            text2 = (num2 - num6 + num8).ToString("0.00");
+                            text2 = Math.Max(0.0, num2 - num6 + num8).ToString("0.00");
                         }
                         this.dataGridView1.Rows.Add(new object[]
                         {

@@ -83,7 +83,7 @@ namespace MelroLor.Offers
                         {
                             BtnArrayTypeName[seq].Height = 45;
                         }
-                        if (!(Convert.IsDBNull(dt.Rows[a]["BUTTONFONTSIZE"])) && (dt.Rows[a]["BUTTONFONTSIZE"] != ("0")) && (dt.Rows[a]["BUTTONFONTSIZE"] != ("")))
+                        if (!(Convert.IsDBNull(dt.Rows[a]["BUTTONFONTSIZE"])) && (dt.Rows[a]["BUTTONFONTSIZE"].ToString() != ("0")) && (dt.Rows[a]["BUTTONFONTSIZE"].ToString() != ("")))
                         {
                             BtnArrayTypeName[seq].Font = new Font("Arial", Convert.ToInt32(dt.Rows[a]["BUTTONFONTSIZE"]));
                         }
@@ -294,7 +294,7 @@ namespace MelroLor.Offers
                             BtnArrayMenuItemName[seq] = new EasyPosButton();
                             BtnArrayMenuItemName[seq].Name = "Panel6button" + (seq).ToString();
 
-                            if (!(Convert.IsDBNull(dt.Rows[a]["BUTTONWIDTH"])) && (dt.Rows[a]["BUTTONWIDTH"] != ("0")) && (dt.Rows[a]["BUTTONWIDTH"] != ("")))
+                            if (!(Convert.IsDBNull(dt.Rows[a]["BUTTONWIDTH"])) && (dt.Rows[a]["BUTTONWIDTH"].ToString() != ("0")) && (dt.Rows[a]["BUTTONWIDTH"].ToString() != ("")))
                             {
                                 BtnArrayMenuItemName[seq].Width = Convert.ToInt32(dt.Rows[a]["BUTTONWIDTH"]);
                             }
@@ -303,7 +303,7 @@ namespace MelroLor.Offers
                                 BtnArrayMenuItemName[seq].Width = 120;
                             }
 
-                            if (!(Convert.IsDBNull(dt.Rows[a]["BUTTONHEIGHT"])) && (dt.Rows[a]["BUTTONHEIGHT"] != ("0")) && (dt.Rows[a]["BUTTONHEIGHT"] != ("")))
+                            if (!(Convert.IsDBNull(dt.Rows[a]["BUTTONHEIGHT"])) && (dt.Rows[a]["BUTTONHEIGHT"].ToString() != ("0")) && (dt.Rows[a]["BUTTONHEIGHT"].ToString() != ("")))
                             {
                                 BtnArrayMenuItemName[seq].Height = Convert.ToInt32(dt.Rows[a]["BUTTONHEIGHT"]);
                             }

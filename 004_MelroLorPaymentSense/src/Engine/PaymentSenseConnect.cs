@@ -399,9 +399,11 @@ namespace MelroLor.PaymentSense.Engine
                 // The path is relative to the working directory. The stamp puts day before month,
                 // for example Balance2024-05-3--14-02-09.xml, and reports saved in the same second
                 // overwrite each other.
-                XmlTextWriter xmlFile = new XmlTextWriter(ReportPath + reportType + DateTime.Now.ToString("yyyy-dd-M--HH-mm-ss") + ".xml", null);
-                xmlFile.Formatting = System.Xml.Formatting.Indented;
-                doc.Save(xmlFile);
+                using (XmlTextWriter xmlFile = new XmlTextWriter(ReportPath + reportType + DateTime.Now.ToString("yyyy-dd-M--HH-mm-ss") + ".xml", null))
+                {
+                    xmlFile.Formatting = System.Xml.Formatting.Indented;
+                    doc.Save(xmlFile);
+                }
             }
             catch (Exception exp)
             {

@@ -172,6 +172,8 @@ namespace MelroLor.SharedObjects.Crm.SMS.SMSTemplates
             }
             catch (Exception ex)
             {
+                ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "UpdateSelectedTemplate In SMSTemplateManager");
+                MessageManager.ShowMessageBox("SMS Template could not be updated");
             }
         }
 

@@ -45,13 +45,14 @@ namespace MelroLor.SharedObjects.Delivery
 		// methods to calculate delivery charges
 		public double Calculate_DeliveryCharges(double TotalOrderAmount, double Distance, bool IsShopPostCode, string PostCode, string AreaName)
 		{
+			NpgsqlDataReader db_read = null;
 			try
 			{
 				// No database connection means no charge.
 				if (!DatabaseManager.ConnectToDataBase())
 					return 0;
 
-				NpgsqlDataReader db_read = new NpgsqlCommand("SELECT DELIVERY_RADIUS,MINORDERVALUE,DELIVERY_CHARGE,DELIVERY_CHARGE,NO_FREE_DELIVERY,DEL_CHARGE_UP_TO_MINIMUM,UP_TO_MIN_ORDER FROM SETTINGS", DatabaseManager.fbcon).ExecuteReader();
+				db_read = new NpgsqlCommand("SELECT DELIVERY_RADIUS,MINORDERVALUE,DELIVERY_CHARGE,DELIVERY_CHARGE,NO_FREE_DELIVERY,DEL_CHARGE_UP_TO_MINIMUM,UP_TO_MIN_ORDER FROM SETTINGS", DatabaseManager.fbcon).ExecuteReader();
 				if (db_read.Read())
 				{
 					int Del_Radius = Convert.ToInt32(db_read["DELIVERY_RADIUS"].ToString());
@@ -91,6 +92,8 @@ namespace MelroLor.SharedObjects.Delivery
 			catch (Exception ex)
 			{
 				// Errors, such as non-numeric settings values, are logged and give 0.
+				if (db_read != null)
+					db_read.Close();
 				ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "Calculate_deliveryCharges");
 			}
 			return 0;

@@ -237,7 +237,7 @@ namespace MelroLor.SharedObjects.DriverManager
         }
 
         /// <summary>
-        /// ClearAmount also zeroes AmountSpent and its box before the quick amount is applied.
+        /// ClearAmount clears the received amount before the quick amount is applied; expenses stay deducted.
         /// </summary>
         private void btn5pound_ClickButtonArea_1(Object Sender, MouseEventArgs e)
         {
@@ -299,7 +299,6 @@ namespace MelroLor.SharedObjects.DriverManager
 
         /// <summary>
         /// Uses the current AmountDue, so any expenses and float already subtracted are included.
-        /// Unlike the fixed amounts, it does not call ClearAmount, so AmountSpent is kept.
         /// </summary>
         private void btnExact_ClickButtonArea(Object Sender, MouseEventArgs e)
         {
@@ -745,8 +744,8 @@ namespace MelroLor.SharedObjects.DriverManager
         }
 
         /// <summary>
-        /// Besides clearing the received amount, this also resets AmountSpent to 0. Errors are
-        /// swallowed.
+        /// Clears the received amount only; AmountSpent is kept, as each expense is already saved
+        /// by AddExpenses. Errors are swallowed.
         /// </summary>
         private void ClearAmount()
         {
@@ -757,9 +756,6 @@ namespace MelroLor.SharedObjects.DriverManager
                 txtAmountReceived.Text = "";
 
                 UpdateAmountReceived();
-
-                AmountSpent = 0;
-                txtAmountSpent.Text = AmountSpent.ToString();
             }
             catch (Exception)
             {

@@ -176,9 +176,8 @@ namespace MelroLor.SharedObjects.Forms
             foreach (var mobileNumber in MobileNumbersList)
             {
                 // Only non-empty entries starting with "07" are listed, and each distinct number
-                // appears once. An entry shorter than two characters makes Substring throw, which
-                // aborts the rest of the load in the Load handler's catch.
-                if (mobileNumber != "" && mobileNumber.Substring(0, 2) == "07" && !lbCustomerNumberList.Items.Contains(mobileNumber))
+                // appears once. Null or shorter entries are simply skipped.
+                if (!string.IsNullOrEmpty(mobileNumber) && mobileNumber.StartsWith("07", StringComparison.Ordinal) && !lbCustomerNumberList.Items.Contains(mobileNumber))
                 {
                     lbCustomerNumberList.Items.Add(mobileNumber);
                     CorrectMobileNoCount++;

@@ -78,8 +78,8 @@ namespace MelroLor.SharedObjects.Helpers
         {
             try
             {
-                // Status comes from the controller's cached state, which is read when first
-                // accessed and not refreshed here.
+                // Status comes from the controller's cached state, so it is refreshed before reading.
+                _serviceController.Refresh();
                 return _serviceController.Status == ServiceControllerStatus.Running;
             }
             catch (Exception ex)
@@ -114,6 +114,7 @@ namespace MelroLor.SharedObjects.Helpers
         {
             try
             {
+                _serviceController.Refresh();
                 if (_serviceController.Status != ServiceControllerStatus.Running)
                 {
                     // Start does not wait for the service to finish starting; true only means the
@@ -136,6 +137,7 @@ namespace MelroLor.SharedObjects.Helpers
         {
             try
             {
+                _serviceController.Refresh();
                 if (_serviceController.Status == ServiceControllerStatus.Running)
                 {
                     _serviceController.Stop();
@@ -159,6 +161,7 @@ namespace MelroLor.SharedObjects.Helpers
         {
             try
             {
+                _serviceController.Refresh();
                 if (_serviceController.Status == ServiceControllerStatus.Running)
                 {
                     _serviceController.Stop();
@@ -170,6 +173,7 @@ namespace MelroLor.SharedObjects.Helpers
                         return true;
                     }
                 }
+                return _serviceController.Status == ServiceControllerStatus.Stopped;
             }
             catch (Exception ex)
             {
@@ -183,6 +187,7 @@ namespace MelroLor.SharedObjects.Helpers
         {
             try
             {
+                _serviceController.Refresh();
                 if (_serviceController.Status != ServiceControllerStatus.Running)
                 {
                     _serviceController.Start();
@@ -192,6 +197,7 @@ namespace MelroLor.SharedObjects.Helpers
                         return true;
                     }
                 }
+                return _serviceController.Status == ServiceControllerStatus.Running;
             }
             catch (Exception)
             {

@@ -122,13 +122,15 @@ namespace MelroLor.SharedObjects.Managment
                     // closes.
                     if (DatabaseManager.ConnectToDataBase())
                     {
-                        NpgsqlTransaction tran = DatabaseManager.fbcon.BeginTransaction();
-                        NpgsqlCommand cmdInsert = new NpgsqlCommand(DoInsertSql, DatabaseManager.fbcon, tran);
-                        cmdInsert.Parameters.AddWithValue("@ExpValue", tipAmount);
-                        cmdInsert.ExecuteNonQuery();
-                        // Commit runs only after the insert succeeds. An exception skips both
-                        // Commit and Close.
-                        tran.Commit();
+                        using (NpgsqlTransaction tran = DatabaseManager.fbcon.BeginTransaction())
+                        using (NpgsqlCommand cmdInsert = new NpgsqlCommand(DoInsertSql, DatabaseManager.fbcon, tran))
+                        {
+                            cmdInsert.Parameters.AddWithValue("@ExpValue", tipAmount);
+                            cmdInsert.ExecuteNonQuery();
+                            // Commit runs only after the insert succeeds. An exception skips both
+                            // Commit and Close.
+                            tran.Commit();
+                        }
                     }
                     Close();
                 }
@@ -165,11 +167,13 @@ namespace MelroLor.SharedObjects.Managment
 
                     if (DatabaseManager.ConnectToDataBase())
                     {
-                        NpgsqlTransaction tran = DatabaseManager.fbcon.BeginTransaction();
-                        NpgsqlCommand cmdInsert = new NpgsqlCommand(DoInsertSql, DatabaseManager.fbcon, tran);
-                        cmdInsert.Parameters.AddWithValue("@ExpValue", tipAmount);
-                        cmdInsert.ExecuteNonQuery();
-                        tran.Commit();
+                        using (NpgsqlTransaction tran = DatabaseManager.fbcon.BeginTransaction())
+                        using (NpgsqlCommand cmdInsert = new NpgsqlCommand(DoInsertSql, DatabaseManager.fbcon, tran))
+                        {
+                            cmdInsert.Parameters.AddWithValue("@ExpValue", tipAmount);
+                            cmdInsert.ExecuteNonQuery();
+                            tran.Commit();
+                        }
                     }
                     Close();
                 }

@@ -42,7 +42,13 @@ namespace MelroLor.SharedObjects.Managment
 
             Settings.CallerIdPort = Convert.ToInt32(COMPORTNum);
             Settings.CallerIdLineNo = Convert.ToInt32(PhoneLineUpDown.Value);
-            Settings.CallerIdTCPPort = Convert.ToInt32(txtTCPPort.Text);
+            int tcpPort;
+            if (!int.TryParse(txtTCPPort.Text, out tcpPort))
+            {
+                MessageBox.Show("Details not saved , please enter a valid TCP port");
+                return;
+            }
+            Settings.CallerIdTCPPort = tcpPort;
 
             int intSetUpBtn = Convert.ToInt32(IncSetUpBtn.Checked);
             int intCheckOrder = Convert.ToInt32(CheckNetOrder.Checked);
@@ -88,27 +94,27 @@ namespace MelroLor.SharedObjects.Managment
 
             //Printer Settings
 
-            string cmbkit1 = cmbKitchenPrinter1.SelectedItem.ToString();
+            string cmbkit1 = Convert.ToString(cmbKitchenPrinter1.SelectedItem ?? "None");
             string Txtprinter1DocPath = txtPrinter1DocPath.Text;
             decimal nukcPrinter1Copies = nudPrinter1Copies.Value;
             int chkprnter1Full = Convert.ToInt32(chkPrinter1FullOrder.Checked);
 
-            string cmbkit2 = cmbKitchenPrinter2.SelectedItem.ToString();
+            string cmbkit2 = Convert.ToString(cmbKitchenPrinter2.SelectedItem ?? "None");
             string Txtprinter2DocPath = txtPrinter2DocPath.Text;
             decimal nukcprnter2Copies = nudPrinter2Copies.Value;
             int chkprnter2Full = Convert.ToInt32(chkPrinter2FullOrder.Checked);
 
-            string cmbkit3 = cmbKitchenPrinter3.SelectedItem.ToString();
+            string cmbkit3 = Convert.ToString(cmbKitchenPrinter3.SelectedItem ?? "None");
             string Txtprinter3DocPath = txtPrinter3DocPath.Text;
             decimal nukcgprnter3Copies = nudPrinter3Copies.Value;
             int chkPrnter3Full = Convert.ToInt32(chkPrinter3FullOrder.Checked);
 
-            string cmbkit4 = cmbKitchenPrinter4.SelectedItem.ToString();
+            string cmbkit4 = Convert.ToString(cmbKitchenPrinter4.SelectedItem ?? "None");
             string Txtprinter4DocPath = txtPrinter4DocPath.Text;
             decimal nukgPrinter4Copies = nudPrinter4Copies.Value;
             int chkprnter4Full = Convert.ToInt32(chkPrinter4FullOrder.Checked);
 
-            string cmbLabel = comboBoxPrinterNameLable.SelectedItem.ToString();
+            string cmbLabel = Convert.ToString(comboBoxPrinterNameLable.SelectedItem ?? "None");
             string receiptPrinter = "None";
             if (PrinterNameComboBox.SelectedItem != null)
             {
@@ -117,7 +123,7 @@ namespace MelroLor.SharedObjects.Managment
             string cashdrwsetting = set1.Text + "-" + Set2.Text + "-" + Set3.Text + "-" + Set4.Text + "-" + Set5.Text;
 
             ComboBox cmbLabel2 = comboBoxPrinterNameLablenext;
-            string cmbLabel2item = cmbLabel2 != null ? cmbLabel2.SelectedItem.ToString() : null;
+            string cmbLabel2item = cmbLabel2 != null ? Convert.ToString(cmbLabel2.SelectedItem ?? "None") : null;
             string intCashdrwer1 = txtCashDrawerPort.Text;
             decimal intLine = PhoneLineUpDown.Value;
 
@@ -163,9 +169,9 @@ namespace MelroLor.SharedObjects.Managment
                             Txtprinter1DocPath.ToString().Replace("'", "''") + "','" +
                             cmbkit2.ToString().Replace("'", "''") + "','" +
                             Txtprinter2DocPath.ToString().Replace("'", "''") + "'," +
-                            ckeckPrompbeforePrint.ToString().Replace("'", "''") + ",0," +
+                            intPromptWork.ToString().Replace("'", "''") + ",0," +
                              nukcPrinter1Copies.ToString().Replace("'", "''") + "," +
-                            intPrintWork.ToString().Replace("'", "''") + ",0,0," +
+                            intPrintWork.ToString().Replace("'", "''") + "," + ckeckPrompbeforePrint.ToString() + ",0," +
                             nukcprnter2Copies.ToString().Replace("'", "''") + ",'" +
                             cmbkit3.ToString().Replace("'", "''") + "','" +
                             Txtprinter3DocPath.ToString().Replace("'", "''") + "',0," +
@@ -205,6 +211,7 @@ namespace MelroLor.SharedObjects.Managment
                         LogHelper.Instance.GetSmartSession("Workstation").LogSql("InsertWorkStation", HideApiKey(insert1, txtApiKey.Text.Trim()));
                         NpgsqlCommand mycommand = new NpgsqlCommand(insert1, DatabaseManager.fbcon);
                         mycommand.ExecuteNonQuery();
+                        NewRowNo = 0;
 
                         WorkStation_Load(null, null);
                         Settings.Map_Type = cmbMapType.SelectedItem.ToString();
@@ -217,7 +224,6 @@ namespace MelroLor.SharedObjects.Managment
                         MessageBox.Show("Details not saved , please contact MelroLor for Support");
                     }
                     ;
-                    NewRowNo = 0;
                 }
                 else //UPDATE RECORD
                 {

@@ -67,22 +67,38 @@ namespace MelroLor.SharedObjects.Managment
 
         private void btnDocPathPrinter1_Click(object sender, EventArgs e)
         {
-            txtPrinter1DocPath.Text = BrowseFolder();
+            var folderPath = BrowseFolder();
+            if (folderPath != "")
+            {
+                txtPrinter1DocPath.Text = folderPath;
+            }
         }
 
         private void btnDocPathPrinter2_Click(object sender, EventArgs e)
         {
-            txtPrinter2DocPath.Text = BrowseFolder();
+            var folderPath = BrowseFolder();
+            if (folderPath != "")
+            {
+                txtPrinter2DocPath.Text = folderPath;
+            }
         }
 
         private void btnDocPathPrinter3_Click(object sender, EventArgs e)
         {
-            txtPrinter3DocPath.Text = BrowseFolder();
+            var folderPath = BrowseFolder();
+            if (folderPath != "")
+            {
+                txtPrinter3DocPath.Text = folderPath;
+            }
         }
 
         private void btnDocPathPrinter4_Click(object sender, EventArgs e)
         {
-            txtPrinter4DocPath.Text = BrowseFolder();
+            var folderPath = BrowseFolder();
+            if (folderPath != "")
+            {
+                txtPrinter4DocPath.Text = folderPath;
+            }
         }
 
         private void groupBox8_Enter(object sender, EventArgs e)

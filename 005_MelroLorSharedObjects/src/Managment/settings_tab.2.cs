@@ -77,6 +77,7 @@ namespace MelroLor.SharedObjects.Managment
                     DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
                 // Each row overwrites every control, so if SETTINGS has more than one row, the
                 // last row read is what shows.
+                using (dr)
                 while (dr.Read())
                 {
                     MainCompname.Text = dr["COMPANY_NAME"].ToString();

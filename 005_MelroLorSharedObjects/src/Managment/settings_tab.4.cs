@@ -89,6 +89,7 @@ namespace MelroLor.SharedObjects.Managment
             this.Op5textBox5.Size = new System.Drawing.Size(171, 22);
             this.Op5textBox5.TabIndex = 4;
 
+            this.Op5numericUpDown14.DecimalPlaces = 2;
             this.Op5numericUpDown14.Location = new System.Drawing.Point(256, 66);
             this.Op5numericUpDown14.Name = "Op5numericUpDown14";
             this.Op5numericUpDown14.Size = new System.Drawing.Size(84, 22);

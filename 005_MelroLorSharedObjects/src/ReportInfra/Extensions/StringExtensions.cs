@@ -16,11 +16,11 @@ namespace MelroLor.SharedObjects.ReportInfra.Extensions
         }
 
         /// <summary>
-        /// Returns the date seven days on at midnight; startOfWeek is not read.
+        /// Returns the last day of the week that starts on startOfWeek, at midnight.
         /// </summary>
         public static DateTime EndOfWeek(this DateTime dt, DayOfWeek startOfWeek)
         {
-            return dt.AddDays(7).Date;
+            return dt.StartOfWeek(startOfWeek).AddDays(6).Date;
         }
 
         public static DateTime FirstDayOfMonth(this DateTime dt)

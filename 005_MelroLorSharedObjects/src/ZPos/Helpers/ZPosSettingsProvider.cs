@@ -16,7 +16,8 @@ namespace MelroLor.SharedObjects.ZPos.Helpers
 
                 if (objFileInfo.Exists)
                 {
-                    XmlTextReader objReader = new XmlTextReader(objFileInfo.FullName);
+                    using (XmlTextReader objReader = new XmlTextReader(objFileInfo.FullName))
+                    {
                     objReader.WhitespaceHandling = WhitespaceHandling.None;
                     objReader.DtdProcessing = DtdProcessing.Prohibit;
                     objReader.XmlResolver = null;
@@ -48,6 +49,7 @@ namespace MelroLor.SharedObjects.ZPos.Helpers
                     Settings.ZPosAutoPrintOrders = Convert.ToBoolean(objReader.ReadElementString("AutoPrintZPosOrders"));
                     Settings.ZPosAutoPrintOrdersToKitchen = Convert.ToBoolean(objReader.ReadElementString("AutoPrintZPosOrdersToKitchen"));
                     Settings.webPlaySoundforOrder = Convert.ToBoolean(objReader.ReadElementString("PlaySoundOnNewZPosOrder"));
+                    }
                     
                 }
             }

@@ -73,7 +73,7 @@ namespace MelroLor.Forms
                             btnArrayin1[j] = new EasyPosButton();
                             btnArrayin1[j].Name = "Panel1button" + j;
 
-                            if ((!DBNull.Value.Equals(dataTable.Rows[j]["BUTTONWIDTH"])) && (!(dataTable.Rows[j]["BUTTONWIDTH"] == "0")) && (!(dataTable.Rows[j]["BUTTONWIDTH"] == "")))
+                            if ((!DBNull.Value.Equals(dataTable.Rows[j]["BUTTONWIDTH"])) && (!(dataTable.Rows[j]["BUTTONWIDTH"].ToString() == "0")) && (!(dataTable.Rows[j]["BUTTONWIDTH"].ToString() == "")))
                             {
                                 btnArrayin1[j].Width = Convert.ToInt32(dataTable.Rows[j]["BUTTONWIDTH"]);
                             }
@@ -82,7 +82,7 @@ namespace MelroLor.Forms
                                 btnArrayin1[j].Width = 120;
                             }
 
-                            if ((!DBNull.Value.Equals(dataTable.Rows[j]["BUTTONHEIGHT"])) && (!(dataTable.Rows[j]["BUTTONHEIGHT"] == "0")) && (!(dataTable.Rows[j]["BUTTONHEIGHT"] == "")))
+                            if ((!DBNull.Value.Equals(dataTable.Rows[j]["BUTTONHEIGHT"])) && (!(dataTable.Rows[j]["BUTTONHEIGHT"].ToString() == "0")) && (!(dataTable.Rows[j]["BUTTONHEIGHT"].ToString() == "")))
                             {
                                 btnArrayin1[j].Height = Convert.ToInt32(dataTable.Rows[j]["BUTTONHEIGHT"]);
                             }
@@ -91,7 +91,7 @@ namespace MelroLor.Forms
                                 btnArrayin1[j].Height = 45;
                             }
 
-                            if ((!DBNull.Value.Equals(dataTable.Rows[j]["BUTTONFONTSIZE"])) && (!(dataTable.Rows[j]["BUTTONFONTSIZE"] == "0")) && (!(dataTable.Rows[j]["BUTTONFONTSIZE"] == "")))
+                            if ((!DBNull.Value.Equals(dataTable.Rows[j]["BUTTONFONTSIZE"])) && (!(dataTable.Rows[j]["BUTTONFONTSIZE"].ToString() == "0")) && (!(dataTable.Rows[j]["BUTTONFONTSIZE"].ToString() == "")))
                             {
                                 btnArrayin1[j].Font = new Font("Arial", Convert.ToInt32(dataTable.Rows[j]["BUTTONFONTSIZE"]));
                             }
@@ -324,7 +324,7 @@ namespace MelroLor.Forms
                             btnArrayin2[count] = new EasyPosButton();
                             btnArrayin2[count].Name = "Panel2button" + count;
 
-                            if ((!DBNull.Value.Equals(DRA1["BUTTONWIDTH"])) && (!(DRA1["BUTTONWIDTH"] == "0")) && (!(DRA1["BUTTONWIDTH"] == "")))
+                            if ((!DBNull.Value.Equals(DRA1["BUTTONWIDTH"])) && (!(DRA1["BUTTONWIDTH"].ToString() == "0")) && (!(DRA1["BUTTONWIDTH"].ToString() == "")))
                             {
                                 btnArrayin2[count].Width = Convert.ToInt32(DRA1["BUTTONWIDTH"]);
                             }
@@ -333,7 +333,7 @@ namespace MelroLor.Forms
                                 btnArrayin2[count].Width = 120;
                             }
 
-                            if ((!DBNull.Value.Equals(DRA1["BUTTONHEIGHT"])) && (!(DRA1["BUTTONHEIGHT"] == "0")) && (!(DRA1["BUTTONHEIGHT"] == "")))
+                            if ((!DBNull.Value.Equals(DRA1["BUTTONHEIGHT"])) && (!(DRA1["BUTTONHEIGHT"].ToString() == "0")) && (!(DRA1["BUTTONHEIGHT"].ToString() == "")))
                             {
                                 btnArrayin2[count].Height = Convert.ToInt32(DRA1["BUTTONHEIGHT"]);
                             }
@@ -342,7 +342,7 @@ namespace MelroLor.Forms
                                 btnArrayin2[count].Height = 45;
                             }
 
-                            if ((!DBNull.Value.Equals(DRA1["BUTTONFONTSIZE"])) && (!(DRA1["BUTTONFONTSIZE"] == "0")) && (!(DRA1["BUTTONFONTSIZE"] == "")))
+                            if ((!DBNull.Value.Equals(DRA1["BUTTONFONTSIZE"])) && (!(DRA1["BUTTONFONTSIZE"].ToString() == "0")) && (!(DRA1["BUTTONFONTSIZE"].ToString() == "")))
                             {
                                 btnArrayin2[count].Font = new Font("Arial", Convert.ToInt32(DRA1["BUTTONFONTSIZE"]));
                             }

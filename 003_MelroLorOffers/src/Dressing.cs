@@ -140,7 +140,7 @@ namespace MelroLor.Offers
                         {
                             SelectedToppingArray[j].Width = 120;
                         }
-                        if (!DBNull.Value.Equals(reader1["BUTTONHEIGHT"]) && reader1["BUTTONHEIGHT"] != "0" && reader1["BUTTONHEIGHT"] != "")
+                        if (!DBNull.Value.Equals(reader1["BUTTONHEIGHT"]) && reader1["BUTTONHEIGHT"].ToString() != "0" && reader1["BUTTONHEIGHT"].ToString() != "")
                         {
                             SelectedToppingArray[j].Height = Convert.ToInt32(reader1["BUTTONHEIGHT"]);
                         }
@@ -434,7 +434,7 @@ ORDER BY a.MODELORDER;
                         {
                             btnArrayin3[i] = new EasyPosButton();
                             btnArrayin3[i].Name = "Panel3button" + i.ToString();
-                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONWIDTH"]) && dt.Rows[i]["BUTTONWIDTH"] != "0" && dt.Rows[i]["BUTTONWIDTH"] != "")
+                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONWIDTH"]) && dt.Rows[i]["BUTTONWIDTH"].ToString() != "0" && dt.Rows[i]["BUTTONWIDTH"].ToString() != "")
                             {
                                 btnArrayin3[i].Width = Convert.ToInt32(dt.Rows[i]["BUTTONWIDTH"]);
                             }
@@ -442,7 +442,7 @@ ORDER BY a.MODELORDER;
                             {
                                 btnArrayin3[i].Width = 120;
                             }
-                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONHEIGHT"]) && dt.Rows[i]["BUTTONHEIGHT"] != "0" && dt.Rows[i]["BUTTONHEIGHT"] != "")
+                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONHEIGHT"]) && dt.Rows[i]["BUTTONHEIGHT"].ToString() != "0" && dt.Rows[i]["BUTTONHEIGHT"].ToString() != "")
                             {
                                 btnArrayin3[i].Height = Convert.ToInt32(dt.Rows[i]["BUTTONHEIGHT"]);
                             }
@@ -450,7 +450,7 @@ ORDER BY a.MODELORDER;
                             {
                                 btnArrayin3[i].Height = 45;
                             }
-                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONFONTSIZE"]) && dt.Rows[i]["BUTTONFONTSIZE"] != "0" && dt.Rows[i]["BUTTONFONTSIZE"] != "")
+                            if (!DBNull.Value.Equals(dt.Rows[i]["BUTTONFONTSIZE"]) && dt.Rows[i]["BUTTONFONTSIZE"].ToString() != "0" && dt.Rows[i]["BUTTONFONTSIZE"].ToString() != "")
                             {
                                 btnArrayin3[i].Font = new Font("Arial", Convert.ToInt32(dt.Rows[i]["BUTTONFONTSIZE"]));
                             }

@@ -50,7 +50,7 @@ namespace MelroLor.Offers
                                 btnArrayin[k].Name = "Panel2button" + k.ToString();
                                 // A null, "0" or empty size falls back to a 120 x 45 button. The
                                 // font below falls back to 12 in the same way.
-                                if (!DBNull.Value.Equals(dataTable.Rows[nCount]["BUTTONWIDTH"]) && dataTable.Rows[nCount]["BUTTONWIDTH"] != "0" && dataTable.Rows[nCount]["BUTTONWIDTH"] != "")
+                                if (!DBNull.Value.Equals(dataTable.Rows[nCount]["BUTTONWIDTH"]) && dataTable.Rows[nCount]["BUTTONWIDTH"].ToString() != "0" && dataTable.Rows[nCount]["BUTTONWIDTH"].ToString() != "")
                                 {
                                     btnArrayin[k].Width = Convert.ToInt32(dataTable.Rows[nCount]["BUTTONWIDTH"]);
                                 }
@@ -58,7 +58,7 @@ namespace MelroLor.Offers
                                 {
                                     btnArrayin[k].Width = 120;
                                 }
-                                if (!DBNull.Value.Equals(dataTable.Rows[nCount]["BUTTONHEIGHT"]) && dataTable.Rows[nCount]["BUTTONHEIGHT"] != "0" && dataTable.Rows[nCount]["BUTTONHEIGHT"] != "")
+                                if (!DBNull.Value.Equals(dataTable.Rows[nCount]["BUTTONHEIGHT"]) && dataTable.Rows[nCount]["BUTTONHEIGHT"].ToString() != "0" && dataTable.Rows[nCount]["BUTTONHEIGHT"].ToString() != "")
                                 {
                                     btnArrayin[k].Height = Convert.ToInt32(dataTable.Rows[nCount]["BUTTONHEIGHT"]);
                                 }
@@ -66,7 +66,7 @@ namespace MelroLor.Offers
                                 {
                                     btnArrayin[k].Height = 45;
                                 }
-                                if (!DBNull.Value.Equals(dataTable.Rows[nCount]["BUTTONFONTSIZE"]) && dataTable.Rows[nCount]["BUTTONFONTSIZE"] != "0" && dataTable.Rows[nCount]["BUTTONFONTSIZE"] != "")
+                                if (!DBNull.Value.Equals(dataTable.Rows[nCount]["BUTTONFONTSIZE"]) && dataTable.Rows[nCount]["BUTTONFONTSIZE"].ToString() != "0" && dataTable.Rows[nCount]["BUTTONFONTSIZE"].ToString() != "")
                                 {
                                     btnArrayin[k].Font = new System.Drawing.Font("Arial", Convert.ToInt32(dataTable.Rows[nCount]["BUTTONFONTSIZE"]));
                                 }

@@ -67,7 +67,7 @@ namespace MelroLor.Offers
                         BtnArrayTypeName[seq] = new EasyPosButton();
                         BtnArrayTypeName[seq].Name = "Panel5button" + (seq).ToString();
 
-                        if (!(Convert.IsDBNull(dt.Rows[a]["TYPEBUTTONWIDTH"])) && (dt.Rows[a]["TYPEBUTTONWIDTH"] != ("0")) && (dt.Rows[a]["TYPEBUTTONWIDTH"] != ("")))
+                        if (!(Convert.IsDBNull(dt.Rows[a]["TYPEBUTTONWIDTH"])) && (dt.Rows[a]["TYPEBUTTONWIDTH"].ToString() != ("0")) && (dt.Rows[a]["TYPEBUTTONWIDTH"].ToString() != ("")))
                         {
                             BtnArrayTypeName[seq].Width = Convert.ToInt32(dt.Rows[a]["TYPEBUTTONWIDTH"]);
                         }
@@ -75,7 +75,7 @@ namespace MelroLor.Offers
                         {
                             BtnArrayTypeName[seq].Width = 120;
                         }
-                        if (!(Convert.IsDBNull(dt.Rows[a]["TYPEBUTTONHEIGHT"])) && (dt.Rows[a]["TYPEBUTTONHEIGHT"] != ("0")) && (dt.Rows[a]["TYPEBUTTONHEIGHT"] != ("")))
+                        if (!(Convert.IsDBNull(dt.Rows[a]["TYPEBUTTONHEIGHT"])) && (dt.Rows[a]["TYPEBUTTONHEIGHT"].ToString() != ("0")) && (dt.Rows[a]["TYPEBUTTONHEIGHT"].ToString() != ("")))
                         {
                             BtnArrayTypeName[seq].Height = Convert.ToInt32(dt.Rows[a]["TYPEBUTTONHEIGHT"]);
                         }
@@ -311,7 +311,7 @@ namespace MelroLor.Offers
                             {
                                 BtnArrayMenuItemName[seq].Height = 45;
                             }
-                            if (!(Convert.IsDBNull(dt.Rows[a]["BUTTONFONTSIZE"])) && (dt.Rows[a]["BUTTONFONTSIZE"] != ("0")) && (dt.Rows[a]["BUTTONFONTSIZE"] != ("")))
+                            if (!(Convert.IsDBNull(dt.Rows[a]["BUTTONFONTSIZE"])) && (dt.Rows[a]["BUTTONFONTSIZE"].ToString() != ("0")) && (dt.Rows[a]["BUTTONFONTSIZE"].ToString() != ("")))
                             {
                                 BtnArrayMenuItemName[seq].Font = new Font("Arial", Convert.ToInt32(dt.Rows[a]["BUTTONFONTSIZE"]));
                             }

@@ -559,8 +559,8 @@ namespace MelroLor.Forms
                             for (int j = 0; j < Specialoffersitemsactive.Count; j++)
                             {
                                 // An offer counts as active for this main menu when its number
-                                // appears anywhere inside one of the stored active-item strings.
-                                if (Specialoffersitemsactive[j].Contains(dtSpecialoffers.Rows[i][0].ToString()))
+                                // stands as a whole number in one of the stored active-item strings.
+                                if (ContainsOfferNumber(Specialoffersitemsactive[j], dtSpecialoffers.Rows[i][0].ToString()))
                                 {
                                     isoffer = true;
                                     break;

@@ -130,8 +130,8 @@ namespace MelroLor.Forms
 
                         if (Settings.UseStoredCustomerDistance)
                         {
-                            FinalDistance = Convert.ToDouble(fbCustomerReader["DISTANCE"]);
-                            this.txtDistance.Text = Convert.ToDouble(fbCustomerReader["DISTANCE"]).ToString("0.00");
+                            FinalDistance = DBNull.Value.Equals(fbCustomerReader["DISTANCE"]) ? 0 : Convert.ToDouble(fbCustomerReader["DISTANCE"]);
+                            this.txtDistance.Text = FinalDistance.ToString("0.00");
                         }
                         else
                         {
@@ -141,6 +141,7 @@ namespace MelroLor.Forms
                             bUsePostCodefordistanceCalcualation = true;
                             if (Settings.CalculateDirectDistance)
                             {
+                                if (LAT != "" && LNG != "")
                                 CalculateDirectDistance(Convert.ToDouble(Settings.Company_Grn), Convert.ToDouble(Settings.Company_Gre),
                                     Convert.ToDouble(LAT), Convert.ToDouble(LNG));
                             }

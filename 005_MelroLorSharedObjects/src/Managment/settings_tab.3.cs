@@ -234,8 +234,8 @@ namespace MelroLor.SharedObjects.Managment
         if (!DatabaseManager.ConnectToDataBase())
           return;
         // Both values come from NumericUpDown controls, so they are always numbers within the
-        // control's range. Decimal.ToString uses the current culture.
-        new NpgsqlCommand(" INSERT INTO DELIVERY_CHARGES (DELIVERY_MILES, DEL_CHARGE) VALUES (" + this.Op5numericUpDown9.Value.ToString() + ", " + this.Op5numericUpDown10.Value.ToString() + " )", DatabaseManager.fbcon).ExecuteNonQuery();
+        // control's range. They are written with a dot as the decimal separator.
+        new NpgsqlCommand(" INSERT INTO DELIVERY_CHARGES (DELIVERY_MILES, DEL_CHARGE) VALUES (" + this.Op5numericUpDown9.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + this.Op5numericUpDown10.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + " )", DatabaseManager.fbcon).ExecuteNonQuery();
         DataTable dataTable = new DataTable();
         // This reload reads DELIVERY_MILES and the charge for every row in the table, with no id
         // and no filter. The columns are renamed by position right after.
@@ -291,7 +291,7 @@ namespace MelroLor.SharedObjects.Managment
       {
         if (!DatabaseManager.ConnectToDataBase())
           return;
-        NpgsqlCommand npgsqlCommand = new NpgsqlCommand(" INSERT INTO DELIVERY_CHARGES (DELIVERY_AREA, DEL_CHARGE) VALUES (@area, " + this.Op5numericUpDown12.Value.ToString() + " )", DatabaseManager.fbcon);
+        NpgsqlCommand npgsqlCommand = new NpgsqlCommand(" INSERT INTO DELIVERY_CHARGES (DELIVERY_AREA, DEL_CHARGE) VALUES (@area, " + this.Op5numericUpDown12.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + " )", DatabaseManager.fbcon);
         // When no area is selected, an empty string is stored instead of NULL. That row still has
         // a non-null DELIVERY_AREA, so the area grid lists it.
         npgsqlCommand.Parameters.AddWithValue("@area", (object) (this.cmbDeliveryArea.SelectedItem?.ToString() ?? string.Empty));
@@ -335,7 +335,7 @@ namespace MelroLor.SharedObjects.Managment
         // must match the CASE in the load query: 0 District, 1 Sector, 2 Sub Sector. This handler
         // does not call ConnectToDataBase first, unlike the other inserts, so it relies on fbcon
         // already being open.
-        NpgsqlCommand npgsqlCommand = new NpgsqlCommand(" INSERT INTO DELIVERY_CHARGES (DELIVERY_POSTCODE, DEL_CHARGE, INC_SECTOR) VALUES (@postcode, " + this.Op5numericUpDown13.Value.ToString() + ", " + this.cmbPostCodeLevel.SelectedIndex.ToString() + ")", DatabaseManager.fbcon);
+        NpgsqlCommand npgsqlCommand = new NpgsqlCommand(" INSERT INTO DELIVERY_CHARGES (DELIVERY_POSTCODE, DEL_CHARGE, INC_SECTOR) VALUES (@postcode, " + this.Op5numericUpDown13.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + this.cmbPostCodeLevel.SelectedIndex.ToString() + ")", DatabaseManager.fbcon);
         // The postcode goes in exactly as typed, with no trimming or case change. Duplicates are
         // not checked here.
         npgsqlCommand.Parameters.AddWithValue("@postcode", (object) this.Op5textBox4.Text.ToString());
@@ -404,7 +404,7 @@ namespace MelroLor.SharedObjects.Managment
       {
         if (!DatabaseManager.ConnectToDataBase())
           return;
-        NpgsqlCommand npgsqlCommand = new NpgsqlCommand(" INSERT INTO DELIVERY_CHARGES (DELIVERY_AREA, DEL_CHARGE) VALUES (@area, " + this.Op5numericUpDown14.Value.ToString() + " )", DatabaseManager.fbcon);
+        NpgsqlCommand npgsqlCommand = new NpgsqlCommand(" INSERT INTO DELIVERY_CHARGES (DELIVERY_AREA, DEL_CHARGE) VALUES (@area, " + this.Op5numericUpDown14.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + " )", DatabaseManager.fbcon);
         npgsqlCommand.Parameters.AddWithValue("@area", (object) this.Op5textBox5.Text.ToString());
         npgsqlCommand.ExecuteNonQuery();
         DataTable dataTable = new DataTable();

@@ -68,6 +68,20 @@ namespace MelroLor.Tests
         }
 
         [Fact]
+        public void TakingsOverviewNetsACancelledCardOrderOutOfTheTotalSale()
+        {
+            TestDatabase.Run("INSERT INTO ORDER_HEADER (ORDER_ID, ORDER_NO, ORDER_DATE, ORDER_TYPE, PAYMENT_METHOD, PAY_METHOD_ID, TOTAL, NETT_VALUE, DISC_VALUE, SERVICE_CHARGE, " +
+                $"ORDER_CANCELED, REFUND_AMOUNT, IS_DELETED, TRANS_TYPE, USER_ID, USERNAME) VALUES (6, 6, '{Now}', 'EATIN', 'CARD', 2, 3.00, 3.00, 0, 0, 1, 0, 0, 0, 1, 'Ann')");
+            using (var form = new OverallReport())
+            {
+                Ui.Show(form);
+                Ui.Click(form, "btnTakingOverview");
+                // 52.50 taken, less the cancelled cash 7.00 and the cancelled card 3.00.
+                Assert.Contains("Total Sale|5|42.50|17.50|35.00", Rows(form));
+            }
+        }
+
+        [Fact]
         public void TakenByUsersGroupsTheLiveOrdersUnderEachUser()
         {
             using (var form = new OverallReport())

@@ -128,6 +128,28 @@ namespace MelroLor.Tests
         }
 
         [Fact]
+        public void HourlyRateIsSavedWithAPointUnderACommaCulture()
+        {
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            using (var form = new DatabaseSettings())
+            {
+                Ui.AnswerDialogs(() => Ui.Show(form));
+                Ui.Find<ListBox>(form, "lbEmployees").SelectedItem = "Manager";
+                Ui.Find<NumericUpDown>(form, "OPEMPnumericUpDown1").Value = 7.50m;
+                try
+                {
+                    System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                    Assert.Equal(new[] { "Employee Updated Successfully" }, Ui.AnswerDialogs(() => Ui.Click(form, "OPEMPbutton5")));
+                }
+                finally
+                {
+                    System.Globalization.CultureInfo.CurrentCulture = culture;
+                }
+            }
+            Assert.Equal(7.50m, Row("SELECT HOURLY_RATE FROM EMPLOYEE WHERE EMPLOYEE_NAME = 'Manager'")[0]);
+        }
+
+        [Fact]
         public void WebPartnerKeepsItsDefaultFlagAndWebLink()
         {
             TestDatabase.Run("DELETE FROM WEB_PARTNERS");

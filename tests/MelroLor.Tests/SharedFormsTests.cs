@@ -88,6 +88,10 @@ namespace MelroLor.Tests
                         Ui.Click(expenses, "btnOK");
                     });
                     Assert.Equal("23.00", Ui.Find<Label>(form, "lblAmountDue").Text);
+                    // A quick amount replaces the received amount only; the expense stays deducted.
+                    Ui.Click(form, "btn20pound");
+                    Assert.Equal("23.00", Ui.Find<Label>(form, "lblAmountDue").Text);
+                    Assert.Equal("4.50", Ui.Find<TextBox>(form, "txtAmountSpent").Text);
 
                     Ui.Find<TextBox>(form, "txtAmountReceived").Text = "30.00";
                     WithDialogs(() => Ui.Click(form, "btnPayPrint"), final =>

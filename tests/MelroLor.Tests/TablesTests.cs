@@ -239,5 +239,19 @@ namespace MelroLor.Tests
             Assert.Equal("1 North", string.Join(" ", DatabaseManager.ExecuteSelectStatement("SELECT GROUP_ID, GROUP_NAME FROM TBLORDER_GROUP").Rows[0].ItemArray));
             Assert.Equal("1 1 ", string.Join(" ", DatabaseManager.ExecuteSelectStatement("SELECT DELIVERY_GROUP_NO FROM ORDER_HEADER WHERE ORDER_TYPE = 'DELIVERY' AND DRIVER_ID = 0 ORDER BY ORDER_ID").Rows.Cast<DataRow>().Select(r => r[0])));
         }
+
+        [Fact]
+        public void AddToGroupWithNoGroupLeavesTheDeliveriesUngrouped()
+        {
+            TestDatabase.Run($"INSERT INTO ORDER_HEADER (ORDER_ID, ORDER_NO, ORDER_DATE, ORDER_TYPE, DRIVER_ID, TOTAL) VALUES (1, 1, '{Now}', 'DELIVERY', 0, 12), (2, 2, '{Now}', 'DELIVERY', 0, 9)");
+            using (var form = new ArrangeScreen())
+            {
+                Ui.Show(form);
+                Ui.Click(form, "OrderButtons1");
+                Ui.Click(form, "btnAdd2Group");
+                Assert.Equal(2, Ui.Find<Panel>(form, "pnlOrders").Controls.Count);
+            }
+            Assert.Equal(2L, DatabaseManager.ExecuteScalar("SELECT COUNT(*) FROM ORDER_HEADER WHERE ORDER_TYPE = 'DELIVERY' AND DELIVERY_GROUP_NO IS NULL"));
+        }
     }
 }

@@ -57,6 +57,22 @@ namespace MelroLor.Tests
         }
 
         [Fact]
+        public void RegisteringATillStoresBothPromptsWhereTheScreenReadsThem()
+        {
+            TestDatabase.Run("DELETE FROM WORKSTATION");
+            using (var form = new WorkStation())
+            {
+                Ui.Show(form);
+                Press(form, "tsbNew");
+                Ui.Find<CheckBox>(form, "PrompetCTicket").Checked = true;
+                Ui.Find<CheckBox>(form, "checkBoxPromptBfrPrint").Checked = true;
+                Assert.Equal(new[] { "New workstation added successfully" }, Save(form));
+            }
+            var row = DatabaseManager.ExecuteSelectStatement("SELECT PROMPT_BEFORE_PRINT, PROMPT_BEFORE_PRINT2 FROM WORKSTATION").Rows[0];
+            Assert.Equal(new object[] { 1, 1 }, row.ItemArray);
+        }
+
+        [Fact]
         public void NameTypedOnTheScreenAsOpenedIsRegisteredAtTheFirstSave()
         {
             TestDatabase.Run("DELETE FROM WORKSTATION");

@@ -221,7 +221,7 @@ namespace MelroLor.Tests
         public void WebsiteSetupOpensOnAFreshDatabaseAfterTheSupervisorPromptEachTime()
         {
             // WEB_SETTINGS as a fresh database has it.
-            string schema = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "005_MelroLorSharedObjects", "src", "DbMigration", "Schema.sql"));
+            string schema = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "MelroLor.SharedObjects", "src", "DbMigration", "Schema.sql"));
             TestDatabase.Run("DELETE FROM WEB_SETTINGS; " + Regex.Match(schema, "INSERT INTO WEB_SETTINGS[^;]*;").Value + " UPDATE SETTINGS SET SUPER_PW = '9999'");
             Settings.WebsiteAllowed = true;
             Settings.WebServiceUrl = "";

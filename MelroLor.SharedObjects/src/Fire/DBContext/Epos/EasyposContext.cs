@@ -39,7 +39,7 @@ namespace MelroLor.SharedObjects.Fire.DBContext.Epos
         /// </summary>
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {
-            // No foreign key property is named, so the link is an independent association, and an
+            // The foreign key is OrderHeaderId, named by the [ForeignKey] attribute on OrderItems, and an
             // item may exist without a header. Deleting a header makes EF delete the item rows it
             // is tracking along with it.
             modelBuilder.Entity<OrderHeader>().HasMany(c => c.OrderItems).WithOptional().WillCascadeOnDelete();
@@ -248,8 +248,8 @@ namespace MelroLor.SharedObjects.Fire.DBContext.Epos
 
                 entity.Property(e => e.Orddetailstype).HasColumnName("ORDDETAILSTYPE");
 
-                // This is the header's key value as stored on the item. It is mapped as an
-                // ordinary column, separate from the OrderItems association set up above.
+                // This is the header's key value as stored on the item, the foreign key of the
+                // OrderItems association set up above.
                 entity.Property(e => e.OrderHeaderId).HasColumnName("ORDER_HEADER_ID");
 
                 entity.Property(e => e.Orderdetailsqty).HasColumnName("ORDERDETAILSQTY");

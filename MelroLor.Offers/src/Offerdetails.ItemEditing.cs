@@ -109,31 +109,31 @@ namespace MelroLor.Offers
                     // typestate all go to the Dressing dialog instead.
                     if (i.Rows.Count == 1 && typestate == 0)
                     {
-                        Npgsql.NpgsqlDataReader srs = new Npgsql.NpgsqlCommand("SELECT a.SIZENAME FROM TBLSIZE AS a where a.SIZENUMBER=" + Convert.ToInt64(i.Rows[0][1]), DatabaseManager.fbcon) //get the size name 
+                        Npgsql.NpgsqlDataReader sizeReader = new Npgsql.NpgsqlCommand("SELECT a.SIZENAME FROM TBLSIZE AS a where a.SIZENUMBER=" + Convert.ToInt64(i.Rows[0][1]), DatabaseManager.fbcon) //get the size name 
                             .ExecuteReader();
                         // "None" remains when no size row or no non-empty name exists. With
                         // several rows, the last non-empty name wins.
                         string sizename = "None";
-                        while (srs.Read())
+                        while (sizeReader.Read())
                         {
-                            if (srs[0].ToString() != "")
+                            if (sizeReader[0].ToString() != "")
                             {
-                                sizename = srs[0].ToString();
+                                sizename = sizeReader[0].ToString();
                             }
                         }
-                        srs.Close();
+                        sizeReader.Close();
 
-                        Npgsql.NpgsqlDataReader drs = new Npgsql.NpgsqlCommand("SELECT a.MODELNAME FROM TBLMODEL AS a where a.MODELNUMBER=" + Convert.ToInt64(i.Rows[0][2]), DatabaseManager.fbcon) //get the type name 
+                        Npgsql.NpgsqlDataReader modelReader = new Npgsql.NpgsqlCommand("SELECT a.MODELNAME FROM TBLMODEL AS a where a.MODELNUMBER=" + Convert.ToInt64(i.Rows[0][2]), DatabaseManager.fbcon) //get the type name 
                             .ExecuteReader();
                         string typename = "None";
-                        while (drs.Read())
+                        while (modelReader.Read())
                         {
-                            if (drs[0].ToString() != "")
+                            if (modelReader[0].ToString() != "")
                             {
-                                typename = drs[0].ToString();
+                                typename = modelReader[0].ToString();
                             }
                         }
-                        drs.Close();
+                        modelReader.Close();
 
                         string itemname = "";
                         // && binds tighter than ||, so this matches both names being "None" or
@@ -345,18 +345,18 @@ namespace MelroLor.Offers
                                             // the name.
                                             if (rs[3].ToString() != "-1")
                                             {
-                                                Npgsql.NpgsqlDataReader srs = new Npgsql.NpgsqlCommand("SELECT a.SIZENAME FROM TBLSIZE AS a where a.SIZENUMBER=" + Convert.ToInt64(rs[3]), DatabaseManager.fbcon) //get the size name 
+                                                Npgsql.NpgsqlDataReader sizeReader = new Npgsql.NpgsqlCommand("SELECT a.SIZENAME FROM TBLSIZE AS a where a.SIZENUMBER=" + Convert.ToInt64(rs[3]), DatabaseManager.fbcon) //get the size name 
                                                    .ExecuteReader();
-                                                while (srs.Read())
+                                                while (sizeReader.Read())
                                                 {
-                                                    string temp = srs[0].ToString();
+                                                    string temp = sizeReader[0].ToString();
                                                     if (temp != "")
                                                     {
                                                         sizename = " (" + temp + ")";
                                                         break;
                                                     }
                                                 }
-                                                srs.Close();
+                                                sizeReader.Close();
                                             }
                                             Npgsql.NpgsqlDataReader irs = new Npgsql.NpgsqlCommand("SELECT a.NAME FROM TBLMENU AS a where a.MENUNUMBER=" + Convert.ToInt64(rs[1]), DatabaseManager.fbcon) //get the menu item name 
                                                 .ExecuteReader();
@@ -382,18 +382,18 @@ namespace MelroLor.Offers
                                             string sizename = "";
                                             if (rs[3].ToString() != "-1")
                                             {
-                                                Npgsql.NpgsqlDataReader srs = new Npgsql.NpgsqlCommand("SELECT a.SIZENAME FROM TBLSIZE AS a where a.SIZENUMBER=" + Convert.ToInt64(rs[3]), DatabaseManager.fbcon) //get the size name 
+                                                Npgsql.NpgsqlDataReader sizeReader = new Npgsql.NpgsqlCommand("SELECT a.SIZENAME FROM TBLSIZE AS a where a.SIZENUMBER=" + Convert.ToInt64(rs[3]), DatabaseManager.fbcon) //get the size name 
                                                    .ExecuteReader();
-                                                while (srs.Read())
+                                                while (sizeReader.Read())
                                                 {
-                                                    string temp = srs[0].ToString();
+                                                    string temp = sizeReader[0].ToString();
                                                     if (temp != "")
                                                     {
                                                         sizename = " (" + temp + ")";
                                                         break;
                                                     }
                                                 }
-                                                srs.Close();
+                                                sizeReader.Close();
                                             }
                                             Npgsql.NpgsqlDataReader irs = new Npgsql.NpgsqlCommand("SELECT a.TYPENAME FROM TBLMENUTYPE AS a where a.TYPENUMBER=" + Convert.ToInt64(rs[2]), DatabaseManager.fbcon) //get the menu item name 
                                                 .ExecuteReader();

@@ -298,19 +298,19 @@ namespace MelroLor.Offers
                                 using (NpgsqlConnection conns = new NpgsqlConnection(DatabaseManager.ConnectionString))
                                 {
                                     conns.Open();
-                                    NpgsqlDataReader dres = new NpgsqlCommand(
+                                    NpgsqlDataReader sizeReader = new NpgsqlCommand(
                                         "SELECT a.SIZENAME FROM TBLSIZE AS a where a.SIZENUMBER=" +
                                         offerDetailsList[index].MnuNumber, conns).ExecuteReader();
-                                    while (dres.Read())
+                                    while (sizeReader.Read())
                                     {
-                                        string tempnam = dres[0].ToString();
+                                        string tempnam = sizeReader[0].ToString();
                                         if (tempnam != "")
                                         {
                                             sqlsiz = " (" + tempnam + ")";
                                             break;
                                         }
                                     }
-                                    dres.Close();
+                                    sizeReader.Close();
                                     conns.Close();
                                 }
                             }
@@ -378,19 +378,19 @@ namespace MelroLor.Offers
                                 using (NpgsqlConnection conns = new NpgsqlConnection(DatabaseManager.ConnectionString))
                                 {
                                     conns.Open();
-                                    NpgsqlDataReader dres = new NpgsqlCommand(
+                                    NpgsqlDataReader sizeReader = new NpgsqlCommand(
                                         "SELECT a.SIZENAME FROM TBLSIZE AS a where a.SIZENUMBER=" +
                                         offerDetailsList[index].MnuNumber, DatabaseManager.fbcon).ExecuteReader();
-                                    while (dres.Read())
+                                    while (sizeReader.Read())
                                     {
-                                        string tempnam = dres[0].ToString();
+                                        string tempnam = sizeReader[0].ToString();
                                         if (tempnam != "")
                                         {
                                             tempsqlsiz = " (" + tempnam + ")";
                                             break;
                                         }
                                     }
-                                    dres.Close();
+                                    sizeReader.Close();
                                     conns.Close();
                                 }
                             }

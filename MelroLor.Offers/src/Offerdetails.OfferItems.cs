@@ -34,9 +34,9 @@ namespace MelroLor.Offers
                     int ySpace = 5;
                     if (DatabaseManager.ConnectToDataBase())
                     {
-                        NpgsqlDataReader cmdaccess5M = new NpgsqlCommand("SELECT a.MENUNUMBER, a.NAME, a.MENUCOLOUR, a.BUTTONWIDTH, a.BUTTONHEIGHT, a.BUTTONCORNER, a.BUTTONCOLOR1, a.BUTTONCOLOR2, a.BUTTONCOLOR3, a.BUTTONFONTSIZE,a.TYPENUMBER FROM TBLMENU a,TBLMENUTYPE b,TBLMAINMENUS c where A.TYPENUMBER=b.TYPENUMBER and b.MMNUMBER=c.MMNUMBER AND a.HIDE=0 and a.TYPENUMBER=" + Typeidnumber + " and c.MMNUMBER=" + MainMenuId.ToString() + " order by a.MENUORDER", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
-                        dataTable.Load(cmdaccess5M);
-                        cmdaccess5M.Close();
+                        NpgsqlDataReader menuReader = new NpgsqlCommand("SELECT a.MENUNUMBER, a.NAME, a.MENUCOLOUR, a.BUTTONWIDTH, a.BUTTONHEIGHT, a.BUTTONCORNER, a.BUTTONCOLOR1, a.BUTTONCOLOR2, a.BUTTONCOLOR3, a.BUTTONFONTSIZE,a.TYPENUMBER FROM TBLMENU a,TBLMENUTYPE b,TBLMAINMENUS c where A.TYPENUMBER=b.TYPENUMBER and b.MMNUMBER=c.MMNUMBER AND a.HIDE=0 and a.TYPENUMBER=" + Typeidnumber + " and c.MMNUMBER=" + MainMenuId.ToString() + " order by a.MENUORDER", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
+                        dataTable.Load(menuReader);
+                        menuReader.Close();
 
                         if (dataTable.Rows.Count > 0)
                         {
@@ -128,19 +128,19 @@ namespace MelroLor.Offers
                                 // spacing 5 gives 4. If the panel is narrower than one button this
                                 // is 0, the modulo below yields NaN, and every button stays on the
                                 // first row.
-                                double nperlvl = pnlMenu.Width / (btnArrayin[k].Width + xSpace);
-                                if (nperlvl.ToString().IndexOf(".") != -1)
+                                double perRow = pnlMenu.Width / (btnArrayin[k].Width + xSpace);
+                                if (perRow.ToString().IndexOf(".") != -1)
                                 {
-                                    nperlvl = Convert.ToInt64(nperlvl.ToString().Substring(0, nperlvl.ToString().IndexOf(".")));
+                                    perRow = Convert.ToInt64(perRow.ToString().Substring(0, perRow.ToString().IndexOf(".")));
                                 }
                                 this.pnlMenu.Controls.Add(btnArrayin[k]);
                                 btnArrayin[k].Text = sm;
                                 btnArrayin[k].Left = z;
                                 btnArrayin[k].Top = y;
-                                // After every nperlvl-th button the next one moves down a row.
+                                // After every perRow-th button the next one moves down a row.
                                 // Rows after the first start at x = NoOfLvl (1), while the first
                                 // row starts at x = 5.
-                                if ((k + 1) % nperlvl == 0 && k > 0)
+                                if ((k + 1) % perRow == 0 && k > 0)
                                 {
                                     z = NoOfLvl;
                                     y = y + btnArrayin[k].Height + ySpace;
@@ -406,12 +406,12 @@ namespace MelroLor.Offers
                         List<string> Mmtoppings = new List<string>();
                         while (dataReador3.Read())
                         {
-                            string Mmnumbern = dataReador3[0].ToString();
-                            string Mmtoppingsn = dataReador3[1].ToString();
-                            if (Mmnumbern != "" && Mmtoppingsn != "")
+                            string mainMenuNumber = dataReador3[0].ToString();
+                            string mainMenuToppings = dataReador3[1].ToString();
+                            if (mainMenuNumber != "" && mainMenuToppings != "")
                             {
-                                Mmnumber.Add(Mmnumbern);
-                                Mmtoppings.Add(Mmtoppingsn);
+                                Mmnumber.Add(mainMenuNumber);
+                                Mmtoppings.Add(mainMenuToppings);
                             }
                         }
                         dataReador3.Close();
@@ -531,7 +531,7 @@ namespace MelroLor.Offers
                             }
                             string Price2 = FinalPrice.ToString("0.00");
                             string Price3 = FinalPrice2.ToString("0.00");
-                            int acou = this.DgvCart.Rows.Count;
+                            int cartRowIndex = this.DgvCart.Rows.Count;
 
                             int indexid2 = loadids.IndexOf(label1.Text);
                             string quantity2 = loadquantity[indexid2];
@@ -575,10 +575,10 @@ namespace MelroLor.Offers
                                     x1 = loadpanels.Count;
                                 }
                             }
-                            acou = this.DgvCart.Rows.Count - 1;
-                            this.DgvCart[8, acou].Value = loadids2;
+                            cartRowIndex = this.DgvCart.Rows.Count - 1;
+                            this.DgvCart[8, cartRowIndex].Value = loadids2;
                             this.DgvCart.CurrentRow.Selected = false;
-                            this.DgvCart.CurrentCell = this.DgvCart[0, acou];
+                            this.DgvCart.CurrentCell = this.DgvCart[0, cartRowIndex];
                             this.DgvCart.CurrentRow.Selected = true;
                             this.DgvCart.Update();
                             this.DgvCart.Sort(SORT, System.ComponentModel.ListSortDirection.Ascending);

@@ -33,16 +33,16 @@ namespace MelroLor.Offers
                 string id = (k).AccessibleDescription;
                 string menuname = (k).Text;
                 string modifier = "0";
-                string imd = "0";
+                string incHalfOption = "0";
 
                 NpgsqlCommand offerCommand = new NpgsqlCommand(
                         "SELECT a.SPDTLSQUANTITY, a.MENUNUMBER, a.SIZENUMBER, a.MODELNUMBER, a.FREEDRESSINGNUMBER, a.ORSTATUS, a.DISACOUNT, a.TYPE, a.DISACOUNTTYPE FROM TBLSPOFFERDETAILS AS a where a.SPDTLSNUMBER=@spdtlsnumber",
                         DatabaseManager.fbcon);
                 offerCommand.Parameters.AddWithValue("spdtlsnumber", Convert.ToInt32(id));
-                NpgsqlDataReader MySqlDataReader = offerCommand.ExecuteReader();
+                NpgsqlDataReader offerReader = offerCommand.ExecuteReader();
                 var dt = new DataTable();
-                dt.Load(MySqlDataReader);
-                MySqlDataReader.Close();
+                dt.Load(offerReader);
+                offerReader.Close();
 
                 string sql;
                 // Columns of dt row 0 used below: 1 menu, 2 size, 3 model, 4 free dressings, 5
@@ -84,21 +84,21 @@ namespace MelroLor.Offers
                     priceCommand.Parameters.AddWithValue("sizenumber", dt.Rows[0][2]);
                 if (sql.Contains("@modelnumber"))
                     priceCommand.Parameters.AddWithValue("modelnumber", dt.Rows[0][3]);
-                NpgsqlDataReader MySqlDataReader1 = priceCommand.ExecuteReader();
+                NpgsqlDataReader priceReader = priceCommand.ExecuteReader();
                 var dt1 = new DataTable();
-                dt1.Load(MySqlDataReader1);
-                MySqlDataReader1.Close();
+                dt1.Load(priceReader);
+                priceReader.Close();
 
                 NpgsqlCommand toppingCommand = new NpgsqlCommand(
                         "SELECT a.MATITEMS FROM TBLMENUACTIVETOPPING AS a where a.MENUNUMBER=@menunumber", DatabaseManager.fbcon);
                 toppingCommand.Parameters.AddWithValue("menunumber", dt.Rows[0][1]);
-                NpgsqlDataReader MySqlDataReader11 = toppingCommand.ExecuteReader();
+                NpgsqlDataReader toppingReader = toppingCommand.ExecuteReader();
                 // Becomes true once any active-topping row has a non-empty MATITEMS, and that
                 // forces the dialog path.
                 bool SimpleMenu = false;
-                while (MySqlDataReader11.Read())
+                while (toppingReader.Read())
                 {
-                    if (MySqlDataReader11[0].ToString() == "")
+                    if (toppingReader[0].ToString() == "")
                     {
                         continue;
                     }
@@ -106,28 +106,28 @@ namespace MelroLor.Offers
                     SimpleMenu = true;
                 }
 
-                MySqlDataReader11.Close();
+                toppingReader.Close();
 
                 NpgsqlCommand typeCommand = new NpgsqlCommand(
                         "SELECT a.YESNODRESSING, a.INC_HALF_OPTION FROM TBLMENUTYPE AS a where a.TYPENUMBER=@typenumber",
                         DatabaseManager.fbcon);
                 typeCommand.Parameters.AddWithValue("typenumber", dt.Rows[0][7]);
-                NpgsqlDataReader MySqlDataReader111 = typeCommand.ExecuteReader();
-                // The last row with a non-empty YESNODRESSING sets both modifier and imd; with no
+                NpgsqlDataReader typeReader = typeCommand.ExecuteReader();
+                // The last row with a non-empty YESNODRESSING sets both modifier and incHalfOption; with no
                 // such row both stay "0".
-                while (MySqlDataReader111.Read())
+                while (typeReader.Read())
                 {
-                    string catery = MySqlDataReader111[0].ToString();
-                    if (catery == "")
+                    string yesNoDressing = typeReader[0].ToString();
+                    if (yesNoDressing == "")
                     {
                         continue;
                     }
 
-                    modifier = catery;
-                    imd = MySqlDataReader111[1].ToString();
+                    modifier = yesNoDressing;
+                    incHalfOption = typeReader[1].ToString();
                 }
 
-                MySqlDataReader111.Close();
+                typeReader.Close();
 
                 // The item is added directly only for exactly one price row and no active
                 // toppings. No price rows, several price rows or any topping send the choice to
@@ -141,35 +141,35 @@ namespace MelroLor.Offers
                         "SELECT a.SIZENAME FROM TBLSIZE AS a where a.SIZENUMBER=@sizenumber",
                         DatabaseManager.fbcon);
                     sizeCommand.Parameters.AddWithValue("sizenumber", dt1.Rows[0][1]);
-                    NpgsqlDataReader MySqlDataReader1111 = sizeCommand.ExecuteReader();
+                    NpgsqlDataReader sizeReader = sizeCommand.ExecuteReader();
                     // Stays "None" when there is no row or only empty names; the last non-empty
                     // name wins.
                     string sizename = "None";
-                    while (MySqlDataReader1111.Read())
+                    while (sizeReader.Read())
                     {
-                        if (MySqlDataReader1111[0].ToString() != "")
+                        if (sizeReader[0].ToString() != "")
                         {
-                            sizename = MySqlDataReader1111[0].ToString();
+                            sizename = sizeReader[0].ToString();
                         }
                     }
 
-                    MySqlDataReader1111.Close();
+                    sizeReader.Close();
 
                     NpgsqlCommand modelCommand = new NpgsqlCommand(
                         "SELECT a.MODELNAME FROM TBLMODEL AS a where a.MODELNUMBER=@modelnumber",
                         DatabaseManager.fbcon);
                     modelCommand.Parameters.AddWithValue("modelnumber", dt1.Rows[0][2]);
-                    NpgsqlDataReader MySqlDataReader11111 = modelCommand.ExecuteReader();
+                    NpgsqlDataReader modelReader = modelCommand.ExecuteReader();
                     string modelname = "None";
-                    while (MySqlDataReader11111.Read())
+                    while (modelReader.Read())
                     {
-                        if (MySqlDataReader11111[0].ToString() != "")
+                        if (modelReader[0].ToString() != "")
                         {
-                            modelname = MySqlDataReader11111[0].ToString();
+                            modelname = modelReader[0].ToString();
                         }
                     }
 
-                    MySqlDataReader11111.Close();
+                    modelReader.Close();
                     bool flag1;
                     // flag1m ends true only when both the size and model names are "None" or "0".
                     switch (sizename)
@@ -314,23 +314,23 @@ namespace MelroLor.Offers
                             "SELECT b.SECTION_ORDER FROM TBLMENU a,REPORT_SECTIONS b where a.MMREPORTSECTION=b.SECTION_ID and a.MENUNUMBER=@menunumber",
                             DatabaseManager.fbcon);
                         sectionCommand.Parameters.AddWithValue("menunumber", dt.Rows[0][1]);
-                        NpgsqlDataReader MySqlDataReader111111 = sectionCommand.ExecuteReader();
+                        NpgsqlDataReader sectionOrderReader = sectionCommand.ExecuteReader();
                         // "9999" is kept when the menu has no report section; the first non-empty
                         // SECTION_ORDER wins.
                         string reportorder = "9999";
-                        while (MySqlDataReader111111.Read())
+                        while (sectionOrderReader.Read())
                         {
-                            if (MySqlDataReader111111[0].ToString() == "")
+                            if (sectionOrderReader[0].ToString() == "")
                             {
                                 continue;
                             }
 
-                            reportorder = MySqlDataReader111111[0].ToString();
+                            reportorder = sectionOrderReader[0].ToString();
                             break;
                         }
 
 
-                        MySqlDataReader111111.Close();
+                        sectionOrderReader.Close();
                         // Strips the size/model text left behind by names of "0".
                         name = name.Replace("(0/0)", "");
                         name = name.Replace("(0)", "");
@@ -398,22 +398,22 @@ namespace MelroLor.Offers
                 }
                 else
                 {
-                    // sttt stays 0 unless the offer's own menu is among the visible menus of its
+                    // offerMenuDressingCount stays 0 unless the offer's own menu is among the visible menus of its
                     // type.
-                    int sttt = 0;
+                    int offerMenuDressingCount = 0;
                     var freedressinglist = new List<string>();
                     var modifierlabl = new List<string>();
                     var modifiertype = new List<int>();
 
-                    NpgsqlDataReader MySqlDataReaderft = new NpgsqlCommand(
+                    NpgsqlDataReader mainMenuItemsReader = new NpgsqlCommand(
                         "SELECT a.MMNUMBER, a.MMAMITEMS FROM TBLMAINMENUACTIVEMENU a ", DatabaseManager.fbcon)
                         .ExecuteReader();
                     var freetoppinglist = new List<string>();
                     var freetoppingname = new List<string>();
-                    while (MySqlDataReaderft.Read())
+                    while (mainMenuItemsReader.Read())
                     {
-                        string temp2 = MySqlDataReaderft[0].ToString();
-                        string temp3 = MySqlDataReaderft[1].ToString();
+                        string temp2 = mainMenuItemsReader[0].ToString();
+                        string temp3 = mainMenuItemsReader[1].ToString();
                         if (temp2 != "" && temp3 != "")
                         {
                             freetoppinglist.Add(temp2);
@@ -421,15 +421,15 @@ namespace MelroLor.Offers
                         }
                     }
 
-                    MySqlDataReaderft.Close();
+                    mainMenuItemsReader.Close();
                     DataTable ddt = new DataTable();
                     NpgsqlCommand menuCommand = new NpgsqlCommand(
                             "SELECT a.MENUNUMBER, a.NAME, a.MENUCOLOUR, a.MENUPICTURE, a.TOPPING, a.TOPPINGDETAILS, a.MENUSECONDLANG, a.MMKITCHENPRINTER, a.MMREPORTSECTION, a.MMFOODDRINK, a.MMVATSETTINGS, a.PRINTLABEL, a.MMPRINTFIRST FROM TBLMENU AS a where a.HIDE=0 and a.TYPENUMBER=@typenumber order by a.MENUORDER",
                             DatabaseManager.fbcon);
                     menuCommand.Parameters.AddWithValue("typenumber", dt.Rows[0][7]);
-                    NpgsqlDataReader MySqldingWithType = menuCommand.ExecuteReader();
-                    ddt.Load(MySqldingWithType);
-                    MySqldingWithType.Close();
+                    NpgsqlDataReader menuReader = menuCommand.ExecuteReader();
+                    ddt.Load(menuReader);
+                    menuReader.Close();
                     // The three lists are filled in step, one entry per visible menu of the
                     // offer's type, in MENUORDER.
                     if (ddt.Rows.Count > 0)
@@ -437,43 +437,43 @@ namespace MelroLor.Offers
                         {
                             freedressinglist.Add(ddt.Rows[d][0].ToString());
                             modifierlabl.Add(ddt.Rows[d][1].ToString());
-                            int tempsttt;
+                            int menuDressingCount;
                             // Only the offer's own menu gets the offer's free dressings added to
                             // its TOPPING count. TOPPING 2 plus FREEDRESSINGNUMBER 1 gives 3 for
                             // that menu, while other menus keep their TOPPING. An empty TOPPING
                             // makes Convert.ToInt32 throw and ends the click in the catch.
                             if (dt.Rows[0][1].ToString() == ddt.Rows[d][0].ToString())
                             {
-                                tempsttt = Convert.ToInt32(ddt.Rows[d][4].ToString()) +
+                                menuDressingCount = Convert.ToInt32(ddt.Rows[d][4].ToString()) +
                                               Convert.ToInt32(dt.Rows[0][4].ToString());
-                                sttt = tempsttt;
+                                offerMenuDressingCount = menuDressingCount;
                             }
                             else
                             {
-                                tempsttt = Convert.ToInt32(ddt.Rows[d][4].ToString());
+                                menuDressingCount = Convert.ToInt32(ddt.Rows[d][4].ToString());
                             }
 
-                            modifiertype.Add(tempsttt);
+                            modifiertype.Add(menuDressingCount);
                         }
 
-                    // A non-zero TotalFreeDressing from earlier is kept; sttt is used only while
+                    // A non-zero TotalFreeDressing from earlier is kept; offerMenuDressingCount is used only while
                     // it is still zero.
                     if (TotalFreeDressing == 0)
                     {
-                        TotalFreeDressing = sttt;
+                        TotalFreeDressing = offerMenuDressingCount;
                     }
 
                     SpecialOfferdressing currForm = new SpecialOfferdressing(dt.Rows[0][1].ToString(), menuname,
-                        TotalFreeDressing, modifier, imd, freedressinglist, modifierlabl, modifiertype,
+                        TotalFreeDressing, modifier, incHalfOption, freedressinglist, modifierlabl, modifiertype,
                         Convert.ToString(MainMenuId), dt.Rows[0][2].ToString(), dt.Rows[0][3].ToString());
                     // Only OK adds to the cart; any other result just disposes the dialog.
                     if (currForm.ShowDialog() == DialogResult.OK)
                     {
-                        DataGridView dwa =
+                        DataGridView resultsGrid =
                             (DataGridView)(currForm.Controls["dataGridViewResults"]); //cast the control as datagrid
                         // First row of the dialog grid: column 0 is the item code, 1 the name, 2
                         // the price.
-                        string oi = dwa[0, 0].Value
+                        string oi = resultsGrid[0, 0].Value
                             .ToString(); //get the value for the first column in the first row of the grid
 
                         // The dialog's item code must follow the same S..M..A layout as the code
@@ -497,10 +497,10 @@ namespace MelroLor.Offers
                         else
                             dressingPriceCommand.Parameters.AddWithValue("modelnumber", dt.Rows[0][3]);
 
-                        NpgsqlDataReader MySqlDataReader1d = dressingPriceCommand.ExecuteReader();
+                        NpgsqlDataReader dressingPriceReader = dressingPriceCommand.ExecuteReader();
                         var dt1d = new DataTable();
-                        dt1d.Load(MySqlDataReader1d);
-                        MySqlDataReader1d.Close();
+                        dt1d.Load(dressingPriceReader);
+                        dressingPriceReader.Close();
 
                         // With no matching price row, both prices stay 0 and the name stays empty,
                         // yet the row is still added.
@@ -509,8 +509,8 @@ namespace MelroLor.Offers
                         if (dt1d.Rows.Count > 0)
                         {
                             newtotalprice = Convert.ToDouble(dt1d.Rows[0][0].ToString());
-                            newtotalpricesp = Convert.ToDouble(dwa[2, 0].Value.ToString());
-                            tempname = dwa[1, 0].Value.ToString();
+                            newtotalpricesp = Convert.ToDouble(resultsGrid[2, 0].Value.ToString());
+                            tempname = resultsGrid[1, 0].Value.ToString();
 
                             if (dt.Rows[0][8].ToString() == "0")
                             {
@@ -545,7 +545,7 @@ namespace MelroLor.Offers
                                 // 12.50 and offer 6.00 give dif1 2.50, a shown price of 8.50 and a
                                 // base price of 6.00. When dif1 is zero or less, both stay at
                                 // 6.00.
-                                var dif1 = Convert.ToDouble(dwa[2, 0].Value.ToString()) -
+                                var dif1 = Convert.ToDouble(resultsGrid[2, 0].Value.ToString()) -
                                            Convert.ToDouble(dt1d.Rows[0][0].ToString());
                                 if (dif1 > 0)
                                     newtotalpricesp = Convert.ToDouble(dt.Rows[0][6].ToString()) + dif1;
@@ -579,25 +579,25 @@ namespace MelroLor.Offers
                             "SELECT b.SECTION_ORDER FROM TBLMENU a,REPORT_SECTIONS b where a.MMREPORTSECTION=b.SECTION_ID and a.MENUNUMBER=@menunumber",
                             DatabaseManager.fbcon);
                         sectionCommand.Parameters.AddWithValue("menunumber", dt.Rows[0][1]);
-                        NpgsqlDataReader MySqlDataReader11111d = sectionCommand.ExecuteReader();
+                        NpgsqlDataReader sectionOrderReader = sectionCommand.ExecuteReader();
                         string reportorder = "9999";
-                        while (MySqlDataReader11111d.Read())
+                        while (sectionOrderReader.Read())
                         {
-                            if (MySqlDataReader11111d[0].ToString() != "")
+                            if (sectionOrderReader[0].ToString() != "")
                             {
-                                reportorder = MySqlDataReader11111d[0].ToString();
+                                reportorder = sectionOrderReader[0].ToString();
                                 break;
                             }
                         }
 
 
-                        MySqlDataReader11111d.Close();
+                        sectionOrderReader.Close();
                         tempname = tempname.Replace("(0/0)", "");
                         double VatAmount1 = GetVatAmount(Convert.ToInt32(dt.Rows[0][1]), price);
                         // Column 3 holds the price with options and column 7 the list price after
                         // discount, and VAT is worked out from the latter. The direct path puts
                         // the same price in both.
-                        DgvCart.Rows.Add(amt, dwa[0, 0].Value.ToString(),
+                        DgvCart.Rows.Add(amt, resultsGrid[0, 0].Value.ToString(),
                             tempname, pricesp, id, menuname,
                             (k).Tag, price, panels, reportorder, VatAmount1);
 
@@ -780,19 +780,19 @@ namespace MelroLor.Offers
             {
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    NpgsqlDataReader MySqlCommand =
+                    NpgsqlDataReader specialOfferReader =
                         new NpgsqlCommand("SELECT a.SPECIALOFFERNAME, a.SPECIALOFFERPRICE FROM TBLSPECIALOFFER AS a where a.SPECIALOFFERNUMBER=" +
                                           SpecialOfferNumber, DatabaseManager.fbcon).ExecuteReader();
-                    while (MySqlCommand.Read())
+                    while (specialOfferReader.Read())
                     {
-                        if (MySqlCommand[0].ToString().Trim() != "")
+                        if (specialOfferReader[0].ToString().Trim() != "")
                         {
-                            SpecialOffername = MySqlCommand[0].ToString();
-                            SpecialOfferprice = Convert.ToDouble(MySqlCommand[1].ToString()).ToString("0.00");
+                            SpecialOffername = specialOfferReader[0].ToString();
+                            SpecialOfferprice = Convert.ToDouble(specialOfferReader[1].ToString()).ToString("0.00");
                         }
                     }
 
-                    MySqlCommand.Close();
+                    specialOfferReader.Close();
                 }
             }
             catch (Exception em)

@@ -524,21 +524,21 @@ namespace MelroLor.Forms
                 // MainMenuidnumber is not negative. An empty cart never reaches CheckOut.
                 if (DgvCart.Rows.Count > 0 && MainMenuidnumber >= 0)
                 {
-                    string x0 = "SELECT a.SPOFFERITEMS FROM TBLSPOFFERACTIVEMAINMENU AS a where a.MMNUMBER=" + MainMenuidnumber.ToString() + "";
+                    string offerItemsSql = "SELECT a.SPOFFERITEMS FROM TBLSPOFFERACTIVEMAINMENU AS a where a.MMNUMBER=" + MainMenuidnumber.ToString() + "";
 
                     List<string> Specialoffersitemsactive = new List<string>();
                     if (MelroLor.SharedObjects.DatabaseManager.ConnectToDataBase())
                     {
-                        NpgsqlDataReader eskohori = new NpgsqlCommand(x0, MelroLor.SharedObjects.DatabaseManager.fbcon).ExecuteReader();
-                        while (eskohori.Read())
+                        NpgsqlDataReader offerItemsReader = new NpgsqlCommand(offerItemsSql, MelroLor.SharedObjects.DatabaseManager.fbcon).ExecuteReader();
+                        while (offerItemsReader.Read())
                         {
-                            string xH = eskohori[0].ToString();
-                            if (xH != "")
+                            string offerItems = offerItemsReader[0].ToString();
+                            if (offerItems != "")
                             {
-                                Specialoffersitemsactive.Add(xH);
+                                Specialoffersitemsactive.Add(offerItems);
                             }
                         }
-                        eskohori.Close();
+                        offerItemsReader.Close();
 
 
                     }
@@ -630,15 +630,15 @@ namespace MelroLor.Forms
                                         }
                                         else
                                         {
-                                            string fdate = dtSpecialoffers.Rows[i][9].ToString();
-                                            string eduyt = dtSpecialoffers.Rows[i][10].ToString();
-                                            DateTime olum = DateTime.Now;
-                                            DateTime tarixi = Convert.ToDateTime(fdate);
+                                            string fromText = dtSpecialoffers.Rows[i][9].ToString();
+                                            string toText = dtSpecialoffers.Rows[i][10].ToString();
+                                            DateTime now = DateTime.Now;
+                                            DateTime limit = Convert.ToDateTime(fromText);
 
-                                            if (DateTime.Compare(olum, tarixi) >= 0)
+                                            if (DateTime.Compare(now, limit) >= 0)
                                             {
-                                                tarixi = Convert.ToDateTime(eduyt);
-                                                if (DateTime.Compare(olum, tarixi) < 0)
+                                                limit = Convert.ToDateTime(toText);
+                                                if (DateTime.Compare(now, limit) < 0)
                                                 {
                                                     menutypeallow = true;
                                                 }
@@ -657,15 +657,15 @@ namespace MelroLor.Forms
                                             }
                                             else
                                             {
-                                                string fdate = dtSpecialoffers.Rows[i][12].ToString();
-                                                string eduyt = dtSpecialoffers.Rows[i][13].ToString();
-                                                DateTime olum = DateTime.Now;
-                                                DateTime tarixi = Convert.ToDateTime(fdate);
+                                                string fromText = dtSpecialoffers.Rows[i][12].ToString();
+                                                string toText = dtSpecialoffers.Rows[i][13].ToString();
+                                                DateTime now = DateTime.Now;
+                                                DateTime limit = Convert.ToDateTime(fromText);
 
-                                                if (DateTime.Compare(olum, tarixi) >= 0)
+                                                if (DateTime.Compare(now, limit) >= 0)
                                                 {
-                                                    tarixi = Convert.ToDateTime(eduyt);
-                                                    if (DateTime.Compare(olum, tarixi) < 0)
+                                                    limit = Convert.ToDateTime(toText);
+                                                    if (DateTime.Compare(now, limit) < 0)
                                                     {
                                                         menutypeallow = true;
                                                     }
@@ -677,13 +677,13 @@ namespace MelroLor.Forms
                                                 SpecialItemName = dtSpecialoffers.Rows[i][1].ToString();
                                                 SpecialItemidnumber = dtSpecialoffers.Rows[i][0].ToString();
 
-                                                int sppodd = 0;
+                                                int printerNo = 0;
                                                 if (!System.DBNull.Value.Equals(dtSpecialoffers.Rows[i]["PRINTER_NO"]))
-                                                    sppodd = Convert.ToInt32(dtSpecialoffers.Rows[i]["PRINTER_NO"]);
+                                                    printerNo = Convert.ToInt32(dtSpecialoffers.Rows[i]["PRINTER_NO"]);
 
-                                                int sskrin = 0;
+                                                int kitchenScreen = 0;
                                                 if (!System.DBNull.Value.Equals(dtSpecialoffers.Rows[i]["KITCHEN_SCREEN"]))
-                                                    sskrin = Convert.ToInt32(dtSpecialoffers.Rows[i]["KITCHEN_SCREEN"]);
+                                                    kitchenScreen = Convert.ToInt32(dtSpecialoffers.Rows[i]["KITCHEN_SCREEN"]);
 
                                                 short count = 0, countdel = 0, countta = 0;
 
@@ -693,7 +693,7 @@ namespace MelroLor.Forms
                                                     MelroLor.Offers.Offerdetails offers = new MelroLor.Offers.Offerdetails(SpecialItemidnumber, SpecialItemName, MainMenuidnumber);
                                                     if (offers.ShowDialog() == DialogResult.OK)
                                                     {
-                                                        DataGridView DGVIS = (DataGridView)offers.Controls["dataGridView1"];
+                                                        DataGridView offerGrid = (DataGridView)offers.Controls["dataGridView1"];
                                                         // The new row's index equals the row count before
                                                         // Add, so dgvsize addresses the row just appended.
                                                         // Its values come from the first row of the offer
@@ -704,12 +704,12 @@ namespace MelroLor.Forms
 
                                                         DgvCart.Rows.Add();
                                                         DgvCart[0, dgvsize].Value = 1;
-                                                        DgvCart[1, dgvsize].Value = DGVIS[1, 0].Value.ToString();
-                                                        DgvCart[2, dgvsize].Value = DGVIS[2, 0].Value.ToString();
-                                                        DgvCart[3, dgvsize].Value = DGVIS[3, 0].Value.ToString();
-                                                        string vatvalueam = DGVIS[3, 0].Value.ToString();
-                                                        DgvCart[4, dgvsize].Value = DGVIS[4, 0].Value.ToString();
-                                                        DgvCart[5, dgvsize].Value = DGVIS[0, 0].Value.ToString();
+                                                        DgvCart[1, dgvsize].Value = offerGrid[1, 0].Value.ToString();
+                                                        DgvCart[2, dgvsize].Value = offerGrid[2, 0].Value.ToString();
+                                                        DgvCart[3, dgvsize].Value = offerGrid[3, 0].Value.ToString();
+                                                        string offerPrice = offerGrid[3, 0].Value.ToString();
+                                                        DgvCart[4, dgvsize].Value = offerGrid[4, 0].Value.ToString();
+                                                        DgvCart[5, dgvsize].Value = offerGrid[0, 0].Value.ToString();
                                                         // Column 6 carries a marker that depends on
                                                         // specialofferposition. Sorting on the SORT column
                                                         // then places the offer row.
@@ -721,18 +721,18 @@ namespace MelroLor.Forms
                                                         DgvCart[9, dgvsize].Value = Convert.ToInt32(SpecialItemidnumber);
                                                         DgvCart[10, dgvsize].Value = 0;
                                                         DgvCart[11, dgvsize].Value = "";
-                                                        DgvCart[12, dgvsize].Value = sppodd;
+                                                        DgvCart[12, dgvsize].Value = printerNo;
                                                         DgvCart[15, dgvsize].Value = 0;
                                                         DgvCart[16, dgvsize].Value = 0;
-                                                        DgvCart[17, dgvsize].Value = sskrin;
+                                                        DgvCart[17, dgvsize].Value = kitchenScreen;
                                                         DgvCart[18, dgvsize].Value = "0";
                                                         DgvCart[19, dgvsize].Value = 0;
                                                         DgvCart[21, dgvsize].Value = count;
                                                         DgvCart[22, dgvsize].Value = countdel;
                                                         DgvCart[23, dgvsize].Value = countta;
-                                                        DgvCart[24, dgvsize].Value = vatvalueam; //original value
-                                                        DgvCart[25, dgvsize].Value = vatvalueam;
-                                                        DgvCart[26, dgvsize].Value = vatvalueam;
+                                                        DgvCart[24, dgvsize].Value = offerPrice; //original value
+                                                        DgvCart[25, dgvsize].Value = offerPrice;
+                                                        DgvCart[26, dgvsize].Value = offerPrice;
                                                         DgvCart[27, dgvsize].Value = 0;
                                                         DgvCart[28, dgvsize].Value = 0;
                                                         DgvCart[29, dgvsize].Value = TypeName;

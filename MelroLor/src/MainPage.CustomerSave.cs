@@ -96,7 +96,7 @@ namespace MelroLor.Forms
                     else
                     {
 
-                        int xxx = DgvCart.Rows.Count;
+                        int newRowIndex = DgvCart.Rows.Count;
                         DgvCart.Rows.Add();
                         // z is both the reader column and the grid column, so reader columns 0 to
                         // 17 fill grid columns 0 to 17 in the SELECT order. Reordering the SELECT
@@ -106,76 +106,76 @@ namespace MelroLor.Forms
                         // Cart column 0 holds the quantity and column 3 the line total. The
                         // quantity buttons depend on this layout.
                         int qty = Convert.ToInt32(rs2[z].ToString());
-                        DgvCart[z, xxx].Value = rs2[z].ToString();
+                        DgvCart[z, newRowIndex].Value = rs2[z].ToString();
                         z++;
-                        DgvCart[z, xxx].Value = rs2[z].ToString();
+                        DgvCart[z, newRowIndex].Value = rs2[z].ToString();
                         z++;
                         string desc = rs2[z].ToString();
-                        DgvCart[z, xxx].Value = rs2[z].ToString();
+                        DgvCart[z, newRowIndex].Value = rs2[z].ToString();
                         z++;
                         string price = rs2[z].ToString();
-                        DgvCart[z, xxx].Value = rs2[z].ToString();
+                        DgvCart[z, newRowIndex].Value = rs2[z].ToString();
                         z++;
                         string noote = rs2[z].ToString();
-                        DgvCart[z, xxx].Value = rs2[z].ToString();
+                        DgvCart[z, newRowIndex].Value = rs2[z].ToString();
                         z++;
-                        DgvCart[z, xxx].Value = rs2[z].ToString();
+                        DgvCart[z, newRowIndex].Value = rs2[z].ToString();
                         z++;
-                        DgvCart[z, xxx].Value = rs2[z].ToString();
+                        DgvCart[z, newRowIndex].Value = rs2[z].ToString();
                         z++;
-                        DgvCart[z, xxx].Value = rs2[z].ToString();
+                        DgvCart[z, newRowIndex].Value = rs2[z].ToString();
                         z++;
-                        DgvCart[z, xxx].Value = rs2[z].ToString();
+                        DgvCart[z, newRowIndex].Value = rs2[z].ToString();
                         z++;
-                        DgvCart[z, xxx].Value = rs2[z].ToString();
+                        DgvCart[z, newRowIndex].Value = rs2[z].ToString();
                         z++;
-                        DgvCart[z, xxx].Value = rs2[z].ToString();
+                        DgvCart[z, newRowIndex].Value = rs2[z].ToString();
                         z++;
-                        DgvCart[z, xxx].Value = rs2[z].ToString();
+                        DgvCart[z, newRowIndex].Value = rs2[z].ToString();
                         z++;
-                        DgvCart[z, xxx].Value = rs2[z].ToString();
+                        DgvCart[z, newRowIndex].Value = rs2[z].ToString();
                         z++;
-                        DgvCart[z, xxx].Value = rs2[z].ToString();
+                        DgvCart[z, newRowIndex].Value = rs2[z].ToString();
                         z++;
-                        DgvCart[z, xxx].Value = rs2[z].ToString();
+                        DgvCart[z, newRowIndex].Value = rs2[z].ToString();
                         z++;
-                        DgvCart[z, xxx].Value = rs2[z].ToString();
+                        DgvCart[z, newRowIndex].Value = rs2[z].ToString();
                         z++;
-                        DgvCart[z, xxx].Value = DBNull.Value.Equals(rs2[z]) ? "0" : rs2[z].ToString();
+                        DgvCart[z, newRowIndex].Value = DBNull.Value.Equals(rs2[z]) ? "0" : rs2[z].ToString();
                         z++;
-                        DgvCart[z, xxx].Value = DBNull.Value.Equals(rs2[z]) ? "0" : rs2[z].ToString();
+                        DgvCart[z, newRowIndex].Value = DBNull.Value.Equals(rs2[z]) ? "0" : rs2[z].ToString();
                         z++;
                         // These increments move z from 18 to 21, so grid columns 18 to 20 stay
                         // empty. KITCHEN_PRINTER_2 to _4 then go into columns 21 to 23.
                         z++;
                         z++;
                         z++;
-                        DgvCart[z, xxx].Value = DBNull.Value.Equals(rs2["KITCHEN_PRINTER_2"]) ? "0" : rs2["KITCHEN_PRINTER_2"].ToString();
+                        DgvCart[z, newRowIndex].Value = DBNull.Value.Equals(rs2["KITCHEN_PRINTER_2"]) ? "0" : rs2["KITCHEN_PRINTER_2"].ToString();
                         z++;
-                        DgvCart[z, xxx].Value = DBNull.Value.Equals(rs2["KITCHEN_PRINTER_3"]) ? "0" : rs2["KITCHEN_PRINTER_3"].ToString();
+                        DgvCart[z, newRowIndex].Value = DBNull.Value.Equals(rs2["KITCHEN_PRINTER_3"]) ? "0" : rs2["KITCHEN_PRINTER_3"].ToString();
                         z++;
-                        DgvCart[z, xxx].Value = DBNull.Value.Equals(rs2["KITCHEN_PRINTER_4"]) ? "0" : rs2["KITCHEN_PRINTER_4"].ToString();
+                        DgvCart[z, newRowIndex].Value = DBNull.Value.Equals(rs2["KITCHEN_PRINTER_4"]) ? "0" : rs2["KITCHEN_PRINTER_4"].ToString();
                         z++;
                         // From here on the grid columns are fixed indexes (24 to 31), so these
                         // assignments do not depend on z.
-                        DgvCart[24, xxx].Value = DBNull.Value.Equals(rs2["DELIVERY_PRICE"]) ? "0" : rs2["DELIVERY_PRICE"].ToString();
+                        DgvCart[24, newRowIndex].Value = DBNull.Value.Equals(rs2["DELIVERY_PRICE"]) ? "0" : rs2["DELIVERY_PRICE"].ToString();
                         z++;
-                        DgvCart[25, xxx].Value = DBNull.Value.Equals(rs2["TAKEAWAY_PRICE"]) ? "0" : rs2["TAKEAWAY_PRICE"].ToString();
+                        DgvCart[25, newRowIndex].Value = DBNull.Value.Equals(rs2["TAKEAWAY_PRICE"]) ? "0" : rs2["TAKEAWAY_PRICE"].ToString();
                         z++;
-                        DgvCart[26, xxx].Value = DBNull.Value.Equals(rs2["EATIN_PRICE"]) ? "0" : rs2["EATIN_PRICE"].ToString();
+                        DgvCart[26, newRowIndex].Value = DBNull.Value.Equals(rs2["EATIN_PRICE"]) ? "0" : rs2["EATIN_PRICE"].ToString();
                         z++;
                         // Column 27 is set to 1 on every reloaded item. The minus, quantity and
                         // cut buttons refuse to change a row with a non-zero column 27 unless
                         // UserManager.CanChangeBasketItem is set, so items already on a saved
                         // order need that permission.
-                        DgvCart[27, xxx].Value = 1;
-                        DgvCart[28, xxx].Value = DBNull.Value.Equals(rs2["VATABLE"]) ? "0" : rs2["VATABLE"].ToString();
+                        DgvCart[27, newRowIndex].Value = 1;
+                        DgvCart[28, newRowIndex].Value = DBNull.Value.Equals(rs2["VATABLE"]) ? "0" : rs2["VATABLE"].ToString();
                         z++;
-                        DgvCart[29, xxx].Value = DBNull.Value.Equals(rs2["Item_Category_Name"]) ? string.Empty : rs2["Item_Category_Name"].ToString();
+                        DgvCart[29, newRowIndex].Value = DBNull.Value.Equals(rs2["Item_Category_Name"]) ? string.Empty : rs2["Item_Category_Name"].ToString();
                         z++;
-                        DgvCart[30, xxx].Value = DBNull.Value.Equals(rs2["Food_Group_Name"]) ? string.Empty : rs2["Food_Group_Name"].ToString();
+                        DgvCart[30, newRowIndex].Value = DBNull.Value.Equals(rs2["Food_Group_Name"]) ? string.Empty : rs2["Food_Group_Name"].ToString();
                         z++;
-                        DgvCart[31, xxx].Value = DBNull.Value.Equals(rs2["VAT_AMOUNT"]) ? string.Empty : rs2["VAT_AMOUNT"].ToString();
+                        DgvCart[31, newRowIndex].Value = DBNull.Value.Equals(rs2["VAT_AMOUNT"]) ? string.Empty : rs2["VAT_AMOUNT"].ToString();
                         z++;
                         // The customer display receives the same row in the same order, so its row
                         // indexes match the cart's. The remove handlers rely on this.

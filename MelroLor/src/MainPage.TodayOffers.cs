@@ -81,55 +81,55 @@ namespace MelroLor.Forms
                     // of the chosen deal.
                     DataGridView dg = (DataGridView)od.Controls["dataGridView1"];
                     // The row count before Add is the index of the new row.
-                    int dgrc = this.DgvCart.Rows.Count;
+                    int newRowIndex = this.DgvCart.Rows.Count;
                     this.DgvCart.Rows.Add();
-                    this.DgvCart[0, dgrc].Value = 1;//qty
-                    this.DgvCart[1, dgrc].Value = dg[1, 0].Value.ToString();//item name
-                    this.DgvCart[2, dgrc].Value = dg[2, 0].Value.ToString();//Menu code
+                    this.DgvCart[0, newRowIndex].Value = 1;//qty
+                    this.DgvCart[1, newRowIndex].Value = dg[1, 0].Value.ToString();//item name
+                    this.DgvCart[2, newRowIndex].Value = dg[2, 0].Value.ToString();//Menu code
 
-                    this.DgvCart[3, dgrc].Value = dg[3, 0].Value.ToString();//Price
-                    this.DgvCart[4, dgrc].Value = dg[4, 0].Value.ToString();//Extra Price
-                    this.DgvCart[5, dgrc].Value = dg[0, 0].Value.ToString();//HQIPosMenu
+                    this.DgvCart[3, newRowIndex].Value = dg[3, 0].Value.ToString();//Price
+                    this.DgvCart[4, newRowIndex].Value = dg[4, 0].Value.ToString();//Extra Price
+                    this.DgvCart[5, newRowIndex].Value = dg[0, 0].Value.ToString();//HQIPosMenu
                     string discount = dg[5, 0].Value.ToString();// Discount
 
                     // The category depends on specialofferposition. Position 0 gets "9989", any
                     // other position gets "-1".
-                    this.DgvCart[6, dgrc].Value = specialofferposition == 0 ? "9989" : "-1";//Category
+                    this.DgvCart[6, newRowIndex].Value = specialofferposition == 0 ? "9989" : "-1";//Category
 
                     // Size -4 marks the row as a special-offer deal rather than a sized menu item.
-                    this.DgvCart[8, dgrc].Value = -4;//size
-                    this.DgvCart[9, dgrc].Value = Convert.ToInt32(SpecialItemidnumber);//model
-                    this.DgvCart[10, dgrc].Value = 0;//option
-                    this.DgvCart[11, dgrc].Value = secondlang;//second language
-                    this.DgvCart[12, dgrc].Value = kitchenscreen;//kitchen screen
-                    this.DgvCart[15, dgrc].Value = 0;//freedressing
-                    this.DgvCart[16, dgrc].Value = 0;//orstatus
-                    this.DgvCart[17, dgrc].Value = printerno;//printerno
+                    this.DgvCart[8, newRowIndex].Value = -4;//size
+                    this.DgvCart[9, newRowIndex].Value = Convert.ToInt32(SpecialItemidnumber);//model
+                    this.DgvCart[10, newRowIndex].Value = 0;//option
+                    this.DgvCart[11, newRowIndex].Value = secondlang;//second language
+                    this.DgvCart[12, newRowIndex].Value = kitchenscreen;//kitchen screen
+                    this.DgvCart[15, newRowIndex].Value = 0;//freedressing
+                    this.DgvCart[16, newRowIndex].Value = 0;//orstatus
+                    this.DgvCart[17, newRowIndex].Value = printerno;//printerno
 
-                    this.DgvCart[21, dgrc].Value = spenabled;//sp enabled
-                    this.DgvCart[22, dgrc].Value = spstart;//sp start
-                    this.DgvCart[23, dgrc].Value = spend;//sp end
+                    this.DgvCart[21, newRowIndex].Value = spenabled;//sp enabled
+                    this.DgvCart[22, newRowIndex].Value = spstart;//sp start
+                    this.DgvCart[23, newRowIndex].Value = spend;//sp end
 
                     // The original, item total and shipping prices all start at the deal price.
-                    this.DgvCart[24, dgrc].Value = dg[3, 0].Value.ToString();//ORIGINALPRICE
-                    this.DgvCart[25, dgrc].Value = dg[3, 0].Value.ToString();//ITEMTOTALPRICE
-                    this.DgvCart[26, dgrc].Value = dg[3, 0].Value.ToString();//SHIPPINGPRICE
-                    this.DgvCart[27, dgrc].Value = 0;//SHIPPINGDISCOUNTTYPE
+                    this.DgvCart[24, newRowIndex].Value = dg[3, 0].Value.ToString();//ORIGINALPRICE
+                    this.DgvCart[25, newRowIndex].Value = dg[3, 0].Value.ToString();//ITEMTOTALPRICE
+                    this.DgvCart[26, newRowIndex].Value = dg[3, 0].Value.ToString();//SHIPPINGPRICE
+                    this.DgvCart[27, newRowIndex].Value = 0;//SHIPPINGDISCOUNTTYPE
                     // The row is flagged as discountable only when the deal's discount is above
                     // zero. A discount that is not numeric throws, and the row is left
                     // half-filled.
-                    this.DgvCart[28, dgrc].Value = Convert.ToDouble(discount) > 0 ? 1 : 0;//SHIPPINGDISCOUNTABLE
-                    this.DgvCart[29, dgrc].Value = TypeName;
-                    this.DgvCart[30, dgrc].Value = Food_Group_Name;
-                    this.DgvCart[31, dgrc].Value = 0;//isweight
+                    this.DgvCart[28, newRowIndex].Value = Convert.ToDouble(discount) > 0 ? 1 : 0;//SHIPPINGDISCOUNTABLE
+                    this.DgvCart[29, newRowIndex].Value = TypeName;
+                    this.DgvCart[30, newRowIndex].Value = Food_Group_Name;
+                    this.DgvCart[31, newRowIndex].Value = 0;//isweight
 
                     // Selection moves to the new row before sorting, so the current row stays on
                     // the added deal.
                     this.DgvCart.CurrentRow.Selected = false;
-                    this.DgvCart.CurrentCell = DgvCart[0, dgrc];
+                    this.DgvCart.CurrentCell = DgvCart[0, newRowIndex];
                     this.DgvCart.CurrentRow.Selected = true;
 
-                    // Sorting after the add can move the new row away from index dgrc, so dgrc is
+                    // Sorting after the add can move the new row away from index newRowIndex, so newRowIndex is
                     // not used on the grid after this point.
                     this.DgvCart.Sort(this.SORT, System.ComponentModel.ListSortDirection.Ascending);
                     DgvCart.Refresh();

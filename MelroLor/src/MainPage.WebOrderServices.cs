@@ -330,7 +330,7 @@ namespace MelroLor.Forms
                         string joinname = itemnamesec;
                         short PrtheQ = Convert.ToInt16(hh_in[1]);
                         short kitchenOrderLabel = Convert.ToInt16(hh_in[4]); //Check Kitchen label
-                        string Reportsectionname = hh_in[3];
+                        string quickFindCode = hh_in[3];
                         short whethertorefresh = Convert.ToInt16(hh_in[2]);
                         int Menulabel = Convert.ToInt32(hh_in[5]);
                         string sizename = "None";
@@ -457,7 +457,7 @@ namespace MelroLor.Forms
                                 // add new row and replace with new row index
                                 DgvCart.Rows.Add(new object[] { mymethod, attribute, a, sql1, "", "1", sectionorder
                                                     , null, 3, Convert.ToInt32(MenuItemidnumber), dt1.Rows[0][1].ToString()
-                                                    , b, PrtheQ, 0, 0, Reportsectionname, kitchenOrderLabel, Menulabel, "0"
+                                                    , b, PrtheQ, 0, 0, quickFindCode, kitchenOrderLabel, Menulabel, "0"
                                                     , dt1.Rows[0][2].ToString(), 0
                                                     , sticktVatstatus, ExcludeVatstatus, VatSettingsPrice, dt1.Rows[0]["PRICE"].ToString()
                                                     , dt1.Rows[0]["TAKEAWAY_PRICE"].ToString(), dt1.Rows[0]["EATIN_PRICE"].ToString()
@@ -511,7 +511,7 @@ namespace MelroLor.Forms
                                     DgvCart[10, n].Value = mygrid[4, 0].Value.ToString();
                                     DgvCart[11, n].Value = joinname;
                                     DgvCart[12, n].Value = PrtheQ;
-                                    DgvCart[15, n].Value = Reportsectionname;
+                                    DgvCart[15, n].Value = quickFindCode;
                                     DgvCart[16, n].Value = kitchenOrderLabel;
                                     DgvCart[17, n].Value = Menulabel;
                                     DgvCart[27, n].Value = 0;

@@ -535,8 +535,8 @@ namespace MelroLor.Forms
                         // and SURNAME, and ExporttoExcel2 looks up columns by these exact names,
                         // so renaming any alias breaks the export.
                         var SQLString = "Select Customer_Id,Telephone_No,FIRST_NAME || ' ' || SURNAME NAME,FLATNO,POST_CODE_DISTRICT,POST_CODE_SECTOR,POST_CODE_SUB_SECTOR,CITY,LAST_ORDER_DATE, TELEPHONE_NO2,TELEPHONE_NO3,DOB  From CUSTOMERS ";
-                        var SqlDhoto = new NpgsqlCommand(SQLString, DatabaseManager.fbcon);
-                        var adapter = new NpgsqlDataAdapter(SqlDhoto);
+                        var exportCommand = new NpgsqlCommand(SQLString, DatabaseManager.fbcon);
+                        var adapter = new NpgsqlDataAdapter(exportCommand);
                         // Clear empties the rows from the previous export so they are not written
                         // out twice. Fill then puts the result into Tables[0].
                         dsCustomers.Clear();

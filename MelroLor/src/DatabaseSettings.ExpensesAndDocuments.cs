@@ -74,21 +74,21 @@ namespace MelroLor.Forms
         }
         private void EXPbutton10_Click(object sender, EventArgs e)
         {
-            int lindx = EXPlistBox4.SelectedIndex;
-            int rindx = EXPlistBox4.SelectedIndex - 1;
+            int selectedIndex = EXPlistBox4.SelectedIndex;
+            int neighbourIndex = EXPlistBox4.SelectedIndex - 1;
 
             // EXPlistBox4, EXPlistBox5 and EXPlistBox6 are parallel lists filled by the same load,
             // so one index gives a row's name, sort value and id. Reading both neighbours before
             // the try means a selection at index 0 or no selection fails here, outside the error
             // log; the up button is disabled at index 0 to keep this from happening.
-            string ldispsort = EXPlistBox5.Items[lindx].ToString();
-            string rdispsort = EXPlistBox5.Items[rindx].ToString();
+            string selectedOrder = EXPlistBox5.Items[selectedIndex].ToString();
+            string neighbourOrder = EXPlistBox5.Items[neighbourIndex].ToString();
             try
             {
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    string supdstr = "";
-                    string supstrf = "";
+                    string updateSelectedSql = "";
+                    string updateNeighbourSql = "";
                     // update if Edit mode is true
                     if (EXPbutton12.Enabled)
                     {
@@ -96,26 +96,26 @@ namespace MelroLor.Forms
                         // takes its upper neighbour's EXPENSES_ORDER and the neighbour takes the
                         // selected row's. For example, sort values 3 and 4 become 4 and 3. Both
                         // values and ids are pasted into the text as they stand.
-                        supdstr = supstrf = " update EXPENSES_SECTIONS set ";
-                        supdstr += "   EXPENSES_ORDER=" + rdispsort;
-                        supdstr += " where  EXPENSES_ID=" + EXPlistBox6.Items[lindx].ToString();
-                        supstrf += "   EXPENSES_ORDER=" + ldispsort;
-                        supstrf += " where  EXPENSES_ID=" + EXPlistBox6.Items[rindx].ToString();
+                        updateSelectedSql = updateNeighbourSql = " update EXPENSES_SECTIONS set ";
+                        updateSelectedSql += "   EXPENSES_ORDER=" + neighbourOrder;
+                        updateSelectedSql += " where  EXPENSES_ID=" + EXPlistBox6.Items[selectedIndex].ToString();
+                        updateNeighbourSql += "   EXPENSES_ORDER=" + selectedOrder;
+                        updateNeighbourSql += " where  EXPENSES_ID=" + EXPlistBox6.Items[neighbourIndex].ToString();
                     }
 
 
                     // The two updates run one after the other with no transaction, so if the
                     // second one fails, only the first row's order has changed and the error goes
                     // to the log.
-                    NpgsqlCommand dcmd3 = new NpgsqlCommand(supdstr, DatabaseManager.fbcon);
+                    NpgsqlCommand dcmd3 = new NpgsqlCommand(updateSelectedSql, DatabaseManager.fbcon);
                     dcmd3.ExecuteNonQuery();
 
 
-                    dcmd3 = new NpgsqlCommand(supstrf, DatabaseManager.fbcon);
+                    dcmd3 = new NpgsqlCommand(updateNeighbourSql, DatabaseManager.fbcon);
                     dcmd3.ExecuteNonQuery();
                     // The target index is stored before reloading, so the reload can reselect the
                     // moved row at its new place.
-                    tabEXPorderid = rindx;
+                    tabEXPorderid = neighbourIndex;
                     Expenses_load(sender, e);
                 }
             }
@@ -126,38 +126,38 @@ namespace MelroLor.Forms
         }
         private void EXPbutton9_Click(object sender, EventArgs e)
         {
-            int lindx = EXPlistBox4.SelectedIndex;
-            int rindx = EXPlistBox4.SelectedIndex + 1;
+            int selectedIndex = EXPlistBox4.SelectedIndex;
+            int neighbourIndex = EXPlistBox4.SelectedIndex + 1;
 
             // The down move mirrors the up move, with the neighbour at index + 1. The down button
-            // is disabled on the last row because Items[rindx] would be past the end there.
-            string ldispsort = EXPlistBox5.Items[lindx].ToString();
-            string rdispsort = EXPlistBox5.Items[rindx].ToString();
+            // is disabled on the last row because Items[neighbourIndex] would be past the end there.
+            string selectedOrder = EXPlistBox5.Items[selectedIndex].ToString();
+            string neighbourOrder = EXPlistBox5.Items[neighbourIndex].ToString();
 
             try
             {
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    string supdstr = "";
-                    string supstrf = "";
+                    string updateSelectedSql = "";
+                    string updateNeighbourSql = "";
                     // update if Edit mode is true
                     if (EXPbutton12.Enabled)
                     {
-                        supdstr = supstrf = " update EXPENSES_SECTIONS set ";
-                        supdstr += "   EXPENSES_ORDER=" + rdispsort;
-                        supdstr += " where  EXPENSES_ID=" + EXPlistBox6.Items[lindx].ToString();
-                        supstrf += "   EXPENSES_ORDER=" + ldispsort;
-                        supstrf += " where  EXPENSES_ID=" + EXPlistBox6.Items[rindx].ToString();
+                        updateSelectedSql = updateNeighbourSql = " update EXPENSES_SECTIONS set ";
+                        updateSelectedSql += "   EXPENSES_ORDER=" + neighbourOrder;
+                        updateSelectedSql += " where  EXPENSES_ID=" + EXPlistBox6.Items[selectedIndex].ToString();
+                        updateNeighbourSql += "   EXPENSES_ORDER=" + selectedOrder;
+                        updateNeighbourSql += " where  EXPENSES_ID=" + EXPlistBox6.Items[neighbourIndex].ToString();
                     }
 
-                    NpgsqlCommand dcmd3 = new NpgsqlCommand(supdstr, DatabaseManager.fbcon);
+                    NpgsqlCommand dcmd3 = new NpgsqlCommand(updateSelectedSql, DatabaseManager.fbcon);
                     dcmd3.ExecuteNonQuery();
 
-                    dcmd3 = new NpgsqlCommand(supstrf, DatabaseManager.fbcon);
+                    dcmd3 = new NpgsqlCommand(updateNeighbourSql, DatabaseManager.fbcon);
                     dcmd3.ExecuteNonQuery();
 
                     // The moved row now sits one place lower, so the reload selects index + 1.
-                    tabEXPorderid = rindx;
+                    tabEXPorderid = neighbourIndex;
                     Expenses_load(sender, e);
                 }
             }
@@ -463,36 +463,36 @@ namespace MelroLor.Forms
         }
         private void SYSREPbutton10_Click(object sender, EventArgs e)
         {
-            int lindx = SYSREPlistBox4.SelectedIndex;
-            int rindx = SYSREPlistBox4.SelectedIndex - 1;
+            int selectedIndex = SYSREPlistBox4.SelectedIndex;
+            int neighbourIndex = SYSREPlistBox4.SelectedIndex - 1;
 
-            string ldispsort = SYSREPlistBox5.Items[lindx].ToString();
-            string rdispsort = SYSREPlistBox5.Items[rindx].ToString();
+            string selectedOrder = SYSREPlistBox5.Items[selectedIndex].ToString();
+            string neighbourOrder = SYSREPlistBox5.Items[neighbourIndex].ToString();
 
             try
             {
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    string supdstr = "";
-                    string supstrf = "";
+                    string updateSelectedSql = "";
+                    string updateNeighbourSql = "";
                     // update if Edit mode is true
                     if (SYSREPbutton12.Enabled)
                     {
-                        supdstr = supstrf = " update DOCUMENTS set ";
-                        supdstr += "   DOCSORT=" + rdispsort;
-                        supdstr += " where  DOCUMENT_ID=" + SYSREPlistBox6.Items[lindx].ToString();
-                        supstrf += "   DOCSORT=" + ldispsort;
-                        supstrf += " where  DOCUMENT_ID=" + SYSREPlistBox6.Items[rindx].ToString();
+                        updateSelectedSql = updateNeighbourSql = " update DOCUMENTS set ";
+                        updateSelectedSql += "   DOCSORT=" + neighbourOrder;
+                        updateSelectedSql += " where  DOCUMENT_ID=" + SYSREPlistBox6.Items[selectedIndex].ToString();
+                        updateNeighbourSql += "   DOCSORT=" + selectedOrder;
+                        updateNeighbourSql += " where  DOCUMENT_ID=" + SYSREPlistBox6.Items[neighbourIndex].ToString();
                     }
 
 
-                    NpgsqlCommand dcmd3 = new NpgsqlCommand(supdstr, DatabaseManager.fbcon);
+                    NpgsqlCommand dcmd3 = new NpgsqlCommand(updateSelectedSql, DatabaseManager.fbcon);
                     dcmd3.ExecuteNonQuery();
 
 
-                    dcmd3 = new NpgsqlCommand(supstrf, DatabaseManager.fbcon);
+                    dcmd3 = new NpgsqlCommand(updateNeighbourSql, DatabaseManager.fbcon);
                     dcmd3.ExecuteNonQuery();
-                    tabSYSREPorderid = rindx;
+                    tabSYSREPorderid = neighbourIndex;
                     SYSREP_load(sender, e);
                 }
             }
@@ -503,35 +503,35 @@ namespace MelroLor.Forms
         }
         private void SYSREPbutton9_Click(object sender, EventArgs e)
         {
-            int lindx = SYSREPlistBox4.SelectedIndex;
-            int rindx = SYSREPlistBox4.SelectedIndex + 1;
+            int selectedIndex = SYSREPlistBox4.SelectedIndex;
+            int neighbourIndex = SYSREPlistBox4.SelectedIndex + 1;
 
-            string ldispsort = SYSREPlistBox5.Items[lindx].ToString();
-            string rdispsort = SYSREPlistBox5.Items[rindx].ToString();
+            string selectedOrder = SYSREPlistBox5.Items[selectedIndex].ToString();
+            string neighbourOrder = SYSREPlistBox5.Items[neighbourIndex].ToString();
 
             try
             {
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    string supdstr = "";
-                    string supstrf = "";
+                    string updateSelectedSql = "";
+                    string updateNeighbourSql = "";
                     // update if Edit mode is true
                     if (SYSREPbutton12.Enabled)
                     {
-                        supdstr = supstrf = " update DOCUMENTS set ";
-                        supdstr += "   DOCSORT=" + rdispsort;
-                        supdstr += " where  DOCUMENT_ID=" + SYSREPlistBox6.Items[lindx].ToString();
-                        supstrf += "   DOCSORT=" + ldispsort;
-                        supstrf += " where  DOCUMENT_ID=" + SYSREPlistBox6.Items[rindx].ToString();
+                        updateSelectedSql = updateNeighbourSql = " update DOCUMENTS set ";
+                        updateSelectedSql += "   DOCSORT=" + neighbourOrder;
+                        updateSelectedSql += " where  DOCUMENT_ID=" + SYSREPlistBox6.Items[selectedIndex].ToString();
+                        updateNeighbourSql += "   DOCSORT=" + selectedOrder;
+                        updateNeighbourSql += " where  DOCUMENT_ID=" + SYSREPlistBox6.Items[neighbourIndex].ToString();
                     }
 
-                    NpgsqlCommand dcmd3 = new NpgsqlCommand(supdstr, DatabaseManager.fbcon);
+                    NpgsqlCommand dcmd3 = new NpgsqlCommand(updateSelectedSql, DatabaseManager.fbcon);
                     dcmd3.ExecuteNonQuery();
 
-                    dcmd3 = new NpgsqlCommand(supstrf, DatabaseManager.fbcon);
+                    dcmd3 = new NpgsqlCommand(updateNeighbourSql, DatabaseManager.fbcon);
                     dcmd3.ExecuteNonQuery();
 
-                    tabSYSREPorderid = rindx;
+                    tabSYSREPorderid = neighbourIndex;
                     SYSREP_load(sender, e);
                 }
             }

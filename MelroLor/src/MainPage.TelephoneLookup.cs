@@ -407,7 +407,7 @@ namespace MelroLor.Forms
             {
                 if (!DatabaseManager.ConnectToDataBase()) return;
 
-                // #420 remove the line prefix
+                // Remove the line prefix.
                 callerPhoneNumber = RemoveLinePrefix(callerPhoneNumber);
 
                 // The distance is cleared before the lookup, so an unknown caller does not keep

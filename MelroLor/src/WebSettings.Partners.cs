@@ -870,7 +870,7 @@ namespace MelroLor.Forms
         {
             // Basic authentication: the fixed name and the API key joined by a colon, UTF-8
             // encoded, then Base64. For key "k1" this gives "melrolor:k1", sent as "Basic
-            // ZXZuZW5pYTprMQ==".
+            // bWVscm9sb3I6azE=".
             string combines = $"{"melrolor"}:{apiKey}";
            
             byte[] textBytes = Encoding.UTF8.GetBytes(combines);

@@ -875,8 +875,7 @@ namespace MelroLor.Forms
            
             byte[] textBytes = Encoding.UTF8.GetBytes(combines);
             string encodedData = Convert.ToBase64String(textBytes);
-            var authHeader = $"{"Basic"} {encodedData}";
-            return authHeader;
+            return $"{"Basic"} {encodedData}";
         }
 
         void btnDefault_Click(object sender, EventArgs e)

@@ -18,7 +18,7 @@ namespace MelroLor.Forms
     {
         #region Window Designed Controles
 
-        private void InitializeComponentPart2()
+        private void InitializeBasketLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainPage));
             this.btnPercentDiscount.ImageIndex = 0;

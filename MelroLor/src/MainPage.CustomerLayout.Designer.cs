@@ -7,7 +7,7 @@ namespace MelroLor.Forms
         /// with their keyboard buttons, the delivery group, save, new address and directions), the history
         /// and options pages, and the telephone panel.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeCustomerLayout()
         {
             this.btnStreetKeyboard.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnStreetKeyboard.ImageIndex = 0;

@@ -1137,11 +1137,11 @@ namespace MelroLor.Forms
             this.btnPercentDiscount.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnPercentDiscount.ForeColor = System.Drawing.Color.Black;
             this.btnPercentDiscount.Image = ((System.Drawing.Image)(resources.GetObject("btnPercentDiscount.Image")));
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeBasketLayout();
+            this.InitializeCustomerLayout();
+            this.InitializeMenuAndOrdersLayout();
+            this.InitializeManagementLayout();
+            this.InitializeHeaderLayout();
         }
     }
 }

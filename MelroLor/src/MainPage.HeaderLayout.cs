@@ -24,7 +24,7 @@ namespace MelroLor.Forms
         /// Last step of the form's setup: it resumes layout and ends initialisation for the form
         /// and its containers, so every control property must be set before this runs.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeHeaderLayout()
         {
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(MainPage));
             this.btnSetup.Location = new System.Drawing.Point(18, 24);

@@ -7,7 +7,7 @@ namespace MelroLor.Forms
         /// <summary>
         /// Resource keys match control and tracker names, so renaming one breaks its lookup.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeManagementLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainPage));
             MelroLor.SharedObjects.Controls.ExButton.DesignerRectTracker designerRectTracker99 = new MelroLor.SharedObjects.Controls.ExButton.DesignerRectTracker();

@@ -6,7 +6,7 @@ namespace MelroLor.Forms
 {
     public partial class MainPage
     {
-        private void InitializeComponentPart4()
+        private void InitializeMenuAndOrdersLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainPage));
             cBlendItems cBlendItems9 = new cBlendItems();

@@ -5,8 +5,8 @@ namespace MelroLor.Forms
         /// <summary>
         /// Builds "Menu Setup": the list editor, dressing-category assigning, food definitions,
         /// dressing and special-instruction prices, the special-offer wizard, offer assigning and
-        /// the sub-menu editor. Parts 2 to 5 configure most controls; this part creates them all,
-        /// lays out the rest and calls the parts.
+        /// the sub-menu editor. The four Initialize...Layout methods configure most controls; this one
+        /// creates them all, lays out the rest and calls them.
         /// </summary>
         public MenuSettings()
         {
@@ -2619,10 +2619,10 @@ namespace MelroLor.Forms
             this.tabofferdetail.Controls.Add(this.panel46);
             this.tabofferdetail.Controls.Add(this.panel47);
             this.tabofferdetail.Controls.Add(this.panel48);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeGeneralLayout();
+            this.InitializeFoodDefinitionLayout();
+            this.InitializeDressingPricesLayout();
+            this.InitializeOffersLayout();
             this.button8.Click += new System.EventHandler(this.button8_Click_1);
             this.button10.Click += new System.EventHandler(this.button10_Click_1);
             this.button88.Click += new System.EventHandler(this.button88_Click);

@@ -17,7 +17,7 @@ namespace MelroLor.Forms
         /// Tracker rectangles load from resources by their variable names, so renaming breaks the
         /// lookup; price boxes allow -9999 to 9999.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeDressingPricesLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MenuSettings));
             MelroLor.SharedObjects.Controls.ExButton.DesignerRectTracker designerRectTracker9 = new MelroLor.SharedObjects.Controls.ExButton.DesignerRectTracker();

@@ -17,7 +17,7 @@ namespace MelroLor.Forms
         /// Controls must already exist; each tracker key must be in the MenuSettings resources or
         /// the RectangleF cast throws.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeFoodDefinitionLayout()
         {
             ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(MenuSettings));
             DesignerRectTracker designerRectTracker = new DesignerRectTracker();

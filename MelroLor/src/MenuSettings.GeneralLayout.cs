@@ -15,7 +15,7 @@ namespace MelroLor.Forms
     {
         #region Windows Form Designer generated code
 
-        private void InitializeComponentPart2()
+        private void InitializeGeneralLayout()
         {
             ComponentResourceManager manager = new ComponentResourceManager(typeof(MenuSettings));
             MelroLor.SharedObjects.Controls.ExButton.DesignerRectTracker tracker = new MelroLor.SharedObjects.Controls.ExButton.DesignerRectTracker();

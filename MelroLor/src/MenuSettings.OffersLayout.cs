@@ -11,7 +11,7 @@ namespace MelroLor.Forms
         /// <summary>
         /// Lays out the special offer tabs; hour boxes max at 11, minute boxes at 59.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeOffersLayout()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(MenuSettings));
             panel59.Controls.Add(btnOfferClose);

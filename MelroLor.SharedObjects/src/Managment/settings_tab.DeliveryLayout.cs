@@ -18,7 +18,7 @@ namespace MelroLor.SharedObjects.Managment
         /// All control fields must exist before this runs; shift count caps at 3, and each
         /// charge-type change fires two handlers.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeDeliveryLayout()
         {
             this.gbCustomCharges.Size = new System.Drawing.Size(550, 413);
             this.gbCustomCharges.TabIndex = 16;

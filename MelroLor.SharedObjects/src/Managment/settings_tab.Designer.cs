@@ -1062,10 +1062,10 @@ namespace MelroLor.SharedObjects.Managment
             gbCustomCharges.Controls.Add(dgvCustomCharges);
             gbCustomCharges.Location = new System.Drawing.Point(5, 6);
             gbCustomCharges.Name = "gbCustomCharges";
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeDeliveryLayout();
+            InitializeOptionsLayout();
+            InitializeThemeLayout();
+            InitializeToolsLayout();
         }
     }
 }

@@ -7,10 +7,10 @@ namespace MelroLor.SharedObjects.Managment
         /// <summary>
         /// Lays out the controls InitializeComponent creates but the other parts leave unplaced: the
         /// Yes/No prefix, order queue and order colour rows of the Option 3 tab, and the whole of the
-        /// Option 1 and Option 2 tabs. Runs between Part2 and Part4; the layouts it fills were suspended
-        /// in InitializeComponent and are resumed in Part5.
+        /// Option 1 and Option 2 tabs. Runs between InitializeDeliveryLayout and InitializeThemeLayout; the layouts it fills were
+        /// suspended in InitializeComponent and are resumed in InitializeToolsLayout.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeOptionsLayout()
         {
             // Op4label1
             this.Op4label1.AutoSize = true;

@@ -2,7 +2,7 @@ namespace MelroLor.SharedObjects.Managment
 {
     public partial class settings_tab : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart4()
+        private void InitializeThemeLayout()
         {
             this.nudServiceCharges.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.nudServiceCharges.Location = new System.Drawing.Point(229, 101);

@@ -14,7 +14,7 @@ namespace MelroLor.SharedObjects.Managment
         /// <summary>
         /// Must run after all controls are configured, since it resumes their suspended layouts.
         /// </summary>
-        void InitializeComponentPart5()
+        void InitializeToolsLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(settings_tab));
             //

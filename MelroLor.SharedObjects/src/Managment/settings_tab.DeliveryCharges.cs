@@ -119,7 +119,7 @@ namespace MelroLor.SharedObjects.Managment
       // The keyboard opens with the current text, and whatever it returns replaces that text. The
       // dialog result is not checked, so the value is written back however the keyboard closes.
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op4textBox1.Text);
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op4textBox1.Text = keyboard.value;
       // The keyboard is disposed only after its value has been read.
       keyboard.Dispose();
@@ -128,7 +128,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op4buttonNoPrefix_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op4textBox2.Text);
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op4textBox2.Text = keyboard.value;
       keyboard.Dispose();
     }
@@ -136,7 +136,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op4buttonTransType_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op4textBox3.Text);
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op4textBox3.Text = keyboard.value;
       keyboard.Dispose();
     }
@@ -144,7 +144,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op4buttonTransTypeMsg_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op4textBox4.Text);
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op4textBox4.Text = keyboard.value;
       keyboard.Dispose();
     }
@@ -351,7 +351,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5button8_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5textBox4.Text);
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5textBox4.Text = keyboard.value;
       keyboard.Dispose();
     }
@@ -427,7 +427,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5button11_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5textBox5.Text);
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5textBox5.Text = keyboard.value;
       keyboard.Dispose();
     }
@@ -435,7 +435,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op4button9_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op4numericUpDown2.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       // The keyboard text must parse as a decimal, and NumericUpDown.Value must fall between the
       // control's Minimum and Maximum. Otherwise an exception escapes this handler, because none
       // of the keyboard handlers catch. An empty string makes Convert.ToDecimal throw.
@@ -446,7 +446,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op4button10_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op4numericUpDown3.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op4numericUpDown3.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -454,7 +454,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op4button7_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op4numericUpDown5.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op4numericUpDown5.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -462,7 +462,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op4button8_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op4numericUpDown4.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op4numericUpDown4.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -470,7 +470,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5kbutton4_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown1.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown1.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -478,7 +478,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5kbutton5_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown2.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown2.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -486,7 +486,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5kbutton3_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5textBox1.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5textBox1.Text = keyboard.value;
       keyboard.Dispose();
     }
@@ -494,7 +494,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5kbutton6_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5textBox2.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5textBox2.Text = keyboard.value;
       keyboard.Dispose();
     }
@@ -502,7 +502,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5kbutton7_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown3.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown3.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -510,7 +510,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5kgbutton3_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown14.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown14.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -518,7 +518,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5kgbutton4_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown13.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown13.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -526,7 +526,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5kgbutton5_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown12.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown12.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -534,7 +534,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Opkgbutton6_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown9.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown9.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -542,7 +542,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Opkgbutton7_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown10.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown10.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -550,7 +550,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Opkgbutton8_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown11.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown11.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -558,7 +558,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5kgbutton15_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown8.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown8.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -584,7 +584,7 @@ namespace MelroLor.SharedObjects.Managment
       this.Op1colorDialog1.FullOpen = true;
       // The dialog result is ignored, so the dialog's current colour is applied even when the user
       // cancels. The button's fill and the font-colour sample's fill are kept the same.
-      int num = (int) this.Op1colorDialog1.ShowDialog();
+      this.Op1colorDialog1.ShowDialog();
       this.ButtonColour.BackColor = this.Op1colorDialog1.Color;
       this.ButtonFC.BackColor = this.Op1colorDialog1.Color;
     }
@@ -592,7 +592,7 @@ namespace MelroLor.SharedObjects.Managment
     private void ButtonFC_Click(object sender, EventArgs e)
     {
       this.Op1colorDialog1.FullOpen = true;
-      int num = (int) this.Op1colorDialog1.ShowDialog();
+      this.Op1colorDialog1.ShowDialog();
       // Only the text colour of the sample changes. Its fill follows ButtonColour.
       this.ButtonFC.ForeColor = this.Op1colorDialog1.Color;
     }
@@ -608,7 +608,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button2_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op7UpDown3.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op7UpDown3.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -616,7 +616,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button3_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op7UpDown4.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op7UpDown4.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -628,7 +628,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button11_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op7UpDown6.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op7UpDown6.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -636,7 +636,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button12_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op7UpDown7.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op7UpDown7.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -644,7 +644,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button16_Click(object sender, EventArgs e)
     {
       MelroLor.SharedObjects.NumericKeyBoard numericKeyBoard = new MelroLor.SharedObjects.NumericKeyBoard();
-      int num = (int) numericKeyBoard.ShowDialog();
+      numericKeyBoard.ShowDialog();
       // The numeric keypad starts blank, not with the current value. FinalInputString has to parse
       // as a decimal within the control's range.
       this.nudServiceCharges.Value = Convert.ToDecimal(numericKeyBoard.FinalInputString);
@@ -654,7 +654,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button18_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.ResetPoint.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.ResetPoint.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -662,7 +662,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button20_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op2UpDown3.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op2UpDown3.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -670,7 +670,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button19_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op2UpDown2.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op2UpDown2.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -678,7 +678,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button14_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.txtAreaCode1.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       // Convert.ToString turns a null keyboard value into an empty string, unlike the plain
       // assignments in the other text handlers.
       this.txtAreaCode1.Text = Convert.ToString(keyboard.value);
@@ -688,7 +688,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button15_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.txtDefaultPostCode.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.txtDefaultPostCode.Text = Convert.ToString(keyboard.value);
       keyboard.Dispose();
     }
@@ -696,7 +696,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button21_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.surcharge.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.surcharge.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -704,7 +704,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button22_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.SurchargeAmount.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.SurchargeAmount.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -712,7 +712,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button17_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.DeliveryDescription.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.DeliveryDescription.Text = Convert.ToString(keyboard.value);
       keyboard.Dispose();
     }
@@ -720,7 +720,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button23_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.CollectionDescription.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.CollectionDescription.Text = Convert.ToString(keyboard.value);
       keyboard.Dispose();
     }
@@ -728,7 +728,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button24_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.TakeawayDescription.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.TakeawayDescription.Text = Convert.ToString(keyboard.value);
       keyboard.Dispose();
     }
@@ -736,7 +736,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button25_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.EatInDescription.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.EatInDescription.Text = Convert.ToString(keyboard.value);
       keyboard.Dispose();
     }
@@ -744,7 +744,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button26_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.WebDelDes.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.WebDelDes.Text = Convert.ToString(keyboard.value);
       keyboard.Dispose();
     }
@@ -752,7 +752,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button27_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.WebColDes.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.WebColDes.Text = Convert.ToString(keyboard.value);
       keyboard.Dispose();
     }

@@ -25,7 +25,7 @@ namespace MelroLor.SharedObjects.Managment
         dataTable.Columns[1].ColumnName = "DeliveryArea";
         dataTable.Columns[2].ColumnName = "DeliveryCharge";
         dataTable.Columns[3].ColumnName = "PostCodeLevel";
-        this.dgvpostcodearea.DataSource = (object) dataTable;
+        this.dgvpostcodearea.DataSource = dataTable;
         if (this.dgvpostcodearea.ColumnCount > 0)
         {
           // The fill weight is set before the id column is hidden. Guarding on ColumnCount avoids
@@ -59,7 +59,7 @@ namespace MelroLor.SharedObjects.Managment
           if (dataTable.Rows.Count > 0)
           {
             foreach (DataRow row in (InternalDataCollectionBase) dataTable.Rows)
-              this.cmbDeliveryArea.Items.Add((object) row["PTN"].ToString());
+              this.cmbDeliveryArea.Items.Add(row["PTN"].ToString());
             // The first area is preselected so that the add handler has an item to insert. If
             // POSTCODES is empty, the picker stays empty with no selection.
             this.cmbDeliveryArea.SelectedIndex = 0;
@@ -71,7 +71,7 @@ namespace MelroLor.SharedObjects.Managment
         reader.Close();
         dataTable1.Columns[1].ColumnName = "DeliveryArea";
         dataTable1.Columns[2].ColumnName = "DeliveryCharge";
-        this.dgvArea.DataSource = (object) dataTable1;
+        this.dgvArea.DataSource = dataTable1;
         if (this.dgvArea.ColumnCount > 0)
           this.dgvArea.Columns[0].Visible = false;
         this.dgvArea.Refresh();
@@ -244,7 +244,7 @@ namespace MelroLor.SharedObjects.Managment
         reader.Close();
         dataTable.Columns[0].ColumnName = "Delivery Distance (Miles)";
         dataTable.Columns[1].ColumnName = "Delivery Charge";
-        this.dgvByMilage.DataSource = (object) dataTable;
+        this.dgvByMilage.DataSource = dataTable;
         if (this.dgvByMilage.ColumnCount > 0)
           this.dgvByMilage.Columns[0].FillWeight = 100f;
         this.dgvByMilage.Refresh();
@@ -294,7 +294,7 @@ namespace MelroLor.SharedObjects.Managment
         NpgsqlCommand npgsqlCommand = new NpgsqlCommand(" INSERT INTO DELIVERY_CHARGES (DELIVERY_AREA, DEL_CHARGE) VALUES (@area, " + this.Op5numericUpDown12.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + " )", DatabaseManager.fbcon);
         // When no area is selected, an empty string is stored instead of NULL. That row still has
         // a non-null DELIVERY_AREA, so the area grid lists it.
-        npgsqlCommand.Parameters.AddWithValue("@area", (object) (this.cmbDeliveryArea.SelectedItem?.ToString() ?? string.Empty));
+        npgsqlCommand.Parameters.AddWithValue("@area", this.cmbDeliveryArea.SelectedItem?.ToString() ?? string.Empty);
         npgsqlCommand.ExecuteNonQuery();
         this.LoadDeliverybyArea();
       }
@@ -338,7 +338,7 @@ namespace MelroLor.SharedObjects.Managment
         NpgsqlCommand npgsqlCommand = new NpgsqlCommand(" INSERT INTO DELIVERY_CHARGES (DELIVERY_POSTCODE, DEL_CHARGE, INC_SECTOR) VALUES (@postcode, " + this.Op5numericUpDown13.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + this.cmbPostCodeLevel.SelectedIndex.ToString() + ")", DatabaseManager.fbcon);
         // The postcode goes in exactly as typed, with no trimming or case change. Duplicates are
         // not checked here.
-        npgsqlCommand.Parameters.AddWithValue("@postcode", (object) this.Op5textBox4.Text.ToString());
+        npgsqlCommand.Parameters.AddWithValue("@postcode", this.Op5textBox4.Text.ToString());
         npgsqlCommand.ExecuteNonQuery();
         this.LoadDeliverybyPostCodeArea();
       }
@@ -371,11 +371,11 @@ namespace MelroLor.SharedObjects.Managment
           // pair is deleted together. The trailing "-- LIMIT 1" is an SQL comment and has no
           // effect.
           NpgsqlCommand npgsqlCommand = new NpgsqlCommand(" DELETE FROM DELIVERY_CHARGES AS a where a.DELIVERY_AREA=@area  and a.DEL_CHARGE=CAST(@charge AS numeric) -- LIMIT 1", DatabaseManager.fbcon);
-          npgsqlCommand.Parameters.AddWithValue("@area", (object) this.dgvCustomCharges[0, rowIndex].Value.ToString());
+          npgsqlCommand.Parameters.AddWithValue("@area", this.dgvCustomCharges[0, rowIndex].Value.ToString());
           // The first character of the displayed charge text is dropped before the cast to
           // numeric. For example, " 2.50" becomes "2.50". If the cell is shorter than one
           // character, Substring throws, and the catch below logs it.
-          npgsqlCommand.Parameters.AddWithValue("@charge", (object) this.dgvCustomCharges[1, rowIndex].Value.ToString().Substring(1));
+          npgsqlCommand.Parameters.AddWithValue("@charge", this.dgvCustomCharges[1, rowIndex].Value.ToString().Substring(1));
           npgsqlCommand.ExecuteNonQuery();
           DataTable dataTable = new DataTable();
           // This reload reads every row in DELIVERY_CHARGES, not only the description rows, and it
@@ -386,7 +386,7 @@ namespace MelroLor.SharedObjects.Managment
           reader.Close();
           dataTable.Columns[0].ColumnName = "Delivery Description";
           dataTable.Columns[1].ColumnName = "Delivery Charge";
-          this.dgvCustomCharges.DataSource = (object) dataTable;
+          this.dgvCustomCharges.DataSource = dataTable;
           if (this.dgvCustomCharges.ColumnCount > 0)
             this.dgvCustomCharges.Columns[1].FillWeight = 70f;
           this.dgvCustomCharges.Refresh();
@@ -405,7 +405,7 @@ namespace MelroLor.SharedObjects.Managment
         if (!DatabaseManager.ConnectToDataBase())
           return;
         NpgsqlCommand npgsqlCommand = new NpgsqlCommand(" INSERT INTO DELIVERY_CHARGES (DELIVERY_AREA, DEL_CHARGE) VALUES (@area, " + this.Op5numericUpDown14.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + " )", DatabaseManager.fbcon);
-        npgsqlCommand.Parameters.AddWithValue("@area", (object) this.Op5textBox5.Text.ToString());
+        npgsqlCommand.Parameters.AddWithValue("@area", this.Op5textBox5.Text.ToString());
         npgsqlCommand.ExecuteNonQuery();
         DataTable dataTable = new DataTable();
         NpgsqlDataReader reader = new NpgsqlCommand("Select DELIVERY_AREA, ''|| DEL_CHARGE  From DELIVERY_CHARGES", DatabaseManager.fbcon).ExecuteReader();
@@ -413,7 +413,7 @@ namespace MelroLor.SharedObjects.Managment
         reader.Close();
         dataTable.Columns[0].ColumnName = "Delivery Description";
         dataTable.Columns[1].ColumnName = "Delivery Charge";
-        this.dgvCustomCharges.DataSource = (object) dataTable;
+        this.dgvCustomCharges.DataSource = dataTable;
         if (this.dgvCustomCharges.ColumnCount > 0)
           this.dgvCustomCharges.Columns[1].FillWeight = 70f;
         this.dgvCustomCharges.Refresh();

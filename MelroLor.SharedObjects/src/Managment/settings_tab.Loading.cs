@@ -244,11 +244,11 @@ namespace MelroLor.SharedObjects.Managment
                     PWDiscount.Checked = Convert.ToBoolean(dr["PP_DISCOUNT"]);
                     // A NULL column is replaced with 0 (or false), which converts to false, so the
                     // box loads unchecked.
-                    chkPWChangePrice.Checked = Convert.ToBoolean(DBNull.Value.Equals(dr["PP_CHANGEPRICE"]) ? (object)0 : dr["PP_CHANGEPRICE"]);
+                    chkPWChangePrice.Checked = Convert.ToBoolean(DBNull.Value.Equals(dr["PP_CHANGEPRICE"]) ? 0 : dr["PP_CHANGEPRICE"]);
                     PWDataExport.Checked = Convert.ToBoolean(dr["PP_EXPORT_DATA"]);
-                    PWTimeSheet.Checked = Convert.ToBoolean(DBNull.Value.Equals(dr["PP_TIMESHEET"]) ? (object)0 : dr["PP_TIMESHEET"]);
-                    PWGeneralItem.Checked = Convert.ToBoolean(DBNull.Value.Equals(dr["PP_GENERALITEM"]) ? (object)0 : dr["PP_GENERALITEM"]);
-                    chkPPRefundOrder.Checked = Convert.ToBoolean(DBNull.Value.Equals(dr["PP_REFUND_ORDER"]) ? (object)false : dr["PP_REFUND_ORDER"]);
+                    PWTimeSheet.Checked = Convert.ToBoolean(DBNull.Value.Equals(dr["PP_TIMESHEET"]) ? 0 : dr["PP_TIMESHEET"]);
+                    PWGeneralItem.Checked = Convert.ToBoolean(DBNull.Value.Equals(dr["PP_GENERALITEM"]) ? 0 : dr["PP_GENERALITEM"]);
+                    chkPPRefundOrder.Checked = Convert.ToBoolean(DBNull.Value.Equals(dr["PP_REFUND_ORDER"]) ? false : dr["PP_REFUND_ORDER"]);
                     PWTakingPay.Checked = Convert.ToBoolean(dr["PP_TAKINGS"]);
                     PWMaintenance.Checked = Convert.ToBoolean(dr["PP_MANAGEMENT"]);
 

@@ -92,17 +92,17 @@ namespace MelroLor.Forms
                     for (index1 = this.dataGridView2.Rows.Count; index2 < 6; ++index2)
                     {
                         this.dataGridView2.Rows.Add();
-                        this.dataGridView2[index2, index1].Value = (object)dataReader1[index2].ToString();
+                        this.dataGridView2[index2, index1].Value = dataReader1[index2].ToString();
                         ++index2;
-                        this.dataGridView2[index2, index1].Value = (object)dataReader1[index2].ToString();
+                        this.dataGridView2[index2, index1].Value = dataReader1[index2].ToString();
                         ++index2;
-                        this.dataGridView2[index2, index1].Value = (object)dataReader1[index2].ToString();
+                        this.dataGridView2[index2, index1].Value = dataReader1[index2].ToString();
                         ++index2;
-                        this.dataGridView2[index2, index1].Value = (object)dataReader1[index2].ToString();
+                        this.dataGridView2[index2, index1].Value = dataReader1[index2].ToString();
                         ++index2;
-                        this.dataGridView2[index2, index1].Value = (object)dataReader1[index2].ToString();
+                        this.dataGridView2[index2, index1].Value = dataReader1[index2].ToString();
                         ++index2;
-                        this.dataGridView2[index2, index1].Value = (object)dataReader1[index2].ToString();
+                        this.dataGridView2[index2, index1].Value = dataReader1[index2].ToString();
                         ++index2;
                     }
                 }
@@ -125,7 +125,7 @@ namespace MelroLor.Forms
                 for (; index3 < this.listBox13.Items.Count; ++index3)
                 {
                     this.btnArrayin2[index3] = new EasyPosButton();
-                    this.btnArrayin2[index3].Name = "Panel6button" + (object)index3;
+                    this.btnArrayin2[index3].Name = "Panel6button" + index3;
                     this.btnArrayin2[index3].Width = 105;
                     this.btnArrayin2[index3].Height = 45;
                     // Buttons are laid out three per row. Each row sits 47 pixels below the last
@@ -206,7 +206,7 @@ namespace MelroLor.Forms
                     if (stringList1.Contains(dataReader3[0].ToString()))
                     {
                         this.btnArrayin2[index4] = new EasyPosButton();
-                        this.btnArrayin2[index4].Name = "Panel7button" + (object)index5;
+                        this.btnArrayin2[index4].Name = "Panel7button" + index5;
                         this.btnArrayin2[index4].Width = 105;
                         this.btnArrayin2[index4].Height = 45;
                         if (index5 % 3 == 0 && index5 != 0)
@@ -250,22 +250,22 @@ namespace MelroLor.Forms
                         // second-half topping at the same index. results reads listBox23 and
                         // listBox27 by listBox17's index, so every add here and in button6_Click
                         // must touch all six.
-                        this.listBox17.Items.Add((object)dataReader3[0].ToString());
-                        this.listBox18.Items.Add((object)dataReader3[1].ToString());
+                        this.listBox17.Items.Add(dataReader3[0].ToString());
+                        this.listBox18.Items.Add(dataReader3[1].ToString());
                         if (index5 >= pizzamax)
-                            this.listBox19.Items.Add((object)dataReader3[2].ToString());
+                            this.listBox19.Items.Add(dataReader3[2].ToString());
                         else
-                            this.listBox19.Items.Add((object)ColorTranslator.ToHtml(Color.LightSkyBlue).ToString());
-                        this.listBox20.Items.Add((object)dataReader3[3].ToString());
-                        this.listBox27.Items.Add((object)dataReader3[4].ToString());
+                            this.listBox19.Items.Add(ColorTranslator.ToHtml(Color.LightSkyBlue));
+                        this.listBox20.Items.Add(dataReader3[3].ToString());
+                        this.listBox27.Items.Add(dataReader3[4].ToString());
                         // Toppings loaded from the menu start as additions, with an empty prefix.
-                        this.listBox23.Items.Add((object)"");
+                        this.listBox23.Items.Add("");
                         // listBox34 to 36 keep the code, name and description of every topping the
                         // menu lists, including those beyond pizzamax. results compares the
                         // selection against them to find what was taken off.
-                        this.listBox34.Items.Add((object)dataReader3[0].ToString());
-                        this.listBox35.Items.Add((object)dataReader3[1].ToString());
-                        this.listBox36.Items.Add((object)dataReader3[4].ToString());
+                        this.listBox34.Items.Add(dataReader3[0].ToString());
+                        this.listBox35.Items.Add(dataReader3[1].ToString());
+                        this.listBox36.Items.Add(dataReader3[4].ToString());
                         ++index5;
                         ++index4;
                     }
@@ -386,7 +386,7 @@ namespace MelroLor.Forms
                             for (int index = 0; index < this.listBox5.Items.Count; ++index)
                             {
                                 str13 = str13 + "+" + this.listBox5.Items[index].ToString();
-                                if (!this.listBox28.Items.Contains((object)this.listBox5.Items[index].ToString()))
+                                if (!this.listBox28.Items.Contains(this.listBox5.Items[index].ToString()))
                                 {
                                     if (flag)
                                     {
@@ -406,7 +406,7 @@ namespace MelroLor.Forms
                                     // These removals change the list boxes themselves. After this
                                     // method runs, listBox28 to 30 hold only the defaults that
                                     // were taken off.
-                                    int index1 = this.listBox28.Items.IndexOf((object)this.listBox5.Items[index].ToString());
+                                    int index1 = this.listBox28.Items.IndexOf(this.listBox5.Items[index].ToString());
                                     this.listBox28.Items.RemoveAt(index1);
                                     this.listBox29.Items.RemoveAt(index1);
                                     this.listBox30.Items.RemoveAt(index1);
@@ -441,7 +441,7 @@ namespace MelroLor.Forms
                                 if (this.listBox21.Items[index].ToString() == "")
                                 {
                                     str13 = str13 + "+" + this.listBox5.Items[index].ToString();
-                                    if (!this.listBox28.Items.Contains((object)this.listBox5.Items[index].ToString()))
+                                    if (!this.listBox28.Items.Contains(this.listBox5.Items[index].ToString()))
                                     {
                                         if (this.listBox24.Items[index].ToString() == "")
                                             str15 = str15 + str1 + this.listBox6.Items[index].ToString();
@@ -450,7 +450,7 @@ namespace MelroLor.Forms
                                     }
                                     else
                                     {
-                                        int index1 = this.listBox28.Items.IndexOf((object)this.listBox5.Items[index].ToString());
+                                        int index1 = this.listBox28.Items.IndexOf(this.listBox5.Items[index].ToString());
                                         this.listBox28.Items.RemoveAt(index1);
                                         this.listBox29.Items.RemoveAt(index1);
                                         this.listBox30.Items.RemoveAt(index1);
@@ -502,7 +502,7 @@ namespace MelroLor.Forms
                             for (int index = 0; index < this.listBox13.Items.Count; ++index)
                             {
                                 str13 = str13 + "+" + this.listBox13.Items[index].ToString();
-                                if (!this.listBox31.Items.Contains((object)this.listBox13.Items[index].ToString()))
+                                if (!this.listBox31.Items.Contains(this.listBox13.Items[index].ToString()))
                                 {
                                     if (flag1)
                                     {
@@ -516,7 +516,7 @@ namespace MelroLor.Forms
                                 }
                                 else
                                 {
-                                    int index1 = this.listBox31.Items.IndexOf((object)this.listBox13.Items[index].ToString());
+                                    int index1 = this.listBox31.Items.IndexOf(this.listBox13.Items[index].ToString());
                                     this.listBox31.Items.RemoveAt(index1);
                                     this.listBox32.Items.RemoveAt(index1);
                                     this.listBox33.Items.RemoveAt(index1);
@@ -548,7 +548,7 @@ namespace MelroLor.Forms
                             for (int index = 0; index < this.listBox17.Items.Count; ++index)
                             {
                                 str14 = str14 + "+" + this.listBox17.Items[index].ToString();
-                                if (!this.listBox34.Items.Contains((object)this.listBox17.Items[index].ToString()))
+                                if (!this.listBox34.Items.Contains(this.listBox17.Items[index].ToString()))
                                 {
                                     if (flag2)
                                     {
@@ -562,7 +562,7 @@ namespace MelroLor.Forms
                                 }
                                 else
                                 {
-                                    int index1 = this.listBox34.Items.IndexOf((object)this.listBox17.Items[index].ToString());
+                                    int index1 = this.listBox34.Items.IndexOf(this.listBox17.Items[index].ToString());
                                     this.listBox34.Items.RemoveAt(index1);
                                     this.listBox35.Items.RemoveAt(index1);
                                     this.listBox36.Items.RemoveAt(index1);
@@ -593,7 +593,7 @@ namespace MelroLor.Forms
                                 if (this.listBox22.Items[index].ToString() == "")
                                 {
                                     str13 = str13 + "+" + this.listBox13.Items[index].ToString();
-                                    if (!this.listBox31.Items.Contains((object)this.listBox13.Items[index].ToString()))
+                                    if (!this.listBox31.Items.Contains(this.listBox13.Items[index].ToString()))
                                     {
                                         if (this.listBox26.Items[index].ToString() == "")
                                             str16 = str16 + str1 + this.listBox14.Items[index].ToString();
@@ -602,7 +602,7 @@ namespace MelroLor.Forms
                                     }
                                     else
                                     {
-                                        int index1 = this.listBox31.Items.IndexOf((object)this.listBox13.Items[index].ToString());
+                                        int index1 = this.listBox31.Items.IndexOf(this.listBox13.Items[index].ToString());
                                         this.listBox31.Items.RemoveAt(index1);
                                         this.listBox32.Items.RemoveAt(index1);
                                         this.listBox33.Items.RemoveAt(index1);
@@ -644,7 +644,7 @@ namespace MelroLor.Forms
                                 if (this.listBox23.Items[index].ToString() == "")
                                 {
                                     str14 = str14 + "+" + this.listBox17.Items[index].ToString();
-                                    if (!this.listBox34.Items.Contains((object)this.listBox17.Items[index].ToString()))
+                                    if (!this.listBox34.Items.Contains(this.listBox17.Items[index].ToString()))
                                     {
                                         if (this.listBox27.Items[index].ToString() == "")
                                             str18 = str18 + str1 + this.listBox18.Items[index].ToString();
@@ -653,7 +653,7 @@ namespace MelroLor.Forms
                                     }
                                     else
                                     {
-                                        int index1 = this.listBox34.Items.IndexOf((object)this.listBox17.Items[index].ToString());
+                                        int index1 = this.listBox34.Items.IndexOf(this.listBox17.Items[index].ToString());
                                         this.listBox34.Items.RemoveAt(index1);
                                         this.listBox35.Items.RemoveAt(index1);
                                         this.listBox36.Items.RemoveAt(index1);
@@ -756,26 +756,26 @@ namespace MelroLor.Forms
                     // The column order is 0 code, 1 description, 2 delivery, 3 note, 4 size, 5
                     // model, 6 delivery again, 7 takeaway, 8 eat-in, 9 SecondLang. The grid needs
                     // at least ten columns.
-                    this.dataGridViewResults[columnIndex, index6].Value = (object)this.order;
+                    this.dataGridViewResults[columnIndex, index6].Value = this.order;
                     ++columnIndex;
-                    this.dataGridViewResults[columnIndex, index6].Value = (object)this.orderdesc;
+                    this.dataGridViewResults[columnIndex, index6].Value = this.orderdesc;
                     ++columnIndex;
-                    this.dataGridViewResults[columnIndex, index6].Value = (object)str25;
+                    this.dataGridViewResults[columnIndex, index6].Value = str25;
                     ++columnIndex;
-                    this.dataGridViewResults[columnIndex, index6].Value = (object)this.richTextBox2.Text.ToString();
+                    this.dataGridViewResults[columnIndex, index6].Value = this.richTextBox2.Text.ToString();
                     ++columnIndex;
-                    this.dataGridViewResults[columnIndex, index6].Value = (object)this.SelectedSizeNo.ToString();
+                    this.dataGridViewResults[columnIndex, index6].Value = this.SelectedSizeNo.ToString();
                     ++columnIndex;
-                    this.dataGridViewResults[columnIndex, index6].Value = (object)this.SelectedModelNo.ToString();
+                    this.dataGridViewResults[columnIndex, index6].Value = this.SelectedModelNo.ToString();
                     ++columnIndex;
-                    this.dataGridViewResults[columnIndex, index6].Value = (object)str25;
+                    this.dataGridViewResults[columnIndex, index6].Value = str25;
                     ++columnIndex;
-                    this.dataGridViewResults[columnIndex, index6].Value = (object)str26;
+                    this.dataGridViewResults[columnIndex, index6].Value = str26;
                     ++columnIndex;
-                    this.dataGridViewResults[columnIndex, index6].Value = (object)str27;
+                    this.dataGridViewResults[columnIndex, index6].Value = str27;
                     ++columnIndex;
 
-                    this.dataGridViewResults[columnIndex, index6].Value = (object)this.SecondLang;
+                    this.dataGridViewResults[columnIndex, index6].Value = this.SecondLang;
                     ++columnIndex;
                 }
                 else

@@ -106,7 +106,7 @@ namespace MelroLor.Forms
                         cash,
                         totalCard
                         });
-                        dgvOverAllReport.DataSource = (object)_overallReportTable;
+                        dgvOverAllReport.DataSource = _overallReportTable;
                         // This seeds the till figure with cash sales. CalculateSalebyPaymentStatus
                         // resets it and overwrites it, so the order of the two calls decides which
                         // value reaches CalculateCashInTill.
@@ -128,10 +128,10 @@ namespace MelroLor.Forms
                 _totalSaleTable.Rows.Add(new object[]
                 {
                 "Total Sale",
-                (object) totalOrders,
-                (object) card,
-                (object) cash,
-                (object) totalCard
+                totalOrders,
+                card,
+                cash,
+                totalCard
                 });
                 _totalSaleTable.TableName = "Overall";
                 // Only the first run adds the table to _ds. On later runs the new table is built
@@ -348,34 +348,34 @@ namespace MelroLor.Forms
                         _cancelSaleTable.Rows.Add(new object[]
                         {
                         "Delivery",
-                        (object) deliveryOrders,
+                        deliveryOrders,
                         Convert.ToDouble(deliveryCashAmount + deliveryCardAmount).ToString("0.00"),
-                        (object) deliveryCashAmount,
-                        (object) deliveryCardAmount
+                        deliveryCashAmount,
+                        deliveryCardAmount
                         });
                         _cancelSaleTable.Rows.Add(new object[]
                         {
                         "Collection",
                         collectOrders.ToString(),
                         Convert.ToDouble(collectCashAmount + collectCardAmount).ToString("0.00"),
-                        (object) collectCashAmount,
-                        (object) collectCardAmount
+                        collectCashAmount,
+                        collectCardAmount
                         });
                         _cancelSaleTable.Rows.Add(new object[]
                         {
                         "Takeaway",
                         takeawayOrders.ToString(),
                         Convert.ToDouble(takeawayCashAmount + takeawayCardAmount).ToString("0.00"),
-                        (object) takeawayCashAmount,
-                        (object) takeawayCardAmount
+                        takeawayCashAmount,
+                        takeawayCardAmount
                         });
                         _cancelSaleTable.Rows.Add(new object[]
                         {
                         "EatIn",
                         eatInOrders.ToString(),
                         Convert.ToDouble(eatInCashAmount + eatInCardAmount).ToString("0.00"),
-                        (object) eatInCashAmount,
-                        (object) eatInCardAmount
+                        eatInCashAmount,
+                        eatInCardAmount
                         });
                     }
                     else

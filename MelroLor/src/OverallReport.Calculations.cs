@@ -22,7 +22,7 @@ namespace MelroLor.Forms
             {
                 int totalOrders = 0;
                 string cash = "0.00";
-                string card = "0.00";
+                string netTotal = "0.00";
                 string totalCard = "0.00";
                 double total = 0;
                 int quantity = 0;
@@ -94,9 +94,8 @@ namespace MelroLor.Forms
                     // values.
                     if (_totalSaleTable.Rows.Count > 0)
                     {
-                        // From this point card holds the net total, not the card amount, and it
-                        // goes into the Total column of the "Overall" dataset row.
-                        card = total.ToString("0.00");
+                        // The net total goes into the Total column of the "Overall" dataset row.
+                        netTotal = total.ToString("0.00");
                         totalOrders = quantity;
                         _overallReportTable.Rows.Add(new object[]
                         {
@@ -129,7 +128,7 @@ namespace MelroLor.Forms
                 {
                 "Total Sale",
                 totalOrders,
-                card,
+                netTotal,
                 cash,
                 totalCard
                 });

@@ -302,7 +302,7 @@ namespace MelroLor.Forms
                         {
                         "Delivery",
                         deliveryOrders.ToString(),
-                        Convert.ToDouble(deliveryCashAmount + deliveryCardAmount).ToString("0.00"),
+                        (deliveryCashAmount + deliveryCardAmount).ToString("0.00"),
                         deliveryCashAmount,
                         deliveryCardAmount
                         });
@@ -310,7 +310,7 @@ namespace MelroLor.Forms
                         {
                         "Collection",
                         collectOrders.ToString(),
-                        Convert.ToDouble(collectCashAmount + collectCardAmount).ToString("0.00"),
+                        (collectCashAmount + collectCardAmount).ToString("0.00"),
                         collectCashAmount,
                         collectCardAmount
                         });
@@ -318,7 +318,7 @@ namespace MelroLor.Forms
                         {
                         "Takeaway",
                         takeawayOrders.ToString(),
-                        Convert.ToDouble(takeawayCashAmount + takeawayCardAmount).ToString("0.00"),
+                        (takeawayCashAmount + takeawayCardAmount).ToString("0.00"),
                         takeawayCashAmount,
                         takeawayCardAmount
                         });
@@ -326,7 +326,7 @@ namespace MelroLor.Forms
                         {
                         "EatIn",
                         eatInOrders.ToString(),
-                        Convert.ToDouble(eatInCashAmount + eatInCardAmount).ToString("0.00"),
+                        (eatInCashAmount + eatInCardAmount).ToString("0.00"),
                         eatInCashAmount,
                         eatInCardAmount
                         });
@@ -348,7 +348,7 @@ namespace MelroLor.Forms
                         {
                         "Delivery",
                         deliveryOrders,
-                        Convert.ToDouble(deliveryCashAmount + deliveryCardAmount).ToString("0.00"),
+                        (deliveryCashAmount + deliveryCardAmount).ToString("0.00"),
                         deliveryCashAmount,
                         deliveryCardAmount
                         });
@@ -356,7 +356,7 @@ namespace MelroLor.Forms
                         {
                         "Collection",
                         collectOrders.ToString(),
-                        Convert.ToDouble(collectCashAmount + collectCardAmount).ToString("0.00"),
+                        (collectCashAmount + collectCardAmount).ToString("0.00"),
                         collectCashAmount,
                         collectCardAmount
                         });
@@ -364,7 +364,7 @@ namespace MelroLor.Forms
                         {
                         "Takeaway",
                         takeawayOrders.ToString(),
-                        Convert.ToDouble(takeawayCashAmount + takeawayCardAmount).ToString("0.00"),
+                        (takeawayCashAmount + takeawayCardAmount).ToString("0.00"),
                         takeawayCashAmount,
                         takeawayCardAmount
                         });
@@ -372,7 +372,7 @@ namespace MelroLor.Forms
                         {
                         "EatIn",
                         eatInOrders.ToString(),
-                        Convert.ToDouble(eatInCashAmount + eatInCardAmount).ToString("0.00"),
+                        (eatInCashAmount + eatInCardAmount).ToString("0.00"),
                         eatInCashAmount,
                         eatInCardAmount
                         });

@@ -168,7 +168,7 @@ namespace MelroLor.Forms
                                     {
                                         listBox7.Items.Remove(myvar);
                                         sql = sql + this.label5.Text;
-                                        new NpgsqlCommand((string)sql, DatabaseManager.fbcon).ExecuteNonQuery();
+                                        new NpgsqlCommand(sql, DatabaseManager.fbcon).ExecuteNonQuery();
                                     }
 
                                     sqlupdate = "";
@@ -184,7 +184,7 @@ namespace MelroLor.Forms
                                         sqlupdate = sqlupdate.Remove(sqlupdate.Length - 2);
                                     }
                                     sqlinsert = sqlinsert + this.label5.Text + " , @items )";
-                                    NpgsqlCommand insertCommand = new NpgsqlCommand((string)sqlinsert, DatabaseManager.fbcon);
+                                    NpgsqlCommand insertCommand = new NpgsqlCommand(sqlinsert, DatabaseManager.fbcon);
                                     insertCommand.Parameters.AddWithValue("@items", sqlupdate);
                                     insertCommand.ExecuteNonQuery();
                                 }
@@ -194,7 +194,7 @@ namespace MelroLor.Forms
                                     this.listBox7.Items.Add(((Button)c).AccessibleDescription.ToString());
 
                                     sql = sql + this.label5.Text;
-                                    new NpgsqlCommand((string)sql, DatabaseManager.fbcon).ExecuteNonQuery();
+                                    new NpgsqlCommand(sql, DatabaseManager.fbcon).ExecuteNonQuery();
                                     sqlupdate = "";
                                     foreach (string s in listBox7.Items)
                                     {
@@ -205,7 +205,7 @@ namespace MelroLor.Forms
                                     // "AQ".
                                     sqlupdate = sqlupdate.Remove(sqlupdate.Length - 2);
                                     sqlinsert = sqlinsert + this.label5.Text + " , @items )";
-                                    NpgsqlCommand insertCommand = new NpgsqlCommand((string)sqlinsert, DatabaseManager.fbcon);
+                                    NpgsqlCommand insertCommand = new NpgsqlCommand(sqlinsert, DatabaseManager.fbcon);
                                     insertCommand.Parameters.AddWithValue("@items", sqlupdate);
                                     insertCommand.ExecuteNonQuery();
 
@@ -294,10 +294,10 @@ namespace MelroLor.Forms
                                     sql = "Delete FROM TBLMENUACTIVETOPPING  AS a where a.MENUNUMBER =";
                                     sqlinsert = "INSERT INTO TBLMENUACTIVETOPPING (MENUNUMBER , MATITEMS) VALUES ( ";
                                     ////////////////////////// delete then add all toppings connected to a menu item from all topping cats connected to a menu item ////////////////////////////
-                                    new NpgsqlCommand((string)sql + mn.ToString(), DatabaseManager.fbcon).ExecuteNonQuery();
+                                    new NpgsqlCommand(sql + mn.ToString(), DatabaseManager.fbcon).ExecuteNonQuery();
 
                                     sqlinsert = sqlinsert + mn + " , @items )";
-                                    NpgsqlCommand menuInsertCommand = new NpgsqlCommand((string)sqlinsert, DatabaseManager.fbcon);
+                                    NpgsqlCommand menuInsertCommand = new NpgsqlCommand(sqlinsert, DatabaseManager.fbcon);
                                     menuInsertCommand.Parameters.AddWithValue("@items", sqltotal.ToString());
                                     menuInsertCommand.ExecuteNonQuery();
                                 }
@@ -573,7 +573,7 @@ namespace MelroLor.Forms
                 {
                     string sqlmenu = "SELECT a.MENUNUMBER, a.NAME, a.MENUORDER FROM TBLMENU AS a where a.TYPENUMBER =" + label35.Text.ToString() + " ORDER BY a.MENUORDER  ";
                     DataTable MenusDT = new DataTable();
-                    NpgsqlDataReader fbread = new NpgsqlCommand((string)sqlmenu, DatabaseManager.fbcon).ExecuteReader();
+                    NpgsqlDataReader fbread = new NpgsqlCommand(sqlmenu, DatabaseManager.fbcon).ExecuteReader();
                     MenusDT.Load(fbread);
                     fbread.Close();
                     // The three list boxes are parallel. Index i in lbmenuitems (name), listBox13
@@ -690,7 +690,7 @@ namespace MelroLor.Forms
                     if (DatabaseManager.ConnectToDataBase())
                     {
                         DataTable menuDT = new DataTable();
-                        NpgsqlDataReader fbread = new NpgsqlCommand((string)("SELECT a.MENUNUMBER, a.MENUORDER FROM TBLMENU AS a where a.TYPENUMBER= " + this.label35.Text.ToString() + " order by a.NAME"), DatabaseManager.fbcon).ExecuteReader();
+                        NpgsqlDataReader fbread = new NpgsqlCommand("SELECT a.MENUNUMBER, a.MENUORDER FROM TBLMENU AS a where a.TYPENUMBER= " + this.label35.Text.ToString() + " order by a.NAME", DatabaseManager.fbcon).ExecuteReader();
                         menuDT.Load(fbread);
                         fbread.Close();
                         this.listBox12.Items.Clear();
@@ -729,7 +729,7 @@ namespace MelroLor.Forms
                             // now in value order. Pairing them by index is what hands out the
                             // orders alphabetically, so both lists must keep the same length and
                             // their current ordering.
-                            new NpgsqlCommand((string)(" update TBLMENU set    MENUORDER=" + this.listBox12.Items[j].ToString() + " where  MENUNUMBER=" + menuDT.Rows[j][0].ToString()), DatabaseManager.fbcon).ExecuteNonQuery();
+                            new NpgsqlCommand(" update TBLMENU set    MENUORDER=" + this.listBox12.Items[j].ToString() + " where  MENUNUMBER=" + menuDT.Rows[j][0].ToString(), DatabaseManager.fbcon).ExecuteNonQuery();
                         }
                         // Reloads from the first item, because the old index no longer points to
                         // the same item after sorting.
@@ -806,10 +806,10 @@ namespace MelroLor.Forms
                     if (Menubuttonstyle.Count > 0)
                     {
                         btnMenuForeColor.ForeColor = Menubuttonstyle[indexnumber].ForeColor;
-                        nudMenuButtonWidth.Value = (decimal)Menubuttonstyle[indexnumber].ButtonWidth;
-                        nudMenuButtonHeight.Value = (decimal)Menubuttonstyle[indexnumber].ButtonHeight;
-                        nudMenuButtonCorner.Value = (decimal)Menubuttonstyle[indexnumber].ButtonCorner;
-                        nudButtonTextSize.Value = (decimal)Menubuttonstyle[indexnumber].ButtonFont;
+                        nudMenuButtonWidth.Value = Menubuttonstyle[indexnumber].ButtonWidth;
+                        nudMenuButtonHeight.Value = Menubuttonstyle[indexnumber].ButtonHeight;
+                        nudMenuButtonCorner.Value = Menubuttonstyle[indexnumber].ButtonCorner;
+                        nudButtonTextSize.Value = Menubuttonstyle[indexnumber].ButtonFont;
                         btnMenuButtonColor1.BackColor = Menubuttonstyle[indexnumber].Color1;
                         btnMenuButtonColor2.BackColor = Menubuttonstyle[indexnumber].Color2;
                         btnMenuButtonColor3.BackColor = Menubuttonstyle[indexnumber].Color3;

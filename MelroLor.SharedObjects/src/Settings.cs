@@ -353,8 +353,7 @@ namespace MelroLor.SharedObjects
 		string CompanyPostCode = Company_PostCode.Trim().Replace("&", "")
 								.Replace("'","")
 								.Replace(" ","");
-		string FormattedFilename = CompanyName + CompanyPostCode;
-		return FormattedFilename; 
+		return CompanyName + CompanyPostCode;
 		
 	}	
 

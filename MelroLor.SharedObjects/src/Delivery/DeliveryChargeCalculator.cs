@@ -292,8 +292,7 @@ namespace MelroLor.SharedObjects.Delivery
 		/// </summary>
 		private double CalculateChargesbyCustomMethod(bool bRoundToMinimum, double MinOrder_value, double TotalOrderAmount)
 		{
-			double TotalCharges = 0;
-			return TotalCharges;
+			return 0;
 		}
 	}
 }

@@ -175,8 +175,7 @@ namespace MelroLor.SharedObjects.Managment
 
         private string GetLicenseKey()
         {
-            string clicensekey = "";
-            return clicensekey;
+            return "";
 
         }
 

@@ -169,7 +169,6 @@ public static class Dao
             result = workspace.Last<T>(recordCount).OrderBy(x => x.Id);
         }
 
-        IEnumerable<T> retVal = result;
-        return retVal;
+        return result;
     }
 }

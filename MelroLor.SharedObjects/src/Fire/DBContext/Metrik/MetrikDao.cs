@@ -182,7 +182,6 @@ public static class MetrikDao
             result = workspace.Last<T>(recordCount).OrderBy(x => x.Id);
         }
 
-        IEnumerable<T> retVal = result;
-        return retVal;
+        return result;
     }
 }

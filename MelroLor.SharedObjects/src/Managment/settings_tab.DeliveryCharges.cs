@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using MelroLor.SharedObjects.Models.Enumerations;
 using Npgsql;
 
 #nullable disable
@@ -161,7 +162,7 @@ namespace MelroLor.SharedObjects.Managment
       // the tab control.
       switch (this.cmbDeliveryChargeType.SelectedIndex)
       {
-        case 0:
+        case (int)DeliveryChargeType.FreeDelivery:
           // Pages are cleared before one is added, so the tab control never holds more than one
           // page at a time.
           this.tabControl2.TabPages.Clear();
@@ -171,7 +172,7 @@ namespace MelroLor.SharedObjects.Managment
           this.Op5groupBox5.Visible = false;
           this.Op5groupBox6.Visible = false;
           break;
-        case 1:
+        case (int)DeliveryChargeType.BySpecificAmount:
           this.tabControl2.TabPages.Clear();
           this.tabControl2.TabPages.Add(this.tabPage2);
           this.tabControl2.Visible = true;
@@ -180,7 +181,7 @@ namespace MelroLor.SharedObjects.Managment
           this.Op5groupBox6.Visible = false;
           this.Op5groupBox3.Visible = true;
           break;
-        case 2:
+        case (int)DeliveryChargeType.ByDistance:
           this.tabControl2.TabPages.Clear();
           this.tabControl2.TabPages.Add(this.tabPage6);
           this.tabControl2.Visible = true;
@@ -189,7 +190,7 @@ namespace MelroLor.SharedObjects.Managment
           this.Op5groupBox6.Visible = false;
           this.Op5groupBox4.Visible = true;
           break;
-        case 3:
+        case (int)DeliveryChargeType.ByArea:
           this.tabControl2.TabPages.Clear();
           this.tabControl2.TabPages.Add(this.tabPage5);
           this.tabControl2.Visible = true;
@@ -198,7 +199,7 @@ namespace MelroLor.SharedObjects.Managment
           this.Op5groupBox6.Visible = false;
           this.Op5groupBox5.Visible = true;
           break;
-        case 4:
+        case (int)DeliveryChargeType.ByPostCode:
           this.tabControl2.TabPages.Clear();
           this.tabControl2.TabPages.Add(this.tabPage3);
           this.tabControl2.Visible = true;
@@ -207,7 +208,7 @@ namespace MelroLor.SharedObjects.Managment
           this.Op5groupBox5.Visible = false;
           this.Op5groupBox6.Visible = true;
           break;
-        case 5:
+        case (int)DeliveryChargeType.Custom:
           this.tabControl2.TabPages.Clear();
           this.tabControl2.TabPages.Add(this.tabPage4);
           this.tabControl2.Visible = true;

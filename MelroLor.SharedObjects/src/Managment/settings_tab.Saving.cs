@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using MelroLor.SharedObjects.DbMigration;
 using MelroLor.SharedObjects.Delivery;
 using MelroLor.SharedObjects.Helpers.PostCodeApi;
+using MelroLor.SharedObjects.Models.Enumerations;
 using Npgsql;
 
 namespace MelroLor.SharedObjects.Managment
@@ -28,9 +29,9 @@ namespace MelroLor.SharedObjects.Managment
                 CheckBox upToMinOrder;
                 switch (cmbDeliveryChargeType.SelectedIndex)
                 {
-                    case 3: upToMinOrder = chkCheckMinOrderFirstArea; break;
-                    case 4: upToMinOrder = chkCheckMinOrderFirstPCode; break;
-                    case 5: upToMinOrder = chkCheckMinOrderFirstCustom; break;
+                    case (int)DeliveryChargeType.ByArea: upToMinOrder = chkCheckMinOrderFirstArea; break;
+                    case (int)DeliveryChargeType.ByPostCode: upToMinOrder = chkCheckMinOrderFirstPCode; break;
+                    case (int)DeliveryChargeType.Custom: upToMinOrder = chkCheckMinOrderFirstCustom; break;
                     default: upToMinOrder = chkCheckMinOrderFirstMilage; break;
                 }
                 // The dressing method is the ticked box (0 before 1) with its own value; neither

@@ -239,7 +239,7 @@ namespace MelroLor.PaymentSense.Engine
                 var requestMessage = string.Empty;
                 // Only the exact text "signatureVerificationResponse" sends a signature answer;
                 // all other operations go through BuildRequestMessage.
-                if (operationType == "signatureVerificationResponse")
+                if (operationType == ConnectCommands.SignatureVerificationResponse)
                 {
                     requestMessage = JsonConvert.SerializeObject(_requestMessageBuilder.BuildSignatureVarificationResponseMessage(operationType, acceptSignature, transactionId));
                 }
@@ -276,17 +276,17 @@ namespace MelroLor.PaymentSense.Engine
                 object msg = null;
 
                 // obj must be an IList<string>, or the cast throws InvalidCastException.
-                if (operationType == "tableListResponse")
+                if (operationType == ConnectCommands.TableListResponse)
                 {
                     msg = patMessageBuilder.BuildTableListResponseMessage(id, operationType, currrncy, (IList<string>)obj);
                 }
 
-                if (operationType == "TableLockResponse")
+                if (operationType == ConnectCommands.TableLockResponse)
                 {
                     // obj must be a TableLockResponseParameter.
                     msg = patMessageBuilder.BuildTableLockResponseMessage(id, operationType, currrncy, (TableLockResponseParameter)obj);
                 }
-                if (operationType == "PosReceiptResponse")
+                if (operationType == ConnectCommands.PosReceiptResponse)
                 {
                     // obj must be a PosReceiptResponseParameter.
                     msg = patMessageBuilder.BuildPosReceiptResponseMessage(id, operationType, currrncy, (PosReceiptResponseParameter)obj);

@@ -61,7 +61,7 @@ namespace MelroLor.PaymentSense.Helpers
             return new RequestMessage()
             {
                 jsonrpc = Jsonrpc,
-                method = "connectedTerminals",
+                method = ConnectCommands.ConnectedTerminals,
                 id = (int)commandId
             };
         }
@@ -74,7 +74,7 @@ namespace MelroLor.PaymentSense.Helpers
             return new RequestMessage()
             {
                 jsonrpc = Jsonrpc,
-                method = "terminalDetails",
+                method = ConnectCommands.TerminalDetails,
                 id = (int)commandId,
                 @params = new Parameter { tpi = terminalId, status = status }
             };
@@ -99,7 +99,7 @@ namespace MelroLor.PaymentSense.Helpers
             return new RequestMessage()
             {
                 jsonrpc = Jsonrpc,
-                method = "cancelTransaction",
+                method = ConnectCommands.CancelTransaction,
                 id = (int)commandId,
                 @params = new Parameter { tpi = terminalId }
             };
@@ -110,7 +110,7 @@ namespace MelroLor.PaymentSense.Helpers
             return new RequestMessage()
             {
                 jsonrpc = Jsonrpc,
-                method = "duplicate",
+                method = ConnectCommands.DuplicateTransaction,
                 id = (int)commandId,
                 @params = new Parameter { tpi = terminalId }
             };

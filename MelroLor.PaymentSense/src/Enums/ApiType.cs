@@ -1,7 +1,7 @@
 namespace MelroLor.PaymentSense.Enums
 {
     /// <summary>
-    /// Defines PaymetSense Api Type 
+    /// Defines PaymentSense Api Type 
     /// </summary>
     public enum ApiType
     {

@@ -4,7 +4,7 @@ using System.Linq;
 namespace MelroLor.PaymentSense.ResponseMessages
 {
     /// <summary>
-    /// The class is the base class of any response messages from Paymetsense
+    /// The class is the base class of any response messages from PaymentSense
     /// </summary>
     public abstract class ResponseMessageBase : EventArgs
     {

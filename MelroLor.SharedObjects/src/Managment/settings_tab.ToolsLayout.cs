@@ -10,7 +10,7 @@ namespace MelroLor.SharedObjects.Managment
 {
     public partial class settings_tab : Form
     {
-        #region Initialize Components - PART 5
+        #region Initialize Components
         /// <summary>
         /// Must run after all controls are configured, since it resumes their suspended layouts.
         /// </summary>

@@ -22,7 +22,7 @@ namespace MelroLor.Forms
             {
                 int totalOrders = 0;
                 string cash = "0.00";
-                string card = "0.00";
+                string netTotal = "0.00";
                 string totalCard = "0.00";
                 double total = 0;
                 int quantity = 0;
@@ -94,9 +94,8 @@ namespace MelroLor.Forms
                     // values.
                     if (_totalSaleTable.Rows.Count > 0)
                     {
-                        // From this point card holds the net total, not the card amount, and it
-                        // goes into the Total column of the "Overall" dataset row.
-                        card = total.ToString("0.00");
+                        // The net total goes into the Total column of the "Overall" dataset row.
+                        netTotal = total.ToString("0.00");
                         totalOrders = quantity;
                         _overallReportTable.Rows.Add(new object[]
                         {
@@ -106,7 +105,7 @@ namespace MelroLor.Forms
                         cash,
                         totalCard
                         });
-                        dgvOverAllReport.DataSource = (object)_overallReportTable;
+                        dgvOverAllReport.DataSource = _overallReportTable;
                         // This seeds the till figure with cash sales. CalculateSalebyPaymentStatus
                         // resets it and overwrites it, so the order of the two calls decides which
                         // value reaches CalculateCashInTill.
@@ -128,10 +127,10 @@ namespace MelroLor.Forms
                 _totalSaleTable.Rows.Add(new object[]
                 {
                 "Total Sale",
-                (object) totalOrders,
-                (object) card,
-                (object) cash,
-                (object) totalCard
+                totalOrders,
+                netTotal,
+                cash,
+                totalCard
                 });
                 _totalSaleTable.TableName = "Overall";
                 // Only the first run adds the table to _ds. On later runs the new table is built
@@ -303,7 +302,7 @@ namespace MelroLor.Forms
                         {
                         "Delivery",
                         deliveryOrders.ToString(),
-                        Convert.ToDouble(deliveryCashAmount + deliveryCardAmount).ToString("0.00"),
+                        (deliveryCashAmount + deliveryCardAmount).ToString("0.00"),
                         deliveryCashAmount,
                         deliveryCardAmount
                         });
@@ -311,7 +310,7 @@ namespace MelroLor.Forms
                         {
                         "Collection",
                         collectOrders.ToString(),
-                        Convert.ToDouble(collectCashAmount + collectCardAmount).ToString("0.00"),
+                        (collectCashAmount + collectCardAmount).ToString("0.00"),
                         collectCashAmount,
                         collectCardAmount
                         });
@@ -319,7 +318,7 @@ namespace MelroLor.Forms
                         {
                         "Takeaway",
                         takeawayOrders.ToString(),
-                        Convert.ToDouble(takeawayCashAmount + takeawayCardAmount).ToString("0.00"),
+                        (takeawayCashAmount + takeawayCardAmount).ToString("0.00"),
                         takeawayCashAmount,
                         takeawayCardAmount
                         });
@@ -327,7 +326,7 @@ namespace MelroLor.Forms
                         {
                         "EatIn",
                         eatInOrders.ToString(),
-                        Convert.ToDouble(eatInCashAmount + eatInCardAmount).ToString("0.00"),
+                        (eatInCashAmount + eatInCardAmount).ToString("0.00"),
                         eatInCashAmount,
                         eatInCardAmount
                         });
@@ -348,34 +347,34 @@ namespace MelroLor.Forms
                         _cancelSaleTable.Rows.Add(new object[]
                         {
                         "Delivery",
-                        (object) deliveryOrders,
-                        Convert.ToDouble(deliveryCashAmount + deliveryCardAmount).ToString("0.00"),
-                        (object) deliveryCashAmount,
-                        (object) deliveryCardAmount
+                        deliveryOrders,
+                        (deliveryCashAmount + deliveryCardAmount).ToString("0.00"),
+                        deliveryCashAmount,
+                        deliveryCardAmount
                         });
                         _cancelSaleTable.Rows.Add(new object[]
                         {
                         "Collection",
                         collectOrders.ToString(),
-                        Convert.ToDouble(collectCashAmount + collectCardAmount).ToString("0.00"),
-                        (object) collectCashAmount,
-                        (object) collectCardAmount
+                        (collectCashAmount + collectCardAmount).ToString("0.00"),
+                        collectCashAmount,
+                        collectCardAmount
                         });
                         _cancelSaleTable.Rows.Add(new object[]
                         {
                         "Takeaway",
                         takeawayOrders.ToString(),
-                        Convert.ToDouble(takeawayCashAmount + takeawayCardAmount).ToString("0.00"),
-                        (object) takeawayCashAmount,
-                        (object) takeawayCardAmount
+                        (takeawayCashAmount + takeawayCardAmount).ToString("0.00"),
+                        takeawayCashAmount,
+                        takeawayCardAmount
                         });
                         _cancelSaleTable.Rows.Add(new object[]
                         {
                         "EatIn",
                         eatInOrders.ToString(),
-                        Convert.ToDouble(eatInCashAmount + eatInCardAmount).ToString("0.00"),
-                        (object) eatInCashAmount,
-                        (object) eatInCardAmount
+                        (eatInCashAmount + eatInCardAmount).ToString("0.00"),
+                        eatInCashAmount,
+                        eatInCardAmount
                         });
                     }
                     else

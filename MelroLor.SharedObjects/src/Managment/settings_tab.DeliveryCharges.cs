@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using MelroLor.SharedObjects.Models.Enumerations;
 using Npgsql;
 
 #nullable disable
@@ -25,7 +26,7 @@ namespace MelroLor.SharedObjects.Managment
         dataTable.Columns[1].ColumnName = "DeliveryArea";
         dataTable.Columns[2].ColumnName = "DeliveryCharge";
         dataTable.Columns[3].ColumnName = "PostCodeLevel";
-        this.dgvpostcodearea.DataSource = (object) dataTable;
+        this.dgvpostcodearea.DataSource = dataTable;
         if (this.dgvpostcodearea.ColumnCount > 0)
         {
           // The fill weight is set before the id column is hidden. Guarding on ColumnCount avoids
@@ -59,7 +60,7 @@ namespace MelroLor.SharedObjects.Managment
           if (dataTable.Rows.Count > 0)
           {
             foreach (DataRow row in (InternalDataCollectionBase) dataTable.Rows)
-              this.cmbDeliveryArea.Items.Add((object) row["PTN"].ToString());
+              this.cmbDeliveryArea.Items.Add(row["PTN"].ToString());
             // The first area is preselected so that the add handler has an item to insert. If
             // POSTCODES is empty, the picker stays empty with no selection.
             this.cmbDeliveryArea.SelectedIndex = 0;
@@ -71,7 +72,7 @@ namespace MelroLor.SharedObjects.Managment
         reader.Close();
         dataTable1.Columns[1].ColumnName = "DeliveryArea";
         dataTable1.Columns[2].ColumnName = "DeliveryCharge";
-        this.dgvArea.DataSource = (object) dataTable1;
+        this.dgvArea.DataSource = dataTable1;
         if (this.dgvArea.ColumnCount > 0)
           this.dgvArea.Columns[0].Visible = false;
         this.dgvArea.Refresh();
@@ -119,7 +120,7 @@ namespace MelroLor.SharedObjects.Managment
       // The keyboard opens with the current text, and whatever it returns replaces that text. The
       // dialog result is not checked, so the value is written back however the keyboard closes.
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op4textBox1.Text);
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op4textBox1.Text = keyboard.value;
       // The keyboard is disposed only after its value has been read.
       keyboard.Dispose();
@@ -128,7 +129,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op4buttonNoPrefix_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op4textBox2.Text);
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op4textBox2.Text = keyboard.value;
       keyboard.Dispose();
     }
@@ -136,7 +137,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op4buttonTransType_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op4textBox3.Text);
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op4textBox3.Text = keyboard.value;
       keyboard.Dispose();
     }
@@ -144,7 +145,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op4buttonTransTypeMsg_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op4textBox4.Text);
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op4textBox4.Text = keyboard.value;
       keyboard.Dispose();
     }
@@ -161,7 +162,7 @@ namespace MelroLor.SharedObjects.Managment
       // the tab control.
       switch (this.cmbDeliveryChargeType.SelectedIndex)
       {
-        case 0:
+        case (int)DeliveryChargeType.FreeDelivery:
           // Pages are cleared before one is added, so the tab control never holds more than one
           // page at a time.
           this.tabControl2.TabPages.Clear();
@@ -171,7 +172,7 @@ namespace MelroLor.SharedObjects.Managment
           this.Op5groupBox5.Visible = false;
           this.Op5groupBox6.Visible = false;
           break;
-        case 1:
+        case (int)DeliveryChargeType.BySpecificAmount:
           this.tabControl2.TabPages.Clear();
           this.tabControl2.TabPages.Add(this.tabPage2);
           this.tabControl2.Visible = true;
@@ -180,7 +181,7 @@ namespace MelroLor.SharedObjects.Managment
           this.Op5groupBox6.Visible = false;
           this.Op5groupBox3.Visible = true;
           break;
-        case 2:
+        case (int)DeliveryChargeType.ByDistance:
           this.tabControl2.TabPages.Clear();
           this.tabControl2.TabPages.Add(this.tabPage6);
           this.tabControl2.Visible = true;
@@ -189,7 +190,7 @@ namespace MelroLor.SharedObjects.Managment
           this.Op5groupBox6.Visible = false;
           this.Op5groupBox4.Visible = true;
           break;
-        case 3:
+        case (int)DeliveryChargeType.ByArea:
           this.tabControl2.TabPages.Clear();
           this.tabControl2.TabPages.Add(this.tabPage5);
           this.tabControl2.Visible = true;
@@ -198,7 +199,7 @@ namespace MelroLor.SharedObjects.Managment
           this.Op5groupBox6.Visible = false;
           this.Op5groupBox5.Visible = true;
           break;
-        case 4:
+        case (int)DeliveryChargeType.ByPostCode:
           this.tabControl2.TabPages.Clear();
           this.tabControl2.TabPages.Add(this.tabPage3);
           this.tabControl2.Visible = true;
@@ -207,7 +208,7 @@ namespace MelroLor.SharedObjects.Managment
           this.Op5groupBox5.Visible = false;
           this.Op5groupBox6.Visible = true;
           break;
-        case 5:
+        case (int)DeliveryChargeType.Custom:
           this.tabControl2.TabPages.Clear();
           this.tabControl2.TabPages.Add(this.tabPage4);
           this.tabControl2.Visible = true;
@@ -244,7 +245,7 @@ namespace MelroLor.SharedObjects.Managment
         reader.Close();
         dataTable.Columns[0].ColumnName = "Delivery Distance (Miles)";
         dataTable.Columns[1].ColumnName = "Delivery Charge";
-        this.dgvByMilage.DataSource = (object) dataTable;
+        this.dgvByMilage.DataSource = dataTable;
         if (this.dgvByMilage.ColumnCount > 0)
           this.dgvByMilage.Columns[0].FillWeight = 100f;
         this.dgvByMilage.Refresh();
@@ -294,7 +295,7 @@ namespace MelroLor.SharedObjects.Managment
         NpgsqlCommand npgsqlCommand = new NpgsqlCommand(" INSERT INTO DELIVERY_CHARGES (DELIVERY_AREA, DEL_CHARGE) VALUES (@area, " + this.Op5numericUpDown12.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + " )", DatabaseManager.fbcon);
         // When no area is selected, an empty string is stored instead of NULL. That row still has
         // a non-null DELIVERY_AREA, so the area grid lists it.
-        npgsqlCommand.Parameters.AddWithValue("@area", (object) (this.cmbDeliveryArea.SelectedItem?.ToString() ?? string.Empty));
+        npgsqlCommand.Parameters.AddWithValue("@area", this.cmbDeliveryArea.SelectedItem?.ToString() ?? string.Empty);
         npgsqlCommand.ExecuteNonQuery();
         this.LoadDeliverybyArea();
       }
@@ -338,7 +339,7 @@ namespace MelroLor.SharedObjects.Managment
         NpgsqlCommand npgsqlCommand = new NpgsqlCommand(" INSERT INTO DELIVERY_CHARGES (DELIVERY_POSTCODE, DEL_CHARGE, INC_SECTOR) VALUES (@postcode, " + this.Op5numericUpDown13.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " + this.cmbPostCodeLevel.SelectedIndex.ToString() + ")", DatabaseManager.fbcon);
         // The postcode goes in exactly as typed, with no trimming or case change. Duplicates are
         // not checked here.
-        npgsqlCommand.Parameters.AddWithValue("@postcode", (object) this.Op5textBox4.Text.ToString());
+        npgsqlCommand.Parameters.AddWithValue("@postcode", this.Op5textBox4.Text.ToString());
         npgsqlCommand.ExecuteNonQuery();
         this.LoadDeliverybyPostCodeArea();
       }
@@ -351,7 +352,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5button8_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5textBox4.Text);
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5textBox4.Text = keyboard.value;
       keyboard.Dispose();
     }
@@ -371,11 +372,11 @@ namespace MelroLor.SharedObjects.Managment
           // pair is deleted together. The trailing "-- LIMIT 1" is an SQL comment and has no
           // effect.
           NpgsqlCommand npgsqlCommand = new NpgsqlCommand(" DELETE FROM DELIVERY_CHARGES AS a where a.DELIVERY_AREA=@area  and a.DEL_CHARGE=CAST(@charge AS numeric) -- LIMIT 1", DatabaseManager.fbcon);
-          npgsqlCommand.Parameters.AddWithValue("@area", (object) this.dgvCustomCharges[0, rowIndex].Value.ToString());
+          npgsqlCommand.Parameters.AddWithValue("@area", this.dgvCustomCharges[0, rowIndex].Value.ToString());
           // The first character of the displayed charge text is dropped before the cast to
           // numeric. For example, " 2.50" becomes "2.50". If the cell is shorter than one
           // character, Substring throws, and the catch below logs it.
-          npgsqlCommand.Parameters.AddWithValue("@charge", (object) this.dgvCustomCharges[1, rowIndex].Value.ToString().Substring(1));
+          npgsqlCommand.Parameters.AddWithValue("@charge", this.dgvCustomCharges[1, rowIndex].Value.ToString().Substring(1));
           npgsqlCommand.ExecuteNonQuery();
           DataTable dataTable = new DataTable();
           // This reload reads every row in DELIVERY_CHARGES, not only the description rows, and it
@@ -386,7 +387,7 @@ namespace MelroLor.SharedObjects.Managment
           reader.Close();
           dataTable.Columns[0].ColumnName = "Delivery Description";
           dataTable.Columns[1].ColumnName = "Delivery Charge";
-          this.dgvCustomCharges.DataSource = (object) dataTable;
+          this.dgvCustomCharges.DataSource = dataTable;
           if (this.dgvCustomCharges.ColumnCount > 0)
             this.dgvCustomCharges.Columns[1].FillWeight = 70f;
           this.dgvCustomCharges.Refresh();
@@ -405,7 +406,7 @@ namespace MelroLor.SharedObjects.Managment
         if (!DatabaseManager.ConnectToDataBase())
           return;
         NpgsqlCommand npgsqlCommand = new NpgsqlCommand(" INSERT INTO DELIVERY_CHARGES (DELIVERY_AREA, DEL_CHARGE) VALUES (@area, " + this.Op5numericUpDown14.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + " )", DatabaseManager.fbcon);
-        npgsqlCommand.Parameters.AddWithValue("@area", (object) this.Op5textBox5.Text.ToString());
+        npgsqlCommand.Parameters.AddWithValue("@area", this.Op5textBox5.Text.ToString());
         npgsqlCommand.ExecuteNonQuery();
         DataTable dataTable = new DataTable();
         NpgsqlDataReader reader = new NpgsqlCommand("Select DELIVERY_AREA, ''|| DEL_CHARGE  From DELIVERY_CHARGES", DatabaseManager.fbcon).ExecuteReader();
@@ -413,7 +414,7 @@ namespace MelroLor.SharedObjects.Managment
         reader.Close();
         dataTable.Columns[0].ColumnName = "Delivery Description";
         dataTable.Columns[1].ColumnName = "Delivery Charge";
-        this.dgvCustomCharges.DataSource = (object) dataTable;
+        this.dgvCustomCharges.DataSource = dataTable;
         if (this.dgvCustomCharges.ColumnCount > 0)
           this.dgvCustomCharges.Columns[1].FillWeight = 70f;
         this.dgvCustomCharges.Refresh();
@@ -427,7 +428,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5button11_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5textBox5.Text);
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5textBox5.Text = keyboard.value;
       keyboard.Dispose();
     }
@@ -435,7 +436,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op4button9_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op4numericUpDown2.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       // The keyboard text must parse as a decimal, and NumericUpDown.Value must fall between the
       // control's Minimum and Maximum. Otherwise an exception escapes this handler, because none
       // of the keyboard handlers catch. An empty string makes Convert.ToDecimal throw.
@@ -446,7 +447,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op4button10_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op4numericUpDown3.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op4numericUpDown3.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -454,7 +455,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op4button7_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op4numericUpDown5.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op4numericUpDown5.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -462,7 +463,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op4button8_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op4numericUpDown4.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op4numericUpDown4.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -470,7 +471,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5kbutton4_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown1.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown1.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -478,7 +479,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5kbutton5_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown2.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown2.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -486,7 +487,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5kbutton3_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5textBox1.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5textBox1.Text = keyboard.value;
       keyboard.Dispose();
     }
@@ -494,7 +495,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5kbutton6_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5textBox2.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5textBox2.Text = keyboard.value;
       keyboard.Dispose();
     }
@@ -502,7 +503,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5kbutton7_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown3.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown3.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -510,7 +511,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5kgbutton3_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown14.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown14.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -518,7 +519,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5kgbutton4_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown13.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown13.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -526,7 +527,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5kgbutton5_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown12.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown12.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -534,7 +535,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Opkgbutton6_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown9.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown9.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -542,7 +543,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Opkgbutton7_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown10.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown10.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -550,7 +551,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Opkgbutton8_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown11.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown11.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -558,7 +559,7 @@ namespace MelroLor.SharedObjects.Managment
     private void Op5kgbutton15_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op5numericUpDown8.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op5numericUpDown8.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -584,7 +585,7 @@ namespace MelroLor.SharedObjects.Managment
       this.Op1colorDialog1.FullOpen = true;
       // The dialog result is ignored, so the dialog's current colour is applied even when the user
       // cancels. The button's fill and the font-colour sample's fill are kept the same.
-      int num = (int) this.Op1colorDialog1.ShowDialog();
+      this.Op1colorDialog1.ShowDialog();
       this.ButtonColour.BackColor = this.Op1colorDialog1.Color;
       this.ButtonFC.BackColor = this.Op1colorDialog1.Color;
     }
@@ -592,7 +593,7 @@ namespace MelroLor.SharedObjects.Managment
     private void ButtonFC_Click(object sender, EventArgs e)
     {
       this.Op1colorDialog1.FullOpen = true;
-      int num = (int) this.Op1colorDialog1.ShowDialog();
+      this.Op1colorDialog1.ShowDialog();
       // Only the text colour of the sample changes. Its fill follows ButtonColour.
       this.ButtonFC.ForeColor = this.Op1colorDialog1.Color;
     }
@@ -608,7 +609,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button2_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op7UpDown3.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op7UpDown3.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -616,7 +617,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button3_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op7UpDown4.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op7UpDown4.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -628,7 +629,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button11_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op7UpDown6.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op7UpDown6.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -636,7 +637,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button12_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op7UpDown7.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op7UpDown7.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -644,7 +645,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button16_Click(object sender, EventArgs e)
     {
       MelroLor.SharedObjects.NumericKeyBoard numericKeyBoard = new MelroLor.SharedObjects.NumericKeyBoard();
-      int num = (int) numericKeyBoard.ShowDialog();
+      numericKeyBoard.ShowDialog();
       // The numeric keypad starts blank, not with the current value. FinalInputString has to parse
       // as a decimal within the control's range.
       this.nudServiceCharges.Value = Convert.ToDecimal(numericKeyBoard.FinalInputString);
@@ -654,7 +655,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button18_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.ResetPoint.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.ResetPoint.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -662,7 +663,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button20_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op2UpDown3.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op2UpDown3.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -670,7 +671,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button19_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.Op2UpDown2.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.Op2UpDown2.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -678,7 +679,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button14_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.txtAreaCode1.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       // Convert.ToString turns a null keyboard value into an empty string, unlike the plain
       // assignments in the other text handlers.
       this.txtAreaCode1.Text = Convert.ToString(keyboard.value);
@@ -688,7 +689,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button15_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.txtDefaultPostCode.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.txtDefaultPostCode.Text = Convert.ToString(keyboard.value);
       keyboard.Dispose();
     }
@@ -696,7 +697,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button21_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.surcharge.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.surcharge.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -704,7 +705,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button22_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.SurchargeAmount.Value.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.SurchargeAmount.Value = Convert.ToDecimal(keyboard.value);
       keyboard.Dispose();
     }
@@ -712,7 +713,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button17_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.DeliveryDescription.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.DeliveryDescription.Text = Convert.ToString(keyboard.value);
       keyboard.Dispose();
     }
@@ -720,7 +721,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button23_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.CollectionDescription.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.CollectionDescription.Text = Convert.ToString(keyboard.value);
       keyboard.Dispose();
     }
@@ -728,7 +729,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button24_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.TakeawayDescription.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.TakeawayDescription.Text = Convert.ToString(keyboard.value);
       keyboard.Dispose();
     }
@@ -736,7 +737,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button25_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.EatInDescription.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.EatInDescription.Text = Convert.ToString(keyboard.value);
       keyboard.Dispose();
     }
@@ -744,7 +745,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button26_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.WebDelDes.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.WebDelDes.Text = Convert.ToString(keyboard.value);
       keyboard.Dispose();
     }
@@ -752,7 +753,7 @@ namespace MelroLor.SharedObjects.Managment
     private void button27_Click(object sender, EventArgs e)
     {
       Controls.Keyboard keyboard = new Controls.Keyboard(this.WebColDes.Text.ToString());
-      int num = (int) keyboard.ShowDialog();
+      keyboard.ShowDialog();
       this.WebColDes.Text = Convert.ToString(keyboard.value);
       keyboard.Dispose();
     }

@@ -54,8 +54,8 @@ namespace MelroLor.SharedObjects.Crm.SMS
             {
                 string response = "";
                 string encodedMessage = HttpUtility.UrlEncode(MessageBody);
-                // The message text is URL-encoded before being joined into the form body.
-                string postData = "uname=" + UserName + "&pword=" + Password + "&message=" + encodedMessage + "&from=" + SenderName + "&selectednums=" + PhoneNumberList + "&info=1";
+                // The message text and sender name are URL-encoded before being joined into the form body.
+                string postData = "uname=" + UserName + "&pword=" + Password + "&message=" + encodedMessage + "&from=" + HttpUtility.UrlEncode(SenderName) + "&selectednums=" + PhoneNumberList + "&info=1";
                 StreamWriter writer = null;
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(WebServiceLink);
                 request.Method = "POST";

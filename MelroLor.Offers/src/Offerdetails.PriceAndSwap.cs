@@ -335,7 +335,7 @@ namespace MelroLor.Offers
                         {
                             // A menu number listed twice uses the first entry's items. The main
                             // menu id is looked for as a whole number in the stored item list.
-                            if (list.Contains(dataTable.Rows[k][0].ToString()) && Array.IndexOf(System.Text.RegularExpressions.Regex.Split(list2[list.IndexOf(dataTable.Rows[k][0].ToString())], @"\D+"), MainMenuId.ToString()) >= 0)
+                            if (list.Contains(dataTable.Rows[k][0].ToString()) && MelroLor.SharedObjects.Helpers.HelperFunctions.ContainsNumber(list2[list.IndexOf(dataTable.Rows[k][0].ToString())], MainMenuId.ToString()))
                             {
                                 NpgsqlDataReader npgsqlDataReader3 = new NpgsqlCommand("SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + dataTable.Rows[k][0].ToString(), DatabaseManager.fbcon).ExecuteReader();
                                 DataTable dataTable2 = new DataTable();

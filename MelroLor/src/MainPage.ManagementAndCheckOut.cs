@@ -560,7 +560,7 @@ namespace MelroLor.Forms
                             {
                                 // An offer counts as active for this main menu when its number
                                 // stands as a whole number in one of the stored active-item strings.
-                                if (ContainsOfferNumber(Specialoffersitemsactive[j], dtSpecialoffers.Rows[i][0].ToString()))
+                                if (HelperFunctions.ContainsNumber(Specialoffersitemsactive[j], dtSpecialoffers.Rows[i][0].ToString()))
                                 {
                                     isoffer = true;
                                     break;

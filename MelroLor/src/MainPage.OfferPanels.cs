@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Npgsql;
 using MelroLor.SharedObjects;
 using MelroLor.SharedObjects.Controls;
+using MelroLor.SharedObjects.Helpers;
 using ExButton = MelroLor.SharedObjects.Controls.ExButton;
 
 namespace MelroLor.Forms
@@ -60,7 +61,7 @@ namespace MelroLor.Forms
                                 // The match is on whole numbers within the SPOFFERITEMS text.
                                 // Offer number 1 therefore does not count as active in a value
                                 // such as "12,30".
-                                if (!ContainsOfferNumber(activeOfferItems[j], offersTable.Rows[i][0].ToString()))
+                                if (!HelperFunctions.ContainsNumber(activeOfferItems[j], offersTable.Rows[i][0].ToString()))
                                 {
                                     continue;
                                 }
@@ -473,7 +474,7 @@ namespace MelroLor.Forms
                                     {
                                         // Matches whole numbers, the same as in
                                         // LoadOfferCategories.
-                                        if (!ContainsOfferNumber(item, dt.Rows[j]["SPECIALOFFERNUMBER"].ToString()))
+                                        if (!HelperFunctions.ContainsNumber(item, dt.Rows[j]["SPECIALOFFERNUMBER"].ToString()))
                                         {
                                             continue;
                                         }
@@ -698,12 +699,6 @@ namespace MelroLor.Forms
             tagList.Add(!Convert.IsDBNull(dataRow["KITCHEN_PRINTER_4"]) ? dataRow["KITCHEN_PRINTER_4"].ToString() : "0");
 
             return string.Join("|", tagList);
-        }
-
-        private static bool ContainsOfferNumber(string offerItems, string offerNumber)
-        {
-            string[] parts = System.Text.RegularExpressions.Regex.Split(offerItems, @"\D+");
-            return Array.IndexOf(parts, offerNumber) >= 0;
         }
 
     }

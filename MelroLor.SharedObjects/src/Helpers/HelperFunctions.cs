@@ -10,6 +10,15 @@ namespace MelroLor.SharedObjects.Helpers
     public static class HelperFunctions
     {
         /// <summary>
+        /// Whether the number stands whole in a list of numbers joined by any non-digits, such as
+        /// an offer's items "1AQ2": 1 is in "1AQ2" but not in "12AQ30".
+        /// </summary>
+        public static bool ContainsNumber(string numbers, string number)
+        {
+            return Array.IndexOf(System.Text.RegularExpressions.Regex.Split(numbers, @"\D+"), number) >= 0;
+        }
+
+        /// <summary>
         /// Inlining is disabled so that frame 1 is always the real caller.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]

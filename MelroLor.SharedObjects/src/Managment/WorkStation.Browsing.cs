@@ -11,10 +11,10 @@ namespace MelroLor.SharedObjects.Managment
     public partial class WorkStation : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Returns the chosen folder, or an empty string when the dialog is cancelled or throws;
+        /// Returns the chosen folder, or the current one when the dialog is cancelled or throws;
         /// errors are logged rather than shown.
         /// </summary>
-        private String BrowseFolder()
+        private String BrowseFolder(string current)
         {
             try
             {
@@ -27,7 +27,7 @@ namespace MelroLor.SharedObjects.Managment
             {
                 ErrorManager.WriteToErrorLog(error.Message, error.StackTrace, "BrowseFolder in Workstation Settings");
             }
-            return "";
+            return current;
         }
 
         private void label10_Click(object sender, EventArgs e)
@@ -67,38 +67,22 @@ namespace MelroLor.SharedObjects.Managment
 
         private void btnDocPathPrinter1_Click(object sender, EventArgs e)
         {
-            var folderPath = BrowseFolder();
-            if (folderPath != "")
-            {
-                txtPrinter1DocPath.Text = folderPath;
-            }
+            txtPrinter1DocPath.Text = BrowseFolder(txtPrinter1DocPath.Text);
         }
 
         private void btnDocPathPrinter2_Click(object sender, EventArgs e)
         {
-            var folderPath = BrowseFolder();
-            if (folderPath != "")
-            {
-                txtPrinter2DocPath.Text = folderPath;
-            }
+            txtPrinter2DocPath.Text = BrowseFolder(txtPrinter2DocPath.Text);
         }
 
         private void btnDocPathPrinter3_Click(object sender, EventArgs e)
         {
-            var folderPath = BrowseFolder();
-            if (folderPath != "")
-            {
-                txtPrinter3DocPath.Text = folderPath;
-            }
+            txtPrinter3DocPath.Text = BrowseFolder(txtPrinter3DocPath.Text);
         }
 
         private void btnDocPathPrinter4_Click(object sender, EventArgs e)
         {
-            var folderPath = BrowseFolder();
-            if (folderPath != "")
-            {
-                txtPrinter4DocPath.Text = folderPath;
-            }
+            txtPrinter4DocPath.Text = BrowseFolder(txtPrinter4DocPath.Text);
         }
 
         private void groupBox8_Enter(object sender, EventArgs e)

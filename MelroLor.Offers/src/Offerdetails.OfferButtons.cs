@@ -334,7 +334,6 @@ namespace MelroLor.Offers
                                             break;
                                         }
                                     }
-                                    dr2.Close();
                                 }
 
                                 // Tag takes TYPENUMBER from the last row read, and is empty when

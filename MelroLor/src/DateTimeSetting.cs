@@ -49,7 +49,7 @@ namespace MelroLor.Forms
         private static void SetFromKeypad(NumericUpDown nud, string text)
         {
             int v;
-            if (int.TryParse(text ?? "0", out v) && v >= nud.Minimum && v <= nud.Maximum)
+            if (int.TryParse(text, out v) && v >= nud.Minimum && v <= nud.Maximum)
                 nud.Value = v;
         }
 

@@ -181,10 +181,9 @@ namespace MelroLor.Forms
                             int numofitem = (int)(this.pnlMenu.Width / (newButton.Width + SpaceBetweenButtonsHoricontal));
                             // This is the number of buttons that fit across the panel. For
                             // example, with a 600 px panel and 120 px buttons plus 5 px spacing,
-                            // 600 / 125 = 4. The division is already an integer, so the Floor does
-                            // not change it. If a button is wider than the panel, one button per
+                            // 600 / 125 = 4. If a button is wider than the panel, one button per
                             // row is used.
-                            int MenuButtonPerRow = Math.Max(1, (int)Math.Floor((double)numofitem));
+                            int MenuButtonPerRow = Math.Max(1, numofitem);
                             string itemsecondLang = this.menuItemSecondLangNames[j][k];
 
                             newButton.Text = MenuItemName;

@@ -842,10 +842,9 @@ namespace MelroLor.Forms
             varStart = varStart.AddDays((-1) * DateTime.Today.Day);
             _sDate = varStart.AddDays(1);
 
-            DateTime varFinish = DateTime.Today;
             // The 1st of next month minus one day gives the last day of this month.
             // Example: in March, 1 April minus one day is 31 March.
-            varFinish = _sDate.AddMonths(1);
+            DateTime varFinish = _sDate.AddMonths(1);
             _eDate = varFinish.AddDays(-1);
             dtSDate.Value = _sDate;
             dtEDate.Value = _eDate;

@@ -28,99 +28,99 @@ namespace MelroLor.Offers
             {
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    string text = "";
-                    double num = 0.0;
-                    double num2 = 0.0;
-                    double num3 = Convert.ToDouble(this.SpecialOfferprice);
-                    int num4 = 0;
+                    string priceText = "";
+                    double offerAmountTotal = 0.0;
+                    double itemTotal = 0.0;
+                    double dealPrice = Convert.ToDouble(this.SpecialOfferprice);
+                    int totalQuantity = 0;
                     // Start value for the smallest column 7 amount. On an empty cart it stays
                     // 1000, so a type "3" percentage rule goes negative and is clamped to zero
                     // below.
-                    double num5 = 1000.0;
+                    double cheapestOfferAmount = 1000.0;
                     for (int i = 0; i < this.DgvCart.Rows.Count; i++)
                     {
                         // Every cart cell read here must be non-null and numeric. One bad cell
                         // throws, the error is logged and the label keeps its previous price.
-                        num4 += Convert.ToInt32(this.DgvCart[0, i].Value.ToString());
-                        num += Convert.ToDouble(this.DgvCart[7, i].Value.ToString());
-                        num2 += Convert.ToDouble(this.DgvCart[3, i].Value.ToString());
-                        if (num5 > Convert.ToDouble(this.DgvCart[7, i].Value.ToString()))
+                        totalQuantity += Convert.ToInt32(this.DgvCart[0, i].Value.ToString());
+                        offerAmountTotal += Convert.ToDouble(this.DgvCart[7, i].Value.ToString());
+                        itemTotal += Convert.ToDouble(this.DgvCart[3, i].Value.ToString());
+                        if (cheapestOfferAmount > Convert.ToDouble(this.DgvCart[7, i].Value.ToString()))
                         {
-                            num5 = Convert.ToDouble(this.DgvCart[7, i].Value.ToString());
+                            cheapestOfferAmount = Convert.ToDouble(this.DgvCart[7, i].Value.ToString());
                         }
                     }
-                    num4.ToString();
+                    totalQuantity.ToString();
                     NpgsqlDataReader npgsqlDataReader = new NpgsqlCommand("SELECT a.SPECIALOFFERTYPE, a.SPECIALOFFERDISCOUNTTYPE, a.SPECIALOFFERDISCOUNTVALUE FROM TBLSPECIALOFFER AS a where a.SPECIALOFFERNUMBER=" + this.SpecialOfferNumber.ToString(), DatabaseManager.fbcon).ExecuteReader();
-                    string text2 = "";
-                    int num6 = 0;
-                    double num7 = 0.0;
+                    string offerType = "";
+                    int discountType = 0;
+                    double discountValue = 0.0;
                     // If several rows come back, the last one with a non-empty type wins. With no
                     // row the type stays empty and the default rule applies.
                     while (((DbDataReader)npgsqlDataReader).Read())
                     {
-                        string text3 = ((DbDataReader)npgsqlDataReader)[0].ToString();
-                        if (text3 != "")
+                        string rowType = ((DbDataReader)npgsqlDataReader)[0].ToString();
+                        if (rowType != "")
                         {
-                            text2 = text3;
-                            num6 = Convert.ToInt32(((DbDataReader)npgsqlDataReader)[1].ToString());
-                            num7 = Convert.ToDouble(((DbDataReader)npgsqlDataReader)[2].ToString());
+                            offerType = rowType;
+                            discountType = Convert.ToInt32(((DbDataReader)npgsqlDataReader)[1].ToString());
+                            discountValue = Convert.ToDouble(((DbDataReader)npgsqlDataReader)[2].ToString());
                         }
                     }
                     ((DbDataReader)npgsqlDataReader).Close();
-                    if (text2 != "3")
+                    if (offerType != "3")
                     {
-                        if (text2 != "4")
+                        if (offerType != "4")
                         {
                             // Default rule is the offer price plus the surplus. Example: prices
                             // 5.00 and 7.00, column 7 amounts 4.00 and 6.00, and an offer price of
                             // 10.00 give 10.00 + 2.00 = 12.00.
-                            if (num2 <= num)
+                            if (itemTotal <= offerAmountTotal)
                             {
-                                text = num3.ToString("0.00");
+                                priceText = dealPrice.ToString("0.00");
                             }
                             else
                             {
-                                (num2 - num).ToString("0.00");
-                                text = (num3 + (num2 - num)).ToString("0.00");
+                                (itemTotal - offerAmountTotal).ToString("0.00");
+                                priceText = (dealPrice + (itemTotal - offerAmountTotal)).ToString("0.00");
                             }
                         }
-                        else if (num2 <= num)
+                        else if (itemTotal <= offerAmountTotal)
                         {
-                            text = num2.ToString("0.00");
+                            priceText = itemTotal.ToString("0.00");
                         }
                         else
                         {
-                            (num2 - num).ToString("0.00");
-                            text = num2.ToString("0.00");
+                            (itemTotal - offerAmountTotal).ToString("0.00");
+                            priceText = itemTotal.ToString("0.00");
                         }
                     }
-                    else if (num6 == 0)
+                    else if (discountType == 0)
                     {
                         // Takes a percentage off the cheapest column 7 amount only. Example: items
                         // totalling 12.00, cheapest amount 4.00 and value 50 give 12.00 - 2.00 =
                         // 10.00.
-                        double num8 = num5 * (num7 / 100.0);
-                        text = (num2 - num8).ToString("0.00");
+                        double percentDiscount = cheapestOfferAmount * (discountValue / 100.0);
+                        priceText = (itemTotal - percentDiscount).ToString("0.00");
                     }
-                    else if (num6 == 1)
+                    else if (discountType == 1)
                     {
                         // Takes a fixed amount off the item total, e.g. 12.00 - 1.50 = 10.50.
-                        text = (num2 - num7).ToString("0.00");
+                        priceText = (itemTotal - discountValue).ToString("0.00");
                     }
-                    else if (num6 == 2)
+                    else if (discountType == 2)
                     {
                         // Replaces the cheapest amount with the rule value, e.g. 12.00 - 4.00 +
                         // 1.00 = 9.00. Discount types other than 0, 1 and 2 leave the price text
                         // empty, so the conversion below throws and is logged.
-                        text = (num2 - num5 + num7).ToString("0.00");
+                        priceText = (itemTotal - cheapestOfferAmount + discountValue).ToString("0.00");
                     }
                     // A discount larger than the item total shows as 0.00, never as a negative
                     // price.
-                    if (Convert.ToDouble(text) < 0.0)
+                    if (Convert.ToDouble(priceText) < 0.0)
                     {
-                        text = "0.00";
+                        priceText = "0.00";
                     }
-                    this.lblOfferPrice.Text = text;
+                    this.lblOfferPrice.Text = priceText;
                 }
             }
             catch (Exception ex)
@@ -143,24 +143,24 @@ namespace MelroLor.Offers
                     // The encoded line starts "WW{offer}A{main menu}". Each cart row then appends
                     // "Q{col0}QQ{col4}QT{col6}NP{col3}OP{col7}OO{col9}OR{col8}{col1}". Example:
                     // offer 5, main menu 2 and a first row of quantity 1 begin "WW5A2Q1QQ".
-                    string text = "WW" + this.SpecialOfferNumber.ToString() + "A" + this.MainMenuId.ToString();
-                    string text2 = "";
-                    string text3 = "";
-                    double num = 0.0;
-                    double num2 = 0.0;
-                    double num3 = 0.0;
-                    double num4 = Convert.ToDouble(this.SpecialOfferprice);
+                    string encodedLine = "WW" + this.SpecialOfferNumber.ToString() + "A" + this.MainMenuId.ToString();
+                    string priceText = "";
+                    string extraText = "";
+                    double offerAmountTotal = 0.0;
+                    double itemTotal = 0.0;
+                    double vatTotal = 0.0;
+                    double dealPrice = Convert.ToDouble(this.SpecialOfferprice);
                     if (this.DialogResult == DialogResult.OK)
                     {
-                        string text4 = this.lblOfferName.Text + Environment.NewLine;
-                        int num5 = 0;
-                        double num6 = 1000.0;
+                        string receiptText = this.lblOfferName.Text + Environment.NewLine;
+                        int totalQuantity = 0;
+                        double cheapestOfferAmount = 1000.0;
                         for (int i = 0; i < this.DgvCart.Rows.Count; i++)
                         {
-                            num5 += Convert.ToInt32(this.DgvCart[0, i].Value.ToString());
-                            text4 = string.Concat(new string[]
+                            totalQuantity += Convert.ToInt32(this.DgvCart[0, i].Value.ToString());
+                            receiptText = string.Concat(new string[]
                             {
-                                text4,
+                                receiptText,
                                 Environment.NewLine,
                                 Convert.ToInt32(this.DgvCart[0, i].Value.ToString()).ToString("0"),
                                 "x ",
@@ -168,9 +168,9 @@ namespace MelroLor.Offers
                             });
                             // Columns 7 and 9 are read without a null check. An empty cell there
                             // aborts the whole confirm, and nothing is added to dataGridView1.
-                            text = string.Concat(new string[]
+                            encodedLine = string.Concat(new string[]
                             {
-                                text,
+                                encodedLine,
                                 "Q",
                                 this.DgvCart[0, i].Value?.ToString(),
                                 "QQ",
@@ -187,36 +187,36 @@ namespace MelroLor.Offers
                                 this.DgvCart[8, i].Value?.ToString(),
                                 this.DgvCart[1, i].Value?.ToString()
                             });
-                            num += Convert.ToDouble(this.DgvCart[7, i].Value.ToString());
-                            num2 += Convert.ToDouble(this.DgvCart[3, i].Value.ToString());
+                            offerAmountTotal += Convert.ToDouble(this.DgvCart[7, i].Value.ToString());
+                            itemTotal += Convert.ToDouble(this.DgvCart[3, i].Value.ToString());
                             // Column 10 has its own try. A missing or non-numeric value only
                             // leaves that row out of the total, and the order line is still built.
                             try
                             {
-                                num3 += Convert.ToDouble(this.DgvCart[10, i].Value.ToString());
+                                vatTotal += Convert.ToDouble(this.DgvCart[10, i].Value.ToString());
                             }
                             catch (Exception ex)
                             {
                                 ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "results in Offer Detail / num3");
                             }
-                            if (num6 > Convert.ToDouble(this.DgvCart[7, i].Value.ToString()))
+                            if (cheapestOfferAmount > Convert.ToDouble(this.DgvCart[7, i].Value.ToString()))
                             {
-                                num6 = Convert.ToDouble(this.DgvCart[7, i].Value.ToString());
+                                cheapestOfferAmount = Convert.ToDouble(this.DgvCart[7, i].Value.ToString());
                             }
                         }
-                        string text9 = num5.ToString();
+                        string quantityText = totalQuantity.ToString();
                         NpgsqlDataReader npgsqlDataReader = new NpgsqlCommand("SELECT a.SPECIALOFFERTYPE,a.SPECIALOFFERDISCOUNTTYPE, a.SPECIALOFFERDISCOUNTVALUE FROM TBLSPECIALOFFER AS a where a.SPECIALOFFERNUMBER=" + this.SpecialOfferNumber.ToString(), DatabaseManager.fbcon).ExecuteReader();
-                        string text5 = "";
-                        int num7 = 0;
-                        double num8 = 0.0;
+                        string offerType = "";
+                        int discountType = 0;
+                        double discountValue = 0.0;
                         while (((DbDataReader)npgsqlDataReader).Read())
                         {
-                            string text6 = ((DbDataReader)npgsqlDataReader)[0].ToString();
-                            if (text6 != "")
+                            string rowType = ((DbDataReader)npgsqlDataReader)[0].ToString();
+                            if (rowType != "")
                             {
-                                text5 = text6;
-                                num7 = Convert.ToInt32(((DbDataReader)npgsqlDataReader)[1].ToString());
-                                num8 = Convert.ToDouble(((DbDataReader)npgsqlDataReader)[2].ToString());
+                                offerType = rowType;
+                                discountType = Convert.ToInt32(((DbDataReader)npgsqlDataReader)[1].ToString());
+                                discountValue = Convert.ToDouble(((DbDataReader)npgsqlDataReader)[2].ToString());
                             }
                         }
                         ((DbDataReader)npgsqlDataReader).Close();
@@ -224,53 +224,53 @@ namespace MelroLor.Offers
                         // Same price rules as PriceRefresh. Here the surplus is also written into
                         // the receipt text as an "Extra Charge" line for the default rule and type
                         // "4".
-                        if (text5 != "3")
+                        if (offerType != "3")
                         {
-                            if (text5 != "4")
+                            if (offerType != "4")
                             {
-                                if (num2 <= num)
+                                if (itemTotal <= offerAmountTotal)
                                 {
-                                    text2 = num4.ToString("0.00");
+                                    priceText = dealPrice.ToString("0.00");
                                 }
                                 else
                                 {
-                                    string text7 = (num2 - num).ToString("0.00");
-                                    text2 = (num4 + (num2 - num)).ToString("0.00");
-                                    text4 = text4 + Environment.NewLine + "Extra Charge " + text7 + Environment.NewLine;
+                                    string extraCharge = (itemTotal - offerAmountTotal).ToString("0.00");
+                                    priceText = (dealPrice + (itemTotal - offerAmountTotal)).ToString("0.00");
+                                    receiptText = receiptText + Environment.NewLine + "Extra Charge " + extraCharge + Environment.NewLine;
                                 }
                             }
-                            else if (num2 <= num)
+                            else if (itemTotal <= offerAmountTotal)
                             {
-                                text2 = num2.ToString("0.00");
+                                priceText = itemTotal.ToString("0.00");
                             }
                             else
                             {
-                                string text8 = (num2 - num).ToString("0.00");
-                                text2 = num2.ToString("0.00");
-                                text4 = text4 + Environment.NewLine + "Extra Charge " + text8 + Environment.NewLine;
+                                string extraCharge = (itemTotal - offerAmountTotal).ToString("0.00");
+                                priceText = itemTotal.ToString("0.00");
+                                receiptText = receiptText + Environment.NewLine + "Extra Charge " + extraCharge + Environment.NewLine;
                             }
                         }
-                        else if (num7 == 0)
+                        else if (discountType == 0)
                         {
-                            double num9 = num6 * (num8 / 100.0);
-                            text2 = Math.Max(0.0, num2 - num9).ToString("0.00");
+                            double percentDiscount = cheapestOfferAmount * (discountValue / 100.0);
+                            priceText = Math.Max(0.0, itemTotal - percentDiscount).ToString("0.00");
                         }
-                        else if (num7 == 1)
+                        else if (discountType == 1)
                         {
-                            text2 = Math.Max(0.0, num2 - num8).ToString("0.00");
+                            priceText = Math.Max(0.0, itemTotal - discountValue).ToString("0.00");
                         }
-                        else if (num7 == 2)
+                        else if (discountType == 2)
                         {
-                            text2 = Math.Max(0.0, num2 - num6 + num8).ToString("0.00");
+                            priceText = Math.Max(0.0, itemTotal - cheapestOfferAmount + discountValue).ToString("0.00");
                         }
                         this.dataGridView1.Rows.Add(new object[]
                         {
-                            text9,
-                            text,
-                            text4,
-                            text2,
-                            text3,
-                            num3
+                            quantityText,
+                            encodedLine,
+                            receiptText,
+                            priceText,
+                            extraText,
+                            vatTotal
                         });
                     }
                     else
@@ -306,12 +306,12 @@ namespace MelroLor.Offers
                     List<string> list2 = new List<string>();
                     while (((DbDataReader)npgsqlDataReader).Read())
                     {
-                        string text = ((DbDataReader)npgsqlDataReader)[0].ToString();
-                        string text2 = ((DbDataReader)npgsqlDataReader)[1].ToString();
-                        if (text != "" && text2 != "")
+                        string menuNumber = ((DbDataReader)npgsqlDataReader)[0].ToString();
+                        string menuItems = ((DbDataReader)npgsqlDataReader)[1].ToString();
+                        if (menuNumber != "" && menuItems != "")
                         {
-                            list.Add(text);
-                            list2.Add(text2);
+                            list.Add(menuNumber);
+                            list2.Add(menuItems);
                         }
                     }
                     ((DbDataReader)npgsqlDataReader).Close();
@@ -326,8 +326,8 @@ namespace MelroLor.Offers
                     NpgsqlDataReader npgsqlDataReader2 = new NpgsqlCommand("SELECT a.MENUNUMBER, a.NAME FROM TBLMENU AS a where a.HIDE=0 and a.TYPENUMBER=" + this.SwapTypeidnumber + " order by a.MENUORDER", DatabaseManager.fbcon).ExecuteReader();
                     dataTable.Load(npgsqlDataReader2);
                     ((DbDataReader)npgsqlDataReader2).Close();
-                    int num = 1;
-                    int num2 = 1;
+                    int buttonLeft = 1;
+                    int buttonTop = 1;
                     if (dataTable.Rows.Count > 0)
                     {
                         int j = 0;
@@ -345,7 +345,7 @@ namespace MelroLor.Offers
                                 // matches.
                                 if (dataTable2.Rows.Count == 1 && dataTable2.Rows[0][1].ToString() == this.SwapSizeno && dataTable2.Rows[0][2].ToString() == this.SwapModelno)
                                 {
-                                    string text3 = dataTable.Rows[k][1].ToString();
+                                    string dishName = dataTable.Rows[k][1].ToString();
                                     this.BtnArrayMenuItemName[j] = new EasyPosButton();
                                     this.BtnArrayMenuItemName[j].Name = "Panel2button" + j.ToString();
                                     this.BtnArrayMenuItemName[j].Width = 165;
@@ -358,14 +358,14 @@ namespace MelroLor.Offers
                                     // button 2 at (1,42).
                                     if (j % 2 == 0 && j != 0)
                                     {
-                                        num = 1;
-                                        num2 += 41;
+                                        buttonLeft = 1;
+                                        buttonTop += 41;
                                     }
                                     this.pnlMenu.Controls.Add(this.BtnArrayMenuItemName[j]);
-                                    this.BtnArrayMenuItemName[j].Text = text3;
-                                    this.BtnArrayMenuItemName[j].Left = num;
-                                    this.BtnArrayMenuItemName[j].Top = num2;
-                                    num += this.BtnArrayMenuItemName[j].Width;
+                                    this.BtnArrayMenuItemName[j].Text = dishName;
+                                    this.BtnArrayMenuItemName[j].Left = buttonLeft;
+                                    this.BtnArrayMenuItemName[j].Top = buttonTop;
+                                    buttonLeft += this.BtnArrayMenuItemName[j].Width;
                                     this.BtnArrayMenuItemName[j].Click += this.SwapOfferTypeItemDetailsClick;
                                     j++;
                                 }
@@ -392,36 +392,36 @@ namespace MelroLor.Offers
                 if (DatabaseManager.ConnectToDataBase())
                 {
                     Button button = (Button)sender;
-                    string text = this.label1.Text;
-                    string text2 = button.AccessibleDescription;
-                    string text3 = button.Text;
-                    string text4 = "0";
+                    string detailNumber = this.label1.Text;
+                    string menuNumber = button.AccessibleDescription;
+                    string dishName = button.Text;
+                    string dressingFlag = "0";
                     // label1 must hold an existing detail number. With no row, Rows[0] throws and
                     // the swap is only logged.
-                    NpgsqlDataReader npgsqlDataReader = new NpgsqlCommand("SELECT a.SPDTLSQUANTITY, a.MENUNUMBER, a.SIZENUMBER, a.MODELNUMBER, a.FREEDRESSINGNUMBER, a.ORSTATUS, a.DISACOUNT, a.TYPE, a.DISACOUNTTYPE FROM TBLSPOFFERDETAILS AS a where a.SPDTLSNUMBER=" + text, DatabaseManager.fbcon).ExecuteReader();
+                    NpgsqlDataReader npgsqlDataReader = new NpgsqlCommand("SELECT a.SPDTLSQUANTITY, a.MENUNUMBER, a.SIZENUMBER, a.MODELNUMBER, a.FREEDRESSINGNUMBER, a.ORSTATUS, a.DISACOUNT, a.TYPE, a.DISACOUNTTYPE FROM TBLSPOFFERDETAILS AS a where a.SPDTLSNUMBER=" + detailNumber, DatabaseManager.fbcon).ExecuteReader();
                     DataTable dataTable = new DataTable();
                     dataTable.Load(npgsqlDataReader);
                     ((DbDataReader)npgsqlDataReader).Close();
-                    string text5;
+                    string priceSql;
                     // A size or model of -1 means any, so that filter is left out of the price
                     // query.
                     if (dataTable.Rows[0][2].ToString() == "-1" && dataTable.Rows[0][3].ToString() == "-1")
                     {
-                        text5 = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + text2;
+                        priceSql = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + menuNumber;
                     }
                     else if (dataTable.Rows[0][2].ToString() == "-1")
                     {
-                        text5 = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + text2 + " and a.MODELNUMBER=" + dataTable.Rows[0][3].ToString();
+                        priceSql = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + menuNumber + " and a.MODELNUMBER=" + dataTable.Rows[0][3].ToString();
                     }
                     else if (dataTable.Rows[0][3].ToString() == "-1")
                     {
-                        text5 = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + text2 + " and a.SIZENUMBER=" + dataTable.Rows[0][2].ToString();
+                        priceSql = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + menuNumber + " and a.SIZENUMBER=" + dataTable.Rows[0][2].ToString();
                     }
                     else
                     {
-                        text5 = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + text2 + " and a.SIZENUMBER=" + dataTable.Rows[0][2].ToString() + " and a.MODELNUMBER=" + dataTable.Rows[0][3].ToString();
+                        priceSql = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + menuNumber + " and a.SIZENUMBER=" + dataTable.Rows[0][2].ToString() + " and a.MODELNUMBER=" + dataTable.Rows[0][3].ToString();
                     }
-                    NpgsqlDataReader npgsqlDataReader2 = new NpgsqlCommand(text5, DatabaseManager.fbcon).ExecuteReader();
+                    NpgsqlDataReader npgsqlDataReader2 = new NpgsqlCommand(priceSql, DatabaseManager.fbcon).ExecuteReader();
                     DataTable dataTable2 = new DataTable();
                     dataTable2.Load(npgsqlDataReader2);
                     ((DbDataReader)npgsqlDataReader2).Close();
@@ -430,11 +430,11 @@ namespace MelroLor.Offers
                     NpgsqlDataReader npgsqlDataReader3 = new NpgsqlCommand("SELECT a.YESNODRESSING, a.INC_HALF_OPTION FROM TBLMENUTYPE AS a where a.TYPENUMBER=" + dataTable.Rows[0][7].ToString(), DatabaseManager.fbcon).ExecuteReader();
                     while (((DbDataReader)npgsqlDataReader3).Read())
                     {
-                        string text6 = ((DbDataReader)npgsqlDataReader3)[0].ToString();
-                        if (text6 != "")
+                        string yesNoDressing = ((DbDataReader)npgsqlDataReader3)[0].ToString();
+                        if (yesNoDressing != "")
                         {
-                            text4 = text6;
-                            string text7 = ((DbDataReader)npgsqlDataReader3)[1].ToString();
+                            dressingFlag = yesNoDressing;
+                            string incHalfOption = ((DbDataReader)npgsqlDataReader3)[1].ToString();
                         }
                     }
                     ((DbDataReader)npgsqlDataReader3).Close();
@@ -443,55 +443,55 @@ namespace MelroLor.Offers
                     if (dataTable2.Rows.Count == 1)
                     {
                         NpgsqlDataReader npgsqlDataReader4 = new NpgsqlCommand("SELECT a.SIZENAME FROM TBLSIZE AS a where a.SIZENUMBER=" + dataTable2.Rows[0][1].ToString(), DatabaseManager.fbcon).ExecuteReader();
-                        string text8 = "None";
+                        string sizeName = "None";
                         while (((DbDataReader)npgsqlDataReader4).Read())
                         {
                             if (((DbDataReader)npgsqlDataReader4)[0].ToString() != "")
                             {
-                                text8 = ((DbDataReader)npgsqlDataReader4)[0].ToString();
+                                sizeName = ((DbDataReader)npgsqlDataReader4)[0].ToString();
                             }
                         }
                         ((DbDataReader)npgsqlDataReader4).Close();
                         NpgsqlDataReader npgsqlDataReader5 = new NpgsqlCommand("SELECT a.MODELNAME FROM TBLMODEL AS a where a.MODELNUMBER=" + dataTable2.Rows[0][2].ToString(), DatabaseManager.fbcon).ExecuteReader();
-                        string text9 = "None";
+                        string modelName = "None";
                         while (((DbDataReader)npgsqlDataReader5).Read())
                         {
                             if (((DbDataReader)npgsqlDataReader5)[0].ToString() != "")
                             {
-                                text9 = ((DbDataReader)npgsqlDataReader5)[0].ToString();
+                                modelName = ((DbDataReader)npgsqlDataReader5)[0].ToString();
                             }
                         }
                         ((DbDataReader)npgsqlDataReader5).Close();
-                        string text10;
+                        string itemLabel;
                         // Builds the label as "Name (Size/Model) ", dropping whichever part has no
                         // name.
-                        if ((text8 == "None" && text9 == "None") || (text8 == "" && text9 == ""))
+                        if ((sizeName == "None" && modelName == "None") || (sizeName == "" && modelName == ""))
                         {
-                            text10 = text3 + " ";
+                            itemLabel = dishName + " ";
                         }
-                        else if (text8 == "None")
+                        else if (sizeName == "None")
                         {
-                            text10 = text3 + " (" + text9 + ") ";
+                            itemLabel = dishName + " (" + modelName + ") ";
                         }
-                        else if (text9 == "None")
+                        else if (modelName == "None")
                         {
-                            text10 = text3 + " (" + text8 + ") ";
+                            itemLabel = dishName + " (" + sizeName + ") ";
                         }
                         else
                         {
-                            text10 = string.Concat(new string[]
+                            itemLabel = string.Concat(new string[]
                             {
-                                text3,
+                                dishName,
                                 " (",
-                                text8,
+                                sizeName,
                                 "/",
-                                text9,
+                                modelName,
                                 ") "
                             });
                         }
                         // Encoded item. Example: size 2, model 3, main menu 7, dressing 0 and dish
                         // 15 give "S2M3A7D0H0I15TSPN".
-                        string text11 = string.Concat(new string[]
+                        string encodedItem = string.Concat(new string[]
                         {
                             "S",
                             dataTable2.Rows[0][1].ToString(),
@@ -500,13 +500,13 @@ namespace MelroLor.Offers
                             "A",
                             this.MainMenuId.ToString(),
                             "D",
-                            text4,
+                            dressingFlag,
                             "H0I",
-                            text2,
+                            menuNumber,
                             "TSPN"
                         });
-                        string text12 = dataTable2.Rows[0][3].ToString();
-                        double num = Convert.ToDouble(text12);
+                        string priceText = dataTable2.Rows[0][3].ToString();
+                        double dishPrice = Convert.ToDouble(priceText);
                         // Discount type "0" takes a percentage off and "1" a fixed amount. Any
                         // other type sets the price to the stored value. Example on 8.00: 25 under
                         // type "0" gives 6.00, 1.50 under type "1" gives 6.50, and 5 under another
@@ -516,38 +516,38 @@ namespace MelroLor.Offers
                         {
                             if (Convert.ToDouble(dataTable.Rows[0][6].ToString()) > 0.0)
                             {
-                                num -= num * (Convert.ToDouble(dataTable.Rows[0][6].ToString()) / 100.0);
-                                text10 = text10 + " " + Convert.ToDouble(dataTable.Rows[0][6].ToString()).ToString("0.00") + "% Discount ";
+                                dishPrice -= dishPrice * (Convert.ToDouble(dataTable.Rows[0][6].ToString()) / 100.0);
+                                itemLabel = itemLabel + " " + Convert.ToDouble(dataTable.Rows[0][6].ToString()).ToString("0.00") + "% Discount ";
                             }
                         }
                         else if (dataTable.Rows[0][8].ToString() == "1")
                         {
                             if (Convert.ToDouble(dataTable.Rows[0][6].ToString()) > 0.0)
                             {
-                                num -= Convert.ToDouble(dataTable.Rows[0][6].ToString());
-                                text10 = text10 + " " + Convert.ToDouble(dataTable.Rows[0][6].ToString()).ToString("0.00") + " Discount";
+                                dishPrice -= Convert.ToDouble(dataTable.Rows[0][6].ToString());
+                                itemLabel = itemLabel + " " + Convert.ToDouble(dataTable.Rows[0][6].ToString()).ToString("0.00") + " Discount";
                             }
                         }
                         else
                         {
-                            num = Convert.ToDouble(dataTable.Rows[0][6].ToString());
-                            text10 = text10 + " for " + Convert.ToDouble(dataTable.Rows[0][6].ToString()).ToString("0.00") + " ";
+                            dishPrice = Convert.ToDouble(dataTable.Rows[0][6].ToString());
+                            itemLabel = itemLabel + " for " + Convert.ToDouble(dataTable.Rows[0][6].ToString()).ToString("0.00") + " ";
                         }
-                        text12 = num.ToString("0.00");
-                        string text13 = this.SwapPrice.ToString("0.00");
+                        priceText = dishPrice.ToString("0.00");
+                        string swapPriceText = this.SwapPrice.ToString("0.00");
                         // label1's text is also the key into the parallel load lists. If it is not
                         // there, index is -1 and the lookup throws.
                         int index = this.loadids.IndexOf(this.label1.Text);
-                        string text14 = this.loadquantity[index];
-                        string text15 = this.loadpanels[index] + "AQ" + this.loadids[index];
-                        NpgsqlDataReader npgsqlDataReader6 = new NpgsqlCommand("SELECT b.SECTION_ORDER FROM TBLMENU a,REPORT_SECTIONS b where a.MMREPORTSECTION=b.SECTION_ID and a.MENUNUMBER=" + text2, DatabaseManager.fbcon).ExecuteReader();
+                        string quantity = this.loadquantity[index];
+                        string panelIds = this.loadpanels[index] + "AQ" + this.loadids[index];
+                        NpgsqlDataReader npgsqlDataReader6 = new NpgsqlCommand("SELECT b.SECTION_ORDER FROM TBLMENU a,REPORT_SECTIONS b where a.MMREPORTSECTION=b.SECTION_ID and a.MENUNUMBER=" + menuNumber, DatabaseManager.fbcon).ExecuteReader();
                         // Fallback section order for a dish with no report section.
-                        string text16 = "9999";
+                        string sectionOrder = "9999";
                         while (((DbDataReader)npgsqlDataReader6).Read())
                         {
                             if (((DbDataReader)npgsqlDataReader6)[0].ToString() != "")
                             {
-                                text16 = ((DbDataReader)npgsqlDataReader6)[0].ToString();
+                                sectionOrder = ((DbDataReader)npgsqlDataReader6)[0].ToString();
                                 break;
                             }
                         }
@@ -556,16 +556,16 @@ namespace MelroLor.Offers
                         // written after the other slots on the panel are removed.
                         this.DgvCart.Rows.Add(new object[]
                         {
-                            text14,
-                            text11,
-                            text10,
-                            text12,
-                            text,
+                            quantity,
+                            encodedItem,
+                            itemLabel,
+                            priceText,
+                            detailNumber,
                             this.label2.Text,
                             "1",
-                            text13,
-                            text15,
-                            text16,
+                            swapPriceText,
+                            panelIds,
+                            sectionOrder,
                             0
                         });
                         // The load lists are parallel and must all lose the same index. loadpanels
@@ -575,7 +575,7 @@ namespace MelroLor.Offers
                         this.loadnames.RemoveAt(index);
                         this.loadstate.RemoveAt(index);
                         this.loadquantity.RemoveAt(index);
-                        string text17 = this.loadpanels[index];
+                        string slotPanel = this.loadpanels[index];
                         this.loadpanels.RemoveAt(index);
                         int count = this.loadpanels.Count;
                         // Removes every other slot on the same panel and appends its id to column
@@ -583,9 +583,9 @@ namespace MelroLor.Offers
                         // count is refreshed because the list shrank.
                         for (int i = 0; i < count; i++)
                         {
-                            if (this.loadpanels[i] == text17)
+                            if (this.loadpanels[i] == slotPanel)
                             {
-                                text15 = text15 + "AQ" + this.loadids[i];
+                                panelIds = panelIds + "AQ" + this.loadids[i];
                                 this.loadids.RemoveAt(i);
                                 this.loadTotalFreeDressings.RemoveAt(i);
                                 this.loadnames.RemoveAt(i);
@@ -598,8 +598,8 @@ namespace MelroLor.Offers
                         }
                         // The new row is still last here. Column 8 must be written before the sort
                         // below can move it.
-                        int num2 = this.DgvCart.Rows.Count - 1;
-                        this.DgvCart[8, num2].Value = text15;
+                        int lastRow = this.DgvCart.Rows.Count - 1;
+                        this.DgvCart[8, lastRow].Value = panelIds;
                         this.DgvCart.CurrentRow.Selected = false;
                         this.DgvCart.CurrentCell = this.DgvCart[0, (this.DgvCart.Rows.Count - 1)];
                         this.DgvCart.CurrentRow.Selected = true;

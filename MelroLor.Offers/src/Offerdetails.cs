@@ -170,21 +170,21 @@ namespace MelroLor.Offers
                     }
 
                     modelReader.Close();
-                    bool flag1;
-                    // flag1m ends true only when both the size and model names are "None" or "0".
+                    bool sizeUnnamed;
+                    // sizeAndModelUnnamed ends true only when both the size and model names are "None" or "0".
                     switch (sizename)
                     {
                         case "None":
                         case "0":
-                            flag1 = true;
+                            sizeUnnamed = true;
                             break;
                         default:
-                            flag1 = false;
+                            sizeUnnamed = false;
                             break;
                     }
 
-                    var flag1m = flag1;
-                    if (flag1m)
+                    var sizeAndModelUnnamed = sizeUnnamed;
+                    if (sizeAndModelUnnamed)
                     {
                         switch (modelname)
                         {
@@ -192,7 +192,7 @@ namespace MelroLor.Offers
                             case "0":
                                 break;
                             default:
-                                flag1m = false;
+                                sizeAndModelUnnamed = false;
                                 break;
                         }
                     }
@@ -200,7 +200,7 @@ namespace MelroLor.Offers
                     // The swap button's image doubles as the swap-mode flag. In swap mode, an item
                     // whose size and model are both "None" or "0" opens the swap menu instead of
                     // going into the cart.
-                    if (flag1m == true && this.btnSwapItems.Image != null)
+                    if (sizeAndModelUnnamed == true && this.btnSwapItems.Image != null)
                     {
                         this.SwapSizeno = dt1.Rows[0][1].ToString();
                         this.SwapTypeidnumber = dt.Rows[0][7].ToString();

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Data.Common;
 using System.Windows.Forms;
 
 namespace MelroLor.Offers
@@ -49,24 +48,23 @@ namespace MelroLor.Offers
                             cheapestOfferAmount = Convert.ToDouble(this.DgvCart[7, i].Value.ToString());
                         }
                     }
-                    totalQuantity.ToString();
                     NpgsqlDataReader npgsqlDataReader = new NpgsqlCommand("SELECT a.SPECIALOFFERTYPE, a.SPECIALOFFERDISCOUNTTYPE, a.SPECIALOFFERDISCOUNTVALUE FROM TBLSPECIALOFFER AS a where a.SPECIALOFFERNUMBER=" + this.SpecialOfferNumber.ToString(), DatabaseManager.fbcon).ExecuteReader();
                     string offerType = "";
                     int discountType = 0;
                     double discountValue = 0.0;
                     // If several rows come back, the last one with a non-empty type wins. With no
                     // row the type stays empty and the default rule applies.
-                    while (((DbDataReader)npgsqlDataReader).Read())
+                    while (npgsqlDataReader.Read())
                     {
-                        string rowType = ((DbDataReader)npgsqlDataReader)[0].ToString();
+                        string rowType = npgsqlDataReader[0].ToString();
                         if (rowType != "")
                         {
                             offerType = rowType;
-                            discountType = Convert.ToInt32(((DbDataReader)npgsqlDataReader)[1].ToString());
-                            discountValue = Convert.ToDouble(((DbDataReader)npgsqlDataReader)[2].ToString());
+                            discountType = Convert.ToInt32(npgsqlDataReader[1].ToString());
+                            discountValue = Convert.ToDouble(npgsqlDataReader[2].ToString());
                         }
                     }
-                    ((DbDataReader)npgsqlDataReader).Close();
+                    npgsqlDataReader.Close();
                     if (offerType != "3")
                     {
                         if (offerType != "4")
@@ -80,7 +78,6 @@ namespace MelroLor.Offers
                             }
                             else
                             {
-                                (itemTotal - offerAmountTotal).ToString("0.00");
                                 priceText = (dealPrice + (itemTotal - offerAmountTotal)).ToString("0.00");
                             }
                         }
@@ -90,7 +87,6 @@ namespace MelroLor.Offers
                         }
                         else
                         {
-                            (itemTotal - offerAmountTotal).ToString("0.00");
                             priceText = itemTotal.ToString("0.00");
                         }
                     }
@@ -209,17 +205,17 @@ namespace MelroLor.Offers
                         string offerType = "";
                         int discountType = 0;
                         double discountValue = 0.0;
-                        while (((DbDataReader)npgsqlDataReader).Read())
+                        while (npgsqlDataReader.Read())
                         {
-                            string rowType = ((DbDataReader)npgsqlDataReader)[0].ToString();
+                            string rowType = npgsqlDataReader[0].ToString();
                             if (rowType != "")
                             {
                                 offerType = rowType;
-                                discountType = Convert.ToInt32(((DbDataReader)npgsqlDataReader)[1].ToString());
-                                discountValue = Convert.ToDouble(((DbDataReader)npgsqlDataReader)[2].ToString());
+                                discountType = Convert.ToInt32(npgsqlDataReader[1].ToString());
+                                discountValue = Convert.ToDouble(npgsqlDataReader[2].ToString());
                             }
                         }
-                        ((DbDataReader)npgsqlDataReader).Close();
+                        npgsqlDataReader.Close();
 
                         // Same price rules as PriceRefresh. Here the surplus is also written into
                         // the receipt text as an "Extra Charge" line for the default rule and type
@@ -304,17 +300,17 @@ namespace MelroLor.Offers
                     NpgsqlDataReader npgsqlDataReader = new NpgsqlCommand("SELECT a.MMNUMBER, a.MMAMITEMS FROM TBLMAINMENUACTIVEMENU a ", DatabaseManager.fbcon).ExecuteReader();
                     List<string> list = new List<string>();
                     List<string> list2 = new List<string>();
-                    while (((DbDataReader)npgsqlDataReader).Read())
+                    while (npgsqlDataReader.Read())
                     {
-                        string menuNumber = ((DbDataReader)npgsqlDataReader)[0].ToString();
-                        string menuItems = ((DbDataReader)npgsqlDataReader)[1].ToString();
+                        string menuNumber = npgsqlDataReader[0].ToString();
+                        string menuItems = npgsqlDataReader[1].ToString();
                         if (menuNumber != "" && menuItems != "")
                         {
                             list.Add(menuNumber);
                             list2.Add(menuItems);
                         }
                     }
-                    ((DbDataReader)npgsqlDataReader).Close();
+                    npgsqlDataReader.Close();
                     // A fresh array of 1000 slots: the swap categories leave one sized to their
                     // last category. At most 1000 buttons fit.
                     this.BtnArrayMenuItemName = new EasyPosButton[1000];
@@ -325,7 +321,7 @@ namespace MelroLor.Offers
                     DataTable dataTable = new DataTable();
                     NpgsqlDataReader npgsqlDataReader2 = new NpgsqlCommand("SELECT a.MENUNUMBER, a.NAME FROM TBLMENU AS a where a.HIDE=0 and a.TYPENUMBER=" + this.SwapTypeidnumber + " order by a.MENUORDER", DatabaseManager.fbcon).ExecuteReader();
                     dataTable.Load(npgsqlDataReader2);
-                    ((DbDataReader)npgsqlDataReader2).Close();
+                    npgsqlDataReader2.Close();
                     int buttonLeft = 1;
                     int buttonTop = 1;
                     if (dataTable.Rows.Count > 0)
@@ -340,7 +336,7 @@ namespace MelroLor.Offers
                                 NpgsqlDataReader npgsqlDataReader3 = new NpgsqlCommand("SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + dataTable.Rows[k][0].ToString(), DatabaseManager.fbcon).ExecuteReader();
                                 DataTable dataTable2 = new DataTable();
                                 dataTable2.Load(npgsqlDataReader3);
-                                ((DbDataReader)npgsqlDataReader3).Close();
+                                npgsqlDataReader3.Close();
                                 // Dishes with several price rows are left out even if one of them
                                 // matches.
                                 if (dataTable2.Rows.Count == 1 && dataTable2.Rows[0][1].ToString() == this.SwapSizeno && dataTable2.Rows[0][2].ToString() == this.SwapModelno)
@@ -401,7 +397,7 @@ namespace MelroLor.Offers
                     NpgsqlDataReader npgsqlDataReader = new NpgsqlCommand("SELECT a.SPDTLSQUANTITY, a.MENUNUMBER, a.SIZENUMBER, a.MODELNUMBER, a.FREEDRESSINGNUMBER, a.ORSTATUS, a.DISACOUNT, a.TYPE, a.DISACOUNTTYPE FROM TBLSPOFFERDETAILS AS a where a.SPDTLSNUMBER=" + detailNumber, DatabaseManager.fbcon).ExecuteReader();
                     DataTable dataTable = new DataTable();
                     dataTable.Load(npgsqlDataReader);
-                    ((DbDataReader)npgsqlDataReader).Close();
+                    npgsqlDataReader.Close();
                     string priceSql;
                     // A size or model of -1 means any, so that filter is left out of the price
                     // query.
@@ -424,44 +420,44 @@ namespace MelroLor.Offers
                     NpgsqlDataReader npgsqlDataReader2 = new NpgsqlCommand(priceSql, DatabaseManager.fbcon).ExecuteReader();
                     DataTable dataTable2 = new DataTable();
                     dataTable2.Load(npgsqlDataReader2);
-                    ((DbDataReader)npgsqlDataReader2).Close();
+                    npgsqlDataReader2.Close();
                     // Dressing flag comes from the dish's type. It defaults to "0", and the last
                     // non-empty row wins.
                     NpgsqlDataReader npgsqlDataReader3 = new NpgsqlCommand("SELECT a.YESNODRESSING, a.INC_HALF_OPTION FROM TBLMENUTYPE AS a where a.TYPENUMBER=" + dataTable.Rows[0][7].ToString(), DatabaseManager.fbcon).ExecuteReader();
-                    while (((DbDataReader)npgsqlDataReader3).Read())
+                    while (npgsqlDataReader3.Read())
                     {
-                        string yesNoDressing = ((DbDataReader)npgsqlDataReader3)[0].ToString();
+                        string yesNoDressing = npgsqlDataReader3[0].ToString();
                         if (yesNoDressing != "")
                         {
                             dressingFlag = yesNoDressing;
-                            string incHalfOption = ((DbDataReader)npgsqlDataReader3)[1].ToString();
+                            string incHalfOption = npgsqlDataReader3[1].ToString();
                         }
                     }
-                    ((DbDataReader)npgsqlDataReader3).Close();
+                    npgsqlDataReader3.Close();
                     // The swap only happens when exactly one price row fits; otherwise nothing
                     // changes.
                     if (dataTable2.Rows.Count == 1)
                     {
                         NpgsqlDataReader npgsqlDataReader4 = new NpgsqlCommand("SELECT a.SIZENAME FROM TBLSIZE AS a where a.SIZENUMBER=" + dataTable2.Rows[0][1].ToString(), DatabaseManager.fbcon).ExecuteReader();
                         string sizeName = "None";
-                        while (((DbDataReader)npgsqlDataReader4).Read())
+                        while (npgsqlDataReader4.Read())
                         {
-                            if (((DbDataReader)npgsqlDataReader4)[0].ToString() != "")
+                            if (npgsqlDataReader4[0].ToString() != "")
                             {
-                                sizeName = ((DbDataReader)npgsqlDataReader4)[0].ToString();
+                                sizeName = npgsqlDataReader4[0].ToString();
                             }
                         }
-                        ((DbDataReader)npgsqlDataReader4).Close();
+                        npgsqlDataReader4.Close();
                         NpgsqlDataReader npgsqlDataReader5 = new NpgsqlCommand("SELECT a.MODELNAME FROM TBLMODEL AS a where a.MODELNUMBER=" + dataTable2.Rows[0][2].ToString(), DatabaseManager.fbcon).ExecuteReader();
                         string modelName = "None";
-                        while (((DbDataReader)npgsqlDataReader5).Read())
+                        while (npgsqlDataReader5.Read())
                         {
-                            if (((DbDataReader)npgsqlDataReader5)[0].ToString() != "")
+                            if (npgsqlDataReader5[0].ToString() != "")
                             {
-                                modelName = ((DbDataReader)npgsqlDataReader5)[0].ToString();
+                                modelName = npgsqlDataReader5[0].ToString();
                             }
                         }
-                        ((DbDataReader)npgsqlDataReader5).Close();
+                        npgsqlDataReader5.Close();
                         string itemLabel;
                         // Builds the label as "Name (Size/Model) ", dropping whichever part has no
                         // name.
@@ -543,15 +539,15 @@ namespace MelroLor.Offers
                         NpgsqlDataReader npgsqlDataReader6 = new NpgsqlCommand("SELECT b.SECTION_ORDER FROM TBLMENU a,REPORT_SECTIONS b where a.MMREPORTSECTION=b.SECTION_ID and a.MENUNUMBER=" + menuNumber, DatabaseManager.fbcon).ExecuteReader();
                         // Fallback section order for a dish with no report section.
                         string sectionOrder = "9999";
-                        while (((DbDataReader)npgsqlDataReader6).Read())
+                        while (npgsqlDataReader6.Read())
                         {
-                            if (((DbDataReader)npgsqlDataReader6)[0].ToString() != "")
+                            if (npgsqlDataReader6[0].ToString() != "")
                             {
-                                sectionOrder = ((DbDataReader)npgsqlDataReader6)[0].ToString();
+                                sectionOrder = npgsqlDataReader6[0].ToString();
                                 break;
                             }
                         }
-                        ((DbDataReader)npgsqlDataReader6).Close();
+                        npgsqlDataReader6.Close();
                         // Column 8 starts with just this slot's panel and id. The full id list is
                         // written after the other slots on the panel are removed.
                         this.DgvCart.Rows.Add(new object[]

@@ -83,27 +83,27 @@ namespace MelroLor.Forms
                 NpgsqlDataReader dataReader1 = new NpgsqlCommand(queryString1, DatabaseManager.fbcon).ExecuteReader(System.Data.CommandBehavior.Default);
                 while (dataReader1.Read())
                 {
-                    int index1;
-                    int index2 = 0;
-                    // The loop body runs only once per reader row. The body itself steps index2
+                    int rowIndex;
+                    int columnIndex = 0;
+                    // The loop body runs only once per reader row. The body itself steps columnIndex
                     // through all six columns, and the loop's own increment then leaves it at 7.
-                    // index1 is the row count read before Rows.Add, so it addresses the row just
+                    // rowIndex is the row count read before Rows.Add, so it addresses the row just
                     // added. With three rows present, the new values go to row 3, columns 0 to 5.
-                    for (index1 = this.dataGridView2.Rows.Count; index2 < 6; ++index2)
+                    for (rowIndex = this.dataGridView2.Rows.Count; columnIndex < 6; ++columnIndex)
                     {
                         this.dataGridView2.Rows.Add();
-                        this.dataGridView2[index2, index1].Value = dataReader1[index2].ToString();
-                        ++index2;
-                        this.dataGridView2[index2, index1].Value = dataReader1[index2].ToString();
-                        ++index2;
-                        this.dataGridView2[index2, index1].Value = dataReader1[index2].ToString();
-                        ++index2;
-                        this.dataGridView2[index2, index1].Value = dataReader1[index2].ToString();
-                        ++index2;
-                        this.dataGridView2[index2, index1].Value = dataReader1[index2].ToString();
-                        ++index2;
-                        this.dataGridView2[index2, index1].Value = dataReader1[index2].ToString();
-                        ++index2;
+                        this.dataGridView2[columnIndex, rowIndex].Value = dataReader1[columnIndex].ToString();
+                        ++columnIndex;
+                        this.dataGridView2[columnIndex, rowIndex].Value = dataReader1[columnIndex].ToString();
+                        ++columnIndex;
+                        this.dataGridView2[columnIndex, rowIndex].Value = dataReader1[columnIndex].ToString();
+                        ++columnIndex;
+                        this.dataGridView2[columnIndex, rowIndex].Value = dataReader1[columnIndex].ToString();
+                        ++columnIndex;
+                        this.dataGridView2[columnIndex, rowIndex].Value = dataReader1[columnIndex].ToString();
+                        ++columnIndex;
+                        this.dataGridView2[columnIndex, rowIndex].Value = dataReader1[columnIndex].ToString();
+                        ++columnIndex;
                     }
                 }
                 dataReader1.Close();
@@ -113,31 +113,31 @@ namespace MelroLor.Forms
                 this.pnlFirstHalf.Controls.Clear();
                 this.pnlSecondHalf.Controls.Clear();
                 int left = 1;
-                int num1 = 2;
-                int num2 = 0;
+                int top = 2;
+                int slot = 0;
                 // Both halves share this 1000-slot array. First-half buttons take slots 0 to
                 // listBox13.Count - 1, and second-half buttons continue from there. The two counts
                 // together must stay below 1000, or the indexer throws and the rebuild stops in
                 // the catch block.
-                for (; num2 < 1000; ++num2)
-                    this.btnArrayin2[num2] = (EasyPosButton)null;
-                int index3 = 0;
-                for (; index3 < this.listBox13.Items.Count; ++index3)
+                for (; slot < 1000; ++slot)
+                    this.btnArrayin2[slot] = (EasyPosButton)null;
+                int firstHalfIndex = 0;
+                for (; firstHalfIndex < this.listBox13.Items.Count; ++firstHalfIndex)
                 {
-                    this.btnArrayin2[index3] = new EasyPosButton();
-                    this.btnArrayin2[index3].Name = "Panel6button" + index3;
-                    this.btnArrayin2[index3].Width = 105;
-                    this.btnArrayin2[index3].Height = 45;
+                    this.btnArrayin2[firstHalfIndex] = new EasyPosButton();
+                    this.btnArrayin2[firstHalfIndex].Name = "Panel6button" + firstHalfIndex;
+                    this.btnArrayin2[firstHalfIndex].Width = 105;
+                    this.btnArrayin2[firstHalfIndex].Height = 45;
                     // Buttons are laid out three per row. Each row sits 47 pixels below the last
                     // (45 height plus a 2-pixel gap), and each button 105 to the right of the
                     // previous one. For example, button 4 sits at left 106, top 49.
-                    if (index3 % 3 == 0 && index3 != 0)
+                    if (firstHalfIndex % 3 == 0 && firstHalfIndex != 0)
                     {
                         left = 1;
-                        num1 = num1 + 47;
+                        top = top + 47;
                     }
-                    this.btnArrayin2[index3].Left = left;
-                    this.btnArrayin2[index3].Top = num1;
+                    this.btnArrayin2[firstHalfIndex].Left = left;
+                    this.btnArrayin2[firstHalfIndex].Top = top;
                     Color[] iColor = new Color[3]
                     {
                         Color.DarkKhaki,
@@ -147,37 +147,37 @@ namespace MelroLor.Forms
                     // These are three blend stops at start, middle and end, one for each of the
                     // three colours.
                     float[] iPoint = new float[3]{0.0f,0.5f,1 };
-                    this.btnArrayin2[index3].ColorFillBlend.iColor = iColor;
-                    this.btnArrayin2[index3].ColorFillBlend.iPoint = iPoint;
+                    this.btnArrayin2[firstHalfIndex].ColorFillBlend.iColor = iColor;
+                    this.btnArrayin2[firstHalfIndex].ColorFillBlend.iPoint = iPoint;
                     // Khaki marks a topping found in list13, and anything else is drawn chocolate.
                     // Both the gradient colours and BackColor are set so the two agree.
-                    if (strings.Contains(this.listBox13.Items[index3].ToString()))
+                    if (strings.Contains(this.listBox13.Items[firstHalfIndex].ToString()))
                     {
-                        this.btnArrayin2[index3].BackColor = Color.DarkKhaki;
-                        int num3 = strings.IndexOf(this.listBox13.Items[index3].ToString());
-                        strings.RemoveAt(num3);
+                        this.btnArrayin2[firstHalfIndex].BackColor = Color.DarkKhaki;
+                        int matchIndex = strings.IndexOf(this.listBox13.Items[firstHalfIndex].ToString());
+                        strings.RemoveAt(matchIndex);
                     }
                     else
                     {
                         iColor[0] = Color.Chocolate;
                         iColor[1] = Color.Chocolate;
                         iColor[2] = Color.Chocolate;
-                        this.btnArrayin2[index3].BackColor = Color.Chocolate;
-                        this.btnArrayin2[index3].ColorFillBlend.iColor = iColor;
+                        this.btnArrayin2[firstHalfIndex].BackColor = Color.Chocolate;
+                        this.btnArrayin2[firstHalfIndex].ColorFillBlend.iColor = iColor;
                     }
-                    this.pnlFirstHalf.Controls.Add((System.Windows.Forms.Control)this.btnArrayin2[index3]);
-                    left += this.btnArrayin2[index3].Width;
+                    this.pnlFirstHalf.Controls.Add((System.Windows.Forms.Control)this.btnArrayin2[firstHalfIndex]);
+                    left += this.btnArrayin2[firstHalfIndex].Width;
                     // listBox22 holds the prefix for each first-half topping, empty for an added
                     // one. The prefix is put in front of the name from listBox14.
-                    this.btnArrayin2[index3].Text = this.listBox22.Items[index3].ToString() + this.listBox14.Items[index3].ToString();
-                    this.btnArrayin2[index3].AccessibleDescription = this.listBox13.Items[index3].ToString();
-                    this.btnArrayin2[index3].Click += new EventHandler(this.Selected1stClick);
+                    this.btnArrayin2[firstHalfIndex].Text = this.listBox22.Items[firstHalfIndex].ToString() + this.listBox14.Items[firstHalfIndex].ToString();
+                    this.btnArrayin2[firstHalfIndex].AccessibleDescription = this.listBox13.Items[firstHalfIndex].ToString();
+                    this.btnArrayin2[firstHalfIndex].Click += new EventHandler(this.Selected1stClick);
                 }
-                // Layout restarts for the second panel, while index4 carries on from the slot
+                // Layout restarts for the second panel, while secondHalfSlot carries on from the slot
                 // after the last first-half button.
                 left = 1;
-                num1 = 2;
-                int index4 = this.listBox13.Items.Count;
+                top = 2;
+                int secondHalfSlot = this.listBox13.Items.Count;
                 List<string> stringList1 = new List<string>();
                 List<string> stringList2 = new List<string>();
                 NpgsqlDataReader dataReader2 = new NpgsqlCommand(queryString3, DatabaseManager.fbcon).ExecuteReader(System.Data.CommandBehavior.Default);
@@ -197,7 +197,7 @@ namespace MelroLor.Forms
                     pizzamax = Convert.ToInt32(dataReader2[1].ToString());
                 }
                 dataReader2.Close();
-                int index5 = 0;
+                int secondHalfIndex = 0;
                 NpgsqlDataReader dataReader3 = new NpgsqlCommand(queryString2, DatabaseManager.fbcon).ExecuteReader(System.Data.CommandBehavior.Default);
                 while (dataReader3.Read())
                 {
@@ -205,17 +205,17 @@ namespace MelroLor.Forms
                     // the menu, and only toppings listed for the menu get a button.
                     if (stringList1.Contains(dataReader3[0].ToString()))
                     {
-                        this.btnArrayin2[index4] = new EasyPosButton();
-                        this.btnArrayin2[index4].Name = "Panel7button" + index5;
-                        this.btnArrayin2[index4].Width = 105;
-                        this.btnArrayin2[index4].Height = 45;
-                        if (index5 % 3 == 0 && index5 != 0)
+                        this.btnArrayin2[secondHalfSlot] = new EasyPosButton();
+                        this.btnArrayin2[secondHalfSlot].Name = "Panel7button" + secondHalfIndex;
+                        this.btnArrayin2[secondHalfSlot].Width = 105;
+                        this.btnArrayin2[secondHalfSlot].Height = 45;
+                        if (secondHalfIndex % 3 == 0 && secondHalfIndex != 0)
                         {
                             left = 1;
-                            num1 = num1 + 47;
+                            top = top + 47;
                         }
-                        this.btnArrayin2[index4].Left = left;
-                        this.btnArrayin2[index4].Top = num1;
+                        this.btnArrayin2[secondHalfSlot].Left = left;
+                        this.btnArrayin2[secondHalfSlot].Top = top;
                         Color[] iColor = new Color[3]
                          {
                         Color.DarkKhaki,
@@ -223,14 +223,14 @@ namespace MelroLor.Forms
                         Color.DarkKhaki
                          };
                         float[] iPoint = new float[3] { 0.0f, 0.5f, 1 };
-                        this.btnArrayin2[index4].ColorFillBlend.iColor = iColor;
-                        this.btnArrayin2[index4].ColorFillBlend.iPoint = iPoint;
+                        this.btnArrayin2[secondHalfSlot].ColorFillBlend.iColor = iColor;
+                        this.btnArrayin2[secondHalfSlot].ColorFillBlend.iPoint = iPoint;
                         // The first pizzamax matching toppings in TOPPINGORDER count as included.
                         // They are drawn khaki, recorded in list17, and given LightSkyBlue in
                         // listBox19 instead of their TOPPINGCOLOUR.
-                        if (index5 < pizzamax)
+                        if (secondHalfIndex < pizzamax)
                         {
-                            this.btnArrayin2[index4].BackColor = Color.DarkKhaki;
+                            this.btnArrayin2[secondHalfSlot].BackColor = Color.DarkKhaki;
                             this.list17.Add(dataReader3[0].ToString());
                         }
                         else
@@ -238,21 +238,21 @@ namespace MelroLor.Forms
                             iColor[0] = Color.Chocolate;
                             iColor[1] = Color.Chocolate;
                             iColor[2] = Color.Chocolate;
-                            this.btnArrayin2[index4].BackColor = Color.Chocolate;
-                            this.btnArrayin2[index4].ColorFillBlend.iColor = iColor;
+                            this.btnArrayin2[secondHalfSlot].BackColor = Color.Chocolate;
+                            this.btnArrayin2[secondHalfSlot].ColorFillBlend.iColor = iColor;
                         }
-                        this.pnlSecondHalf.Controls.Add((System.Windows.Forms.Control)this.btnArrayin2[index4]);
-                        left += this.btnArrayin2[index4].Width;
-                        this.btnArrayin2[index4].Text = dataReader3[1].ToString();
-                        this.btnArrayin2[index4].AccessibleDescription = dataReader3[0].ToString();
-                        this.btnArrayin2[index4].Click += new EventHandler(this.Selected2ndClick);
+                        this.pnlSecondHalf.Controls.Add((System.Windows.Forms.Control)this.btnArrayin2[secondHalfSlot]);
+                        left += this.btnArrayin2[secondHalfSlot].Width;
+                        this.btnArrayin2[secondHalfSlot].Text = dataReader3[1].ToString();
+                        this.btnArrayin2[secondHalfSlot].AccessibleDescription = dataReader3[0].ToString();
+                        this.btnArrayin2[secondHalfSlot].Click += new EventHandler(this.Selected2ndClick);
                         // listBox17, 18, 19, 20, 27 and 23 are parallel, with one entry per
                         // second-half topping at the same index. results reads listBox23 and
                         // listBox27 by listBox17's index, so every add here and in button6_Click
                         // must touch all six.
                         this.listBox17.Items.Add(dataReader3[0].ToString());
                         this.listBox18.Items.Add(dataReader3[1].ToString());
-                        if (index5 >= pizzamax)
+                        if (secondHalfIndex >= pizzamax)
                             this.listBox19.Items.Add(dataReader3[2].ToString());
                         else
                             this.listBox19.Items.Add(ColorTranslator.ToHtml(Color.LightSkyBlue));
@@ -266,8 +266,8 @@ namespace MelroLor.Forms
                         this.listBox34.Items.Add(dataReader3[0].ToString());
                         this.listBox35.Items.Add(dataReader3[1].ToString());
                         this.listBox36.Items.Add(dataReader3[4].ToString());
-                        ++index5;
-                        ++index4;
+                        ++secondHalfIndex;
+                        ++secondHalfSlot;
                     }
                 }
                 dataReader3.Close();
@@ -290,11 +290,11 @@ namespace MelroLor.Forms
                 if (!DatabaseManager.ConnectToDataBase())
                     return;
                 string queryString1 = "SELECT a.YES_PREFIX, a.YES_PREFIXES_SEPARATE, a.YES_PREFIXES_SINGLE,a.NO_PREFIX, a.NO_PREFIXES_SEPARATE, a.NO_PREFIXES_SINGLE, a.ALL_PREFIXES_SINGLE FROM SETTINGS a";
-                string str1 = "";
-                string str2 = "";
-                string str3 = "";
-                string str4 = "";
-                string str5 = "";
+                string yesPrefix = "";
+                string yesPrefixesSeparate = "";
+                string noPrefix = "";
+                string noPrefixesSeparate = "";
+                string allPrefixesSingle = "";
                 NpgsqlDataReader dataReader = new NpgsqlCommand(queryString1, DatabaseManager.fbcon).ExecuteReader(System.Data.CommandBehavior.Default);
                 // If several SETTINGS rows have a YES_PREFIX, the last one read wins. Rows with an
                 // empty YES_PREFIX are skipped, and all prefixes stay empty when no row qualifies.
@@ -304,52 +304,52 @@ namespace MelroLor.Forms
                     {
                         string yesSign = dataReader[0].ToString();
                         string colon = dataReader[1].ToString();
-                        string str6 = dataReader[2].ToString();
+                        string yesSingle = dataReader[2].ToString();
                         string noSign = dataReader[3].ToString();
-                        string str7 = dataReader[4].ToString();
-                        string str8 = dataReader[5].ToString();
+                        string noSeparate = dataReader[4].ToString();
+                        string noSingle = dataReader[5].ToString();
                         string singlePrefix = dataReader[6].ToString();
-                        str1 = yesSign;
-                        str2 = colon;
-                        str3 = noSign;
-                        str4 = str7;
-                        str5 = singlePrefix;
+                        yesPrefix = yesSign;
+                        yesPrefixesSeparate = colon;
+                        noPrefix = noSign;
+                        noPrefixesSeparate = noSeparate;
+                        allPrefixesSingle = singlePrefix;
                     }
                 }
                 dataReader.Close();
-                string str9 = "";
-                string str10 = "";
+                string additionsBreak = "";
+                string removalsBreak = "";
                 // This builds the separators. With ALL_PREFIXES_SINGLE "1" and a yes prefix "Add",
-                // the text reads "Item \r\n, Add ham, Add olive, No onion", and str10 stays empty.
+                // the text reads "Item \r\n, Add ham, Add olive, No onion", and removalsBreak stays empty.
                 // Otherwise YES_PREFIXES_SEPARATE "1" starts each addition on its own line as
                 // "\r\n,Add ", with no leading break; without it, additions run inline after one
-                // break held in str9. NO_PREFIXES_SEPARATE does the same for removals, with str10
+                // break held in additionsBreak. NO_PREFIXES_SEPARATE does the same for removals, with removalsBreak
                 // as their single break.
-                if (str5 == "1")
+                if (allPrefixesSingle == "1")
                 {
-                    str9 = Environment.NewLine;
-                    str1 = ", " + str1 + " ";
-                    str3 = ", " + str3 + " ";
+                    additionsBreak = Environment.NewLine;
+                    yesPrefix = ", " + yesPrefix + " ";
+                    noPrefix = ", " + noPrefix + " ";
                 }
                 else
                 {
-                    if (str2 == "1")
+                    if (yesPrefixesSeparate == "1")
                     {
-                        str1 = Environment.NewLine + "," + str1 + " ";
+                        yesPrefix = Environment.NewLine + "," + yesPrefix + " ";
                     }
                     else
                     {
-                        str9 = Environment.NewLine;
-                        str1 = ", " + str1 + " ";
+                        additionsBreak = Environment.NewLine;
+                        yesPrefix = ", " + yesPrefix + " ";
                     }
-                    if (str4 == "1")
+                    if (noPrefixesSeparate == "1")
                     {
-                        str3 = Environment.NewLine + "," + str3 + " ";
+                        noPrefix = Environment.NewLine + "," + noPrefix + " ";
                     }
                     else
                     {
-                        str3 = ", " + str3 + " ";
-                        str10 = Environment.NewLine;
+                        noPrefix = ", " + noPrefix + " ";
+                        removalsBreak = Environment.NewLine;
                     }
                 }
                 this.dataGridViewResults.Rows.Clear();
@@ -361,18 +361,18 @@ namespace MelroLor.Forms
                     // set, and shows one label when the other is "None". It becomes a single space
                     // when both are "None" or both are empty. If one label is empty and the other
                     // is not "None", the slash is kept, as in " (/Thin) ".
-                    string str11 = !(this.label4.Text == "None" && this.label5.Text == "None") ? (!(this.label4.Text == "") || !(this.label5.Text == "") ? (!(this.label4.Text == "None") ? (!(this.label5.Text == "None") ? " (" + this.label4.Text + "/" + this.label5.Text + ") " : " (" + this.label4.Text + ") ") : " (" + this.label5.Text + ") ") : " ") : " ";
-                    this.orderdesc = this.ActiveItemname + str11;
+                    string sizeModelText = !(this.label4.Text == "None" && this.label5.Text == "None") ? (!(this.label4.Text == "") || !(this.label5.Text == "") ? (!(this.label4.Text == "None") ? (!(this.label5.Text == "None") ? " (" + this.label4.Text + "/" + this.label5.Text + ") " : " (" + this.label4.Text + ") ") : " (" + this.label5.Text + ") ") : " ") : " ";
+                    this.orderdesc = this.ActiveItemname + sizeModelText;
                     string str12 = string.Empty;
-                    string str13 = "";
-                    string str14 = "";
-                    string str15 = "";
-                    string str16 = "";
-                    string str17 = "";
-                    string str18 = "";
-                    string str19 = "";
-                    string str20 = "";
-                    bool flag = true;
+                    string toppingCodes = "";
+                    string secondHalfToppingCodes = "";
+                    string addedDesc = "";
+                    string firstHalfAddedDesc = "";
+                    string removedDesc = "";
+                    string secondHalfAddedDesc = "";
+                    string firstHalfRemovedDesc = "";
+                    string secondHalfRemovedDesc = "";
+                    bool breakPending = true;
                     if (!this.halfoption)
                     {
                         if (this.yesnodressing == "0")
@@ -385,48 +385,48 @@ namespace MelroLor.Forms
                             // prefix.
                             for (int index = 0; index < this.listBox5.Items.Count; ++index)
                             {
-                                str13 = str13 + "+" + this.listBox5.Items[index].ToString();
+                                toppingCodes = toppingCodes + "+" + this.listBox5.Items[index].ToString();
                                 if (!this.listBox28.Items.Contains(this.listBox5.Items[index].ToString()))
                                 {
-                                    if (flag)
+                                    if (breakPending)
                                     {
-                                        this.orderdesc += str9;
-                                        flag = false;
+                                        this.orderdesc += additionsBreak;
+                                        breakPending = false;
                                     }
                                     // A non-empty description in listBox24 is used in place of the
                                     // name from listBox6. The same rule pairs 30 with 29, 26 with
                                     // 14, 27 with 18, 33 with 32, and 36 with 35.
                                     if (this.listBox24.Items[index].ToString() == "")
-                                        this.orderdesc = this.orderdesc + str1 + this.listBox6.Items[index].ToString();
+                                        this.orderdesc = this.orderdesc + yesPrefix + this.listBox6.Items[index].ToString();
                                     else
-                                        this.orderdesc = this.orderdesc + str1 + this.listBox24.Items[index].ToString();
+                                        this.orderdesc = this.orderdesc + yesPrefix + this.listBox24.Items[index].ToString();
                                 }
                                 else
                                 {
                                     // These removals change the list boxes themselves. After this
                                     // method runs, listBox28 to 30 hold only the defaults that
                                     // were taken off.
-                                    int index1 = this.listBox28.Items.IndexOf(this.listBox5.Items[index].ToString());
-                                    this.listBox28.Items.RemoveAt(index1);
-                                    this.listBox29.Items.RemoveAt(index1);
-                                    this.listBox30.Items.RemoveAt(index1);
+                                    int defaultIndex = this.listBox28.Items.IndexOf(this.listBox5.Items[index].ToString());
+                                    this.listBox28.Items.RemoveAt(defaultIndex);
+                                    this.listBox29.Items.RemoveAt(defaultIndex);
+                                    this.listBox30.Items.RemoveAt(defaultIndex);
                                 }
                             }
-                            flag = true;
+                            breakPending = true;
                             if (this.listBox28.Items.Count > 0)
                             {
                                 for (int index = 0; index < this.listBox28.Items.Count; ++index)
                                 {
-                                    str13 = str13 + "-" + this.listBox28.Items[index].ToString();
-                                    if (flag)
+                                    toppingCodes = toppingCodes + "-" + this.listBox28.Items[index].ToString();
+                                    if (breakPending)
                                     {
-                                        this.orderdesc += str10;
-                                        flag = false;
+                                        this.orderdesc += removalsBreak;
+                                        breakPending = false;
                                     }
                                     if (this.listBox30.Items[index].ToString() == "")
-                                        this.orderdesc = this.orderdesc + str3 + this.listBox29.Items[index].ToString();
+                                        this.orderdesc = this.orderdesc + noPrefix + this.listBox29.Items[index].ToString();
                                     else
-                                        this.orderdesc = this.orderdesc + str3 + this.listBox30.Items[index].ToString();
+                                        this.orderdesc = this.orderdesc + noPrefix + this.listBox30.Items[index].ToString();
                                 }
                             }
                         }
@@ -440,149 +440,149 @@ namespace MelroLor.Forms
                             {
                                 if (this.listBox21.Items[index].ToString() == "")
                                 {
-                                    str13 = str13 + "+" + this.listBox5.Items[index].ToString();
+                                    toppingCodes = toppingCodes + "+" + this.listBox5.Items[index].ToString();
                                     if (!this.listBox28.Items.Contains(this.listBox5.Items[index].ToString()))
                                     {
                                         if (this.listBox24.Items[index].ToString() == "")
-                                            str15 = str15 + str1 + this.listBox6.Items[index].ToString();
+                                            addedDesc = addedDesc + yesPrefix + this.listBox6.Items[index].ToString();
                                         else
-                                            str15 = str15 + str1 + this.listBox24.Items[index].ToString();
+                                            addedDesc = addedDesc + yesPrefix + this.listBox24.Items[index].ToString();
                                     }
                                     else
                                     {
-                                        int index1 = this.listBox28.Items.IndexOf(this.listBox5.Items[index].ToString());
-                                        this.listBox28.Items.RemoveAt(index1);
-                                        this.listBox29.Items.RemoveAt(index1);
-                                        this.listBox30.Items.RemoveAt(index1);
+                                        int defaultIndex = this.listBox28.Items.IndexOf(this.listBox5.Items[index].ToString());
+                                        this.listBox28.Items.RemoveAt(defaultIndex);
+                                        this.listBox29.Items.RemoveAt(defaultIndex);
+                                        this.listBox30.Items.RemoveAt(defaultIndex);
                                     }
                                 }
                                 else
                                 {
-                                    str13 = str13 + "-" + this.listBox5.Items[index].ToString();
+                                    toppingCodes = toppingCodes + "-" + this.listBox5.Items[index].ToString();
                                     if (this.listBox24.Items[index].ToString() == "")
-                                        str17 = str17 + str3 + this.listBox6.Items[index].ToString();
+                                        removedDesc = removedDesc + noPrefix + this.listBox6.Items[index].ToString();
                                     else
-                                        str17 = str17 + str3 + this.listBox24.Items[index].ToString();
+                                        removedDesc = removedDesc + noPrefix + this.listBox24.Items[index].ToString();
                                 }
                             }
                             if (this.listBox28.Items.Count > 0)
                             {
                                 for (int index = 0; index < this.listBox28.Items.Count; ++index)
                                 {
-                                    str13 = str13 + "-" + this.listBox28.Items[index].ToString();
+                                    toppingCodes = toppingCodes + "-" + this.listBox28.Items[index].ToString();
                                     if (this.listBox30.Items[index].ToString() == "")
-                                        str17 = str17 + str3 + this.listBox29.Items[index].ToString();
+                                        removedDesc = removedDesc + noPrefix + this.listBox29.Items[index].ToString();
                                     else
-                                        str17 = str17 + str3 + this.listBox30.Items[index].ToString();
+                                        removedDesc = removedDesc + noPrefix + this.listBox30.Items[index].ToString();
                                 }
                             }
                         }
                         // For example, size 2, model 1, A value 5, mode 0, not half, menu id 14
                         // and toppings +3+7-9 give "S2M1A5D0H0I14T+3+7-9". H is 1 or 0, converted
                         // from the bool.
-                        this.order = "S" + this.SelectedSizeNo.ToString() + "M" + this.SelectedModelNo.ToString() + "A" + this.MainMenuidnumber + "D" + this.yesnodressing + "H" + ((int)Convert.ToInt16(this.halfoption)).ToString() + "I" + this.menuid.ToString() + "T" + str13;
-                        // flag is still true on this path, so only whether str15 is empty decides
+                        this.order = "S" + this.SelectedSizeNo.ToString() + "M" + this.SelectedModelNo.ToString() + "A" + this.MainMenuidnumber + "D" + this.yesnodressing + "H" + ((int)Convert.ToInt16(this.halfoption)).ToString() + "I" + this.menuid.ToString() + "T" + toppingCodes;
+                        // breakPending is still true on this path, so only whether addedDesc is empty decides
                         // the leading break.
-                        if (str15 != "" & flag)
-                            this.orderdesc += str9;
-                        this.orderdesc += str15;
-                        if (str17 != "")
-                            this.orderdesc += str10;
-                        this.orderdesc += str17;
+                        if (addedDesc != "" & breakPending)
+                            this.orderdesc += additionsBreak;
+                        this.orderdesc += addedDesc;
+                        if (removedDesc != "")
+                            this.orderdesc += removalsBreak;
+                        this.orderdesc += removedDesc;
 
                     }
                     else
                     {
                         // This is the number of the second item, taken from comboBox1 at
                         // cmbSecondPizza's position.
-                        string str21 = this.comboBox1.Items[this.cmbSecondPizza.SelectedIndex].ToString();
-                        bool flag1 = true;
+                        string secondMenuId = this.comboBox1.Items[this.cmbSecondPizza.SelectedIndex].ToString();
+                        bool firstHalfBreakPending = true;
                         if (this.yesnodressing == "0")
                         {
                             for (int index = 0; index < this.listBox13.Items.Count; ++index)
                             {
-                                str13 = str13 + "+" + this.listBox13.Items[index].ToString();
+                                toppingCodes = toppingCodes + "+" + this.listBox13.Items[index].ToString();
                                 if (!this.listBox31.Items.Contains(this.listBox13.Items[index].ToString()))
                                 {
-                                    if (flag1)
+                                    if (firstHalfBreakPending)
                                     {
-                                        this.orderdesc += str9;
-                                        flag1 = false;
+                                        this.orderdesc += additionsBreak;
+                                        firstHalfBreakPending = false;
                                     }
                                     if (this.listBox26.Items[index].ToString() == "")
-                                        this.orderdesc = this.orderdesc + str1 + this.listBox14.Items[index].ToString();
+                                        this.orderdesc = this.orderdesc + yesPrefix + this.listBox14.Items[index].ToString();
                                     else
-                                        this.orderdesc = this.orderdesc + str1 + this.listBox26.Items[index].ToString();
+                                        this.orderdesc = this.orderdesc + yesPrefix + this.listBox26.Items[index].ToString();
                                 }
                                 else
                                 {
-                                    int index1 = this.listBox31.Items.IndexOf(this.listBox13.Items[index].ToString());
-                                    this.listBox31.Items.RemoveAt(index1);
-                                    this.listBox32.Items.RemoveAt(index1);
-                                    this.listBox33.Items.RemoveAt(index1);
+                                    int defaultIndex = this.listBox31.Items.IndexOf(this.listBox13.Items[index].ToString());
+                                    this.listBox31.Items.RemoveAt(defaultIndex);
+                                    this.listBox32.Items.RemoveAt(defaultIndex);
+                                    this.listBox33.Items.RemoveAt(defaultIndex);
                                 }
                             }
-                            flag1 = true;
+                            firstHalfBreakPending = true;
                             if (this.listBox31.Items.Count > 0)
                             {
                                 for (int index = 0; index < this.listBox31.Items.Count; ++index)
                                 {
-                                    str13 = str13 + "-" + this.listBox31.Items[index].ToString();
-                                    if (flag1)
+                                    toppingCodes = toppingCodes + "-" + this.listBox31.Items[index].ToString();
+                                    if (firstHalfBreakPending)
                                     {
-                                        this.orderdesc += str10;
-                                        flag1 = false;
+                                        this.orderdesc += removalsBreak;
+                                        firstHalfBreakPending = false;
                                     }
                                     if (this.listBox33.Items[index].ToString() == "")
-                                        this.orderdesc = this.orderdesc + str3 + this.listBox32.Items[index].ToString();
+                                        this.orderdesc = this.orderdesc + noPrefix + this.listBox32.Items[index].ToString();
                                     else
-                                        this.orderdesc = this.orderdesc + str3 + this.listBox33.Items[index].ToString();
+                                        this.orderdesc = this.orderdesc + noPrefix + this.listBox33.Items[index].ToString();
                                 }
                             }
                             // The first-half text gets "1/2 " in front. The second half starts on
                             // a new line with "1/2 ", the second item's name and the same
                             // size/model text.
                             this.orderdesc = "1/2 " + this.orderdesc.ToString();
-                            this.orderdesc = this.orderdesc + Environment.NewLine + "1/2 " + this.cmbSecondPizza.SelectedItem.ToString() + str11;
-                            bool flag2 = true;
+                            this.orderdesc = this.orderdesc + Environment.NewLine + "1/2 " + this.cmbSecondPizza.SelectedItem.ToString() + sizeModelText;
+                            bool secondHalfBreakPending = true;
                             for (int index = 0; index < this.listBox17.Items.Count; ++index)
                             {
-                                str14 = str14 + "+" + this.listBox17.Items[index].ToString();
+                                secondHalfToppingCodes = secondHalfToppingCodes + "+" + this.listBox17.Items[index].ToString();
                                 if (!this.listBox34.Items.Contains(this.listBox17.Items[index].ToString()))
                                 {
-                                    if (flag2)
+                                    if (secondHalfBreakPending)
                                     {
-                                        this.orderdesc += str9;
-                                        flag2 = false;
+                                        this.orderdesc += additionsBreak;
+                                        secondHalfBreakPending = false;
                                     }
                                     if (this.listBox27.Items[index].ToString() == "")
-                                        this.orderdesc = this.orderdesc + str1 + this.listBox18.Items[index].ToString();
+                                        this.orderdesc = this.orderdesc + yesPrefix + this.listBox18.Items[index].ToString();
                                     else
-                                        this.orderdesc = this.orderdesc + str1 + this.listBox27.Items[index].ToString();
+                                        this.orderdesc = this.orderdesc + yesPrefix + this.listBox27.Items[index].ToString();
                                 }
                                 else
                                 {
-                                    int index1 = this.listBox34.Items.IndexOf(this.listBox17.Items[index].ToString());
-                                    this.listBox34.Items.RemoveAt(index1);
-                                    this.listBox35.Items.RemoveAt(index1);
-                                    this.listBox36.Items.RemoveAt(index1);
+                                    int defaultIndex = this.listBox34.Items.IndexOf(this.listBox17.Items[index].ToString());
+                                    this.listBox34.Items.RemoveAt(defaultIndex);
+                                    this.listBox35.Items.RemoveAt(defaultIndex);
+                                    this.listBox36.Items.RemoveAt(defaultIndex);
                                 }
                             }
-                            flag2 = true;
+                            secondHalfBreakPending = true;
                             if (this.listBox34.Items.Count > 0)
                             {
                                 for (int index = 0; index < this.listBox34.Items.Count; ++index)
                                 {
-                                    if (flag2)
+                                    if (secondHalfBreakPending)
                                     {
-                                        this.orderdesc += str10;
-                                        flag2 = false;
+                                        this.orderdesc += removalsBreak;
+                                        secondHalfBreakPending = false;
                                     }
-                                    str14 = str14 + "-" + this.listBox34.Items[index].ToString();
+                                    secondHalfToppingCodes = secondHalfToppingCodes + "-" + this.listBox34.Items[index].ToString();
                                     if (this.listBox36.Items[index].ToString() == "")
-                                        this.orderdesc = this.orderdesc + str3 + this.listBox35.Items[index].ToString();
+                                        this.orderdesc = this.orderdesc + noPrefix + this.listBox35.Items[index].ToString();
                                     else
-                                        this.orderdesc = this.orderdesc + str3 + this.listBox36.Items[index].ToString();
+                                        this.orderdesc = this.orderdesc + noPrefix + this.listBox36.Items[index].ToString();
                                 }
                             }
                         }
@@ -592,105 +592,105 @@ namespace MelroLor.Forms
                             {
                                 if (this.listBox22.Items[index].ToString() == "")
                                 {
-                                    str13 = str13 + "+" + this.listBox13.Items[index].ToString();
+                                    toppingCodes = toppingCodes + "+" + this.listBox13.Items[index].ToString();
                                     if (!this.listBox31.Items.Contains(this.listBox13.Items[index].ToString()))
                                     {
                                         if (this.listBox26.Items[index].ToString() == "")
-                                            str16 = str16 + str1 + this.listBox14.Items[index].ToString();
+                                            firstHalfAddedDesc = firstHalfAddedDesc + yesPrefix + this.listBox14.Items[index].ToString();
                                         else
-                                            str16 = str16 + str1 + this.listBox26.Items[index].ToString();
+                                            firstHalfAddedDesc = firstHalfAddedDesc + yesPrefix + this.listBox26.Items[index].ToString();
                                     }
                                     else
                                     {
-                                        int index1 = this.listBox31.Items.IndexOf(this.listBox13.Items[index].ToString());
-                                        this.listBox31.Items.RemoveAt(index1);
-                                        this.listBox32.Items.RemoveAt(index1);
-                                        this.listBox33.Items.RemoveAt(index1);
+                                        int defaultIndex = this.listBox31.Items.IndexOf(this.listBox13.Items[index].ToString());
+                                        this.listBox31.Items.RemoveAt(defaultIndex);
+                                        this.listBox32.Items.RemoveAt(defaultIndex);
+                                        this.listBox33.Items.RemoveAt(defaultIndex);
                                     }
                                 }
                                 else
                                 {
-                                    str13 = str13 + "-" + this.listBox13.Items[index].ToString();
+                                    toppingCodes = toppingCodes + "-" + this.listBox13.Items[index].ToString();
                                     if (this.listBox26.Items[index].ToString() == "")
-                                        str19 = str19 + str3 + this.listBox14.Items[index].ToString();
+                                        firstHalfRemovedDesc = firstHalfRemovedDesc + noPrefix + this.listBox14.Items[index].ToString();
                                     else
-                                        str19 = str19 + str3 + this.listBox26.Items[index].ToString();
+                                        firstHalfRemovedDesc = firstHalfRemovedDesc + noPrefix + this.listBox26.Items[index].ToString();
                                 }
                             }
                             if (this.listBox31.Items.Count > 0)
                             {
                                 for (int index = 0; index < this.listBox31.Items.Count; ++index)
                                 {
-                                    str13 = str13 + "-" + this.listBox31.Items[index].ToString();
+                                    toppingCodes = toppingCodes + "-" + this.listBox31.Items[index].ToString();
                                     if (this.listBox33.Items[index].ToString() == "")
-                                        str19 = str19 + str3 + this.listBox32.Items[index].ToString();
+                                        firstHalfRemovedDesc = firstHalfRemovedDesc + noPrefix + this.listBox32.Items[index].ToString();
                                     else
-                                        str19 = str19 + str3 + this.listBox33.Items[index].ToString();
+                                        firstHalfRemovedDesc = firstHalfRemovedDesc + noPrefix + this.listBox33.Items[index].ToString();
                                 }
                             }
-                            // flag1 stays true on this path, so only str16 decides the leading
+                            // firstHalfBreakPending stays true on this path, so only firstHalfAddedDesc decides the leading
                             // break.
-                            if (str16 != "" & flag1)
-                                this.orderdesc += str9;
-                            this.orderdesc += str16;
-                            if (str19 != "")
-                                this.orderdesc += str10;
-                            this.orderdesc += str19;
+                            if (firstHalfAddedDesc != "" & firstHalfBreakPending)
+                                this.orderdesc += additionsBreak;
+                            this.orderdesc += firstHalfAddedDesc;
+                            if (firstHalfRemovedDesc != "")
+                                this.orderdesc += removalsBreak;
+                            this.orderdesc += firstHalfRemovedDesc;
                             this.orderdesc = "1/2 " + this.orderdesc.ToString();
-                            this.orderdesc = this.orderdesc + Environment.NewLine + "1/2 " + this.cmbSecondPizza.SelectedItem.ToString() + str11;
-                            bool flag2 = true;
+                            this.orderdesc = this.orderdesc + Environment.NewLine + "1/2 " + this.cmbSecondPizza.SelectedItem.ToString() + sizeModelText;
+                            bool secondHalfBreakPending = true;
                             for (int index = 0; index < this.listBox17.Items.Count; ++index)
                             {
                                 if (this.listBox23.Items[index].ToString() == "")
                                 {
-                                    str14 = str14 + "+" + this.listBox17.Items[index].ToString();
+                                    secondHalfToppingCodes = secondHalfToppingCodes + "+" + this.listBox17.Items[index].ToString();
                                     if (!this.listBox34.Items.Contains(this.listBox17.Items[index].ToString()))
                                     {
                                         if (this.listBox27.Items[index].ToString() == "")
-                                            str18 = str18 + str1 + this.listBox18.Items[index].ToString();
+                                            secondHalfAddedDesc = secondHalfAddedDesc + yesPrefix + this.listBox18.Items[index].ToString();
                                         else
-                                            str18 = str18 + str1 + this.listBox27.Items[index].ToString();
+                                            secondHalfAddedDesc = secondHalfAddedDesc + yesPrefix + this.listBox27.Items[index].ToString();
                                     }
                                     else
                                     {
-                                        int index1 = this.listBox34.Items.IndexOf(this.listBox17.Items[index].ToString());
-                                        this.listBox34.Items.RemoveAt(index1);
-                                        this.listBox35.Items.RemoveAt(index1);
-                                        this.listBox36.Items.RemoveAt(index1);
+                                        int defaultIndex = this.listBox34.Items.IndexOf(this.listBox17.Items[index].ToString());
+                                        this.listBox34.Items.RemoveAt(defaultIndex);
+                                        this.listBox35.Items.RemoveAt(defaultIndex);
+                                        this.listBox36.Items.RemoveAt(defaultIndex);
                                     }
                                 }
                                 else
                                 {
-                                    str14 = str14 + "-" + this.listBox17.Items[index].ToString();
+                                    secondHalfToppingCodes = secondHalfToppingCodes + "-" + this.listBox17.Items[index].ToString();
                                     if (this.listBox27.Items[index].ToString() == "")
-                                        str20 = str20 + str3 + this.listBox18.Items[index].ToString();
+                                        secondHalfRemovedDesc = secondHalfRemovedDesc + noPrefix + this.listBox18.Items[index].ToString();
                                     else
-                                        str20 = str20 + str3 + this.listBox27.Items[index].ToString();
+                                        secondHalfRemovedDesc = secondHalfRemovedDesc + noPrefix + this.listBox27.Items[index].ToString();
                                 }
                             }
                             if (this.listBox34.Items.Count > 0)
                             {
                                 for (int index = 0; index < this.listBox34.Items.Count; ++index)
                                 {
-                                    str14 = str14 + "-" + this.listBox34.Items[index].ToString();
+                                    secondHalfToppingCodes = secondHalfToppingCodes + "-" + this.listBox34.Items[index].ToString();
                                     if (this.listBox36.Items[index].ToString() == "")
-                                        str20 = str20 + str3 + this.listBox35.Items[index].ToString();
+                                        secondHalfRemovedDesc = secondHalfRemovedDesc + noPrefix + this.listBox35.Items[index].ToString();
                                     else
-                                        str20 = str20 + str3 + this.listBox36.Items[index].ToString();
+                                        secondHalfRemovedDesc = secondHalfRemovedDesc + noPrefix + this.listBox36.Items[index].ToString();
                                 }
                             }
-                            if (str18 != "" & flag2)
-                                this.orderdesc += str9;
-                            this.orderdesc += str18;
-                            if (str20 != "")
-                                this.orderdesc += str10;
-                            this.orderdesc += str20;
+                            if (secondHalfAddedDesc != "" & secondHalfBreakPending)
+                                this.orderdesc += additionsBreak;
+                            this.orderdesc += secondHalfAddedDesc;
+                            if (secondHalfRemovedDesc != "")
+                                this.orderdesc += removalsBreak;
+                            this.orderdesc += secondHalfRemovedDesc;
                         }
-                        this.order = "S" + this.SelectedSizeNo.ToString() + "M" + this.SelectedModelNo.ToString() + "A" + this.MainMenuidnumber + "D" + this.yesnodressing + "H" + ((int)Convert.ToInt16(this.halfoption)).ToString() + "I" + this.menuid.ToString() + "T" + str13;
-                        this.order = this.order + "I" + str21.ToString() + "T" + str14.ToString();
+                        this.order = "S" + this.SelectedSizeNo.ToString() + "M" + this.SelectedModelNo.ToString() + "A" + this.MainMenuidnumber + "D" + this.yesnodressing + "H" + ((int)Convert.ToInt16(this.halfoption)).ToString() + "I" + this.menuid.ToString() + "T" + toppingCodes;
+                        this.order = this.order + "I" + secondMenuId.ToString() + "T" + secondHalfToppingCodes.ToString();
                     }
                     this.dataGridViewResults.Rows.Add();
-                    int index6 = this.dataGridViewResults.Rows.Count - 1;
+                    int rowIndex = this.dataGridViewResults.Rows.Count - 1;
                     int columnIndex = 0;
                     // Quotes in the note are doubled in the order code and the description. Column
                     // 3 gets the text unchanged.
@@ -707,35 +707,35 @@ namespace MelroLor.Forms
                     {
                         this.orderdesc = this.orderdesc + Environment.NewLine + this.richTextBox2.Text.ToString().Replace("'", "''");
                     }
-                    string str22;
-                    string str23;
-                    string str24;
+                    string price;
+                    string takeawayPrice;
+                    string eatInPrice;
                     if (this.halfoption)
                     {
-                        str22 = Math.Round(Convert.ToDouble(this.txtPrice.Text.ToString()) + Convert.ToDouble(this.txtHalfHalfPrice.Text.ToString()), 2).ToString("0.00");
-                        str23 = Math.Round(Convert.ToDouble(this.txtTakeawayPrice.Text) + Convert.ToDouble(this.txtHalfHalfPrice.Text), 2).ToString("0.00");
-                        str24 = Math.Round(Convert.ToDouble(this.txtEatInPrice.Text) + Convert.ToDouble(this.txtHalfHalfPrice.Text), 2).ToString("0.00");
+                        price = Math.Round(Convert.ToDouble(this.txtPrice.Text.ToString()) + Convert.ToDouble(this.txtHalfHalfPrice.Text.ToString()), 2).ToString("0.00");
+                        takeawayPrice = Math.Round(Convert.ToDouble(this.txtTakeawayPrice.Text) + Convert.ToDouble(this.txtHalfHalfPrice.Text), 2).ToString("0.00");
+                        eatInPrice = Math.Round(Convert.ToDouble(this.txtEatInPrice.Text) + Convert.ToDouble(this.txtHalfHalfPrice.Text), 2).ToString("0.00");
                         // The charge line, with the yes prefix, is added only when the charge is
                         // above zero.
                         if (Convert.ToDouble(this.txtHalfHalfPrice.Text.ToString()) > 0.0)
                         {
-                            this.orderdesc = this.orderdesc + str9 + str1 + "Half and Half Charge ";
+                            this.orderdesc = this.orderdesc + additionsBreak + yesPrefix + "Half and Half Charge ";
                         }
                     }
                     else
                     {
-                        str22 = Math.Round(Convert.ToDouble(this.txtPrice.Text.ToString()), 2).ToString("0.00");
-                        str23 = Math.Round(Convert.ToDouble(this.txtTakeawayPrice.Text.ToString()), 2).ToString("0.00");
-                        str24 = Math.Round(Convert.ToDouble(this.txtEatInPrice.Text.ToString()), 2).ToString("0.00");
+                        price = Math.Round(Convert.ToDouble(this.txtPrice.Text.ToString()), 2).ToString("0.00");
+                        takeawayPrice = Math.Round(Convert.ToDouble(this.txtTakeawayPrice.Text.ToString()), 2).ToString("0.00");
+                        eatInPrice = Math.Round(Convert.ToDouble(this.txtEatInPrice.Text.ToString()), 2).ToString("0.00");
                     }
                     // Halving rounds to even at two places, so 7.25 gives 3.625, which is stored
                     // as "3.62". "HH" goes in front of the code, and "@1/2 Price" is appended
                     // without a separator.
                     if (this.checkBox2.Checked)
                     {
-                        str22 = Math.Round(Convert.ToDouble(str22) / 2.0, 2).ToString("0.00");
-                        str23 = Math.Round(Convert.ToDouble(str23) / 2.0, 2).ToString("0.00");
-                        str24 = Math.Round(Convert.ToDouble(str24) / 2.0, 2).ToString("0.00");
+                        price = Math.Round(Convert.ToDouble(price) / 2.0, 2).ToString("0.00");
+                        takeawayPrice = Math.Round(Convert.ToDouble(takeawayPrice) / 2.0, 2).ToString("0.00");
+                        eatInPrice = Math.Round(Convert.ToDouble(eatInPrice) / 2.0, 2).ToString("0.00");
                         this.orderdesc += "@1/2 Price";
                         this.order = "HH" + this.order;
                     }
@@ -744,38 +744,38 @@ namespace MelroLor.Forms
                     {
                         this.order = "F" + this.order;
                         this.orderdesc = "Free " + this.orderdesc;
-                        str22 = str23 = str24 = "0.00";
+                        price = takeawayPrice = eatInPrice = "0.00";
                     }
                     // The special-instruction charge is added after halving and after the free
                     // option, so it is never halved or waived. A free item with a 0.50 charge
                     // shows "0.50".
-                    string str25 = (Convert.ToDouble(str22) + this.orderSPcharge).ToString("0.00");
-                    string str26 = (Convert.ToDouble(str23) + this.orderSPcharge).ToString("0.00");
-                    string str27 = (Convert.ToDouble(str24) + this.orderSPcharge).ToString("0.00");
+                    string finalPrice = (Convert.ToDouble(price) + this.orderSPcharge).ToString("0.00");
+                    string finalTakeawayPrice = (Convert.ToDouble(takeawayPrice) + this.orderSPcharge).ToString("0.00");
+                    string finalEatInPrice = (Convert.ToDouble(eatInPrice) + this.orderSPcharge).ToString("0.00");
 
                     // The column order is 0 code, 1 description, 2 delivery, 3 note, 4 size, 5
                     // model, 6 delivery again, 7 takeaway, 8 eat-in, 9 SecondLang. The grid needs
                     // at least ten columns.
-                    this.dataGridViewResults[columnIndex, index6].Value = this.order;
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = this.order;
                     ++columnIndex;
-                    this.dataGridViewResults[columnIndex, index6].Value = this.orderdesc;
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = this.orderdesc;
                     ++columnIndex;
-                    this.dataGridViewResults[columnIndex, index6].Value = str25;
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = finalPrice;
                     ++columnIndex;
-                    this.dataGridViewResults[columnIndex, index6].Value = this.richTextBox2.Text.ToString();
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = this.richTextBox2.Text.ToString();
                     ++columnIndex;
-                    this.dataGridViewResults[columnIndex, index6].Value = this.SelectedSizeNo.ToString();
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = this.SelectedSizeNo.ToString();
                     ++columnIndex;
-                    this.dataGridViewResults[columnIndex, index6].Value = this.SelectedModelNo.ToString();
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = this.SelectedModelNo.ToString();
                     ++columnIndex;
-                    this.dataGridViewResults[columnIndex, index6].Value = str25;
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = finalPrice;
                     ++columnIndex;
-                    this.dataGridViewResults[columnIndex, index6].Value = str26;
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = finalTakeawayPrice;
                     ++columnIndex;
-                    this.dataGridViewResults[columnIndex, index6].Value = str27;
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = finalEatInPrice;
                     ++columnIndex;
 
-                    this.dataGridViewResults[columnIndex, index6].Value = this.SecondLang;
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = this.SecondLang;
                     ++columnIndex;
                 }
                 else

@@ -26,7 +26,7 @@ namespace MelroLor.Forms
                     int left = 1;
                     int width = 5;
                     int height = 5;
-                    string text = "(";
+                    string toppingNumberList = "(";
                     var CMD = new Npgsql.NpgsqlCommand(SQLCOMMAND2, DatabaseManager.fbcon);
                     var DR = CMD.ExecuteReader();
                     while ((DR).Read())
@@ -34,20 +34,20 @@ namespace MelroLor.Forms
                         // Splitting on a char array breaks at every 'A' and every 'Q'. Example:
                         // "AQ12A5Q" gives "", "", "12", "5", "", and the loop builds "(12,5," with
                         // duplicates and empty parts skipped.
-                        string[] array = DR[0].ToString().Split("AQ".ToCharArray());
-                        foreach (string value in array)
+                        string[] parts = DR[0].ToString().Split("AQ".ToCharArray());
+                        foreach (string value in parts)
                         {
                             if (value != "" && !NUM.Contains(value))
                             {
-                                text = text + value + ",";
+                                toppingNumberList = toppingNumberList + value + ",";
                                 NUM.Add(value);
                             }
                         }
                     }
                     // Cuts the trailing comma before closing the list, turning "(12,5," into
                     // "(12,5)".
-                    text = text.Substring(0, text.Length - 1);
-                    text += ")";
+                    toppingNumberList = toppingNumberList.Substring(0, toppingNumberList.Length - 1);
+                    toppingNumberList += ")";
                     DR.Close();
 
                     int position = 2;
@@ -59,7 +59,7 @@ namespace MelroLor.Forms
                     {
                         btnArrayin1[i] = null;
                     }
-                    SQLCOMMAND = "SELECT a.TOPPINGNUMBER, a.TOPPINGNAME, a.TOPPINGCOLOUR, a.TOPPINGPICTURE, a.TOPPINGDESC, a.BUTTONWIDTH, a.BUTTONHEIGHT, a.BUTTONCORNER, a.BUTTONCOLOR1, a.BUTTONCOLOR2, a.BUTTONCOLOR3, a.BUTTONFONTSIZE,TOPPINGSECONDLANG FROM TBLTOPPING AS a where a.TOPPINGNUMBER in " + text + "  order by a.TOPPINGORDER";
+                    SQLCOMMAND = "SELECT a.TOPPINGNUMBER, a.TOPPINGNAME, a.TOPPINGCOLOUR, a.TOPPINGPICTURE, a.TOPPINGDESC, a.BUTTONWIDTH, a.BUTTONHEIGHT, a.BUTTONCORNER, a.BUTTONCOLOR1, a.BUTTONCOLOR2, a.BUTTONCOLOR3, a.BUTTONFONTSIZE,TOPPINGSECONDLANG FROM TBLTOPPING AS a where a.TOPPINGNUMBER in " + toppingNumberList + "  order by a.TOPPINGORDER";
                     DataTable dataTable = new DataTable();
 
                     var DR1 = new Npgsql.NpgsqlCommand(SQLCOMMAND, DatabaseManager.fbcon);
@@ -226,17 +226,17 @@ namespace MelroLor.Forms
 
                 EasyPosButton easyPosButton = (EasyPosButton)sender;
                 string accessibleDescription = (easyPosButton).AccessibleDescription.ToString();
-                int num = listBox1.Items.IndexOf(accessibleDescription);
+                int toppingIndex = listBox1.Items.IndexOf(accessibleDescription);
 
                 if (halfoption == false)
                 {
                     // Appends to the six selection lists at one new common index. SelectedClick
                     // and SelectedRefresh rely on these lists staying the same length.
-                    listBox5.Items.Add(listBox1.Items[num].ToString());
-                    listBox6.Items.Add(listBox2.Items[num].ToString());
-                    listBox7.Items.Add(listBox3.Items[num].ToString());
-                    listBox8.Items.Add(listBox4.Items[num].ToString());
-                    listBox24.Items.Add(listBox25.Items[num].ToString());
+                    listBox5.Items.Add(listBox1.Items[toppingIndex].ToString());
+                    listBox6.Items.Add(listBox2.Items[toppingIndex].ToString());
+                    listBox7.Items.Add(listBox3.Items[toppingIndex].ToString());
+                    listBox8.Items.Add(listBox4.Items[toppingIndex].ToString());
+                    listBox24.Items.Add(listBox25.Items[toppingIndex].ToString());
                     // The listBox21 entry is prepended to the button text in SelectedRefresh:
                     // empty while btnYes shows an image, "No " otherwise.
                     if (btnYes.Image != null)
@@ -254,7 +254,7 @@ namespace MelroLor.Forms
                 {
                     // In this mode the click only records the index and moves the tick image to
                     // the pressed button, clearing it from every other button in the panel.
-                    buttonindex = num;
+                    buttonindex = toppingIndex;
                     easyPosButton.BackgroundImageLayout = ImageLayout.Stretch;
                     Offers.Dressing.TickOnly(pnlAvailableDressing, easyPosButton);
                 }
@@ -284,8 +284,8 @@ namespace MelroLor.Forms
 
                     while ((DR).Read())
                     {
-                        string[] array = DR[0].ToString().Split("AQ".ToCharArray());
-                        foreach (string value in array)
+                        string[] parts = DR[0].ToString().Split("AQ".ToCharArray());
+                        foreach (string value in parts)
                         {
                             if (value != "")
                             {

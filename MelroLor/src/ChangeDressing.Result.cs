@@ -120,7 +120,7 @@ namespace MelroLor.Forms
                 // together must stay below 1000, or the indexer throws and the rebuild stops in
                 // the catch block.
                 for (; slot < 1000; ++slot)
-                    this.btnArrayin2[slot] = (EasyPosButton)null;
+                    this.btnArrayin2[slot] = null;
                 int firstHalfIndex = 0;
                 for (; firstHalfIndex < this.listBox13.Items.Count; ++firstHalfIndex)
                 {
@@ -363,7 +363,6 @@ namespace MelroLor.Forms
                     // is not "None", the slash is kept, as in " (/Thin) ".
                     string sizeModelText = !(this.label4.Text == "None" && this.label5.Text == "None") ? (!(this.label4.Text == "") || !(this.label5.Text == "") ? (!(this.label4.Text == "None") ? (!(this.label5.Text == "None") ? " (" + this.label4.Text + "/" + this.label5.Text + ") " : " (" + this.label4.Text + ") ") : " (" + this.label5.Text + ") ") : " ") : " ";
                     this.orderdesc = this.ActiveItemname + sizeModelText;
-                    string str12 = string.Empty;
                     string toppingCodes = "";
                     string secondHalfToppingCodes = "";
                     string addedDesc = "";

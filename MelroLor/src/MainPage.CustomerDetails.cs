@@ -260,15 +260,15 @@ namespace MelroLor.Forms
                 double dif = longitudeRadian2 - longitudeRadian1;
                 double differenceOfLatitude = latitudeRadian2 - latitudeRadian1;
                 double interimConversion = (Math.Pow(Math.Sin(differenceOfLatitude / 2.0), 2.0) + Math.Cos(latitudeRadian1) * Math.Cos(latitudeRadian2) * Math.Pow(Math.Sin(dif / 2.0), 2.0));
-                double num2 = 2.0 * Math.Atan2(Math.Sqrt(interimConversion), Math.Sqrt(1.0 - interimConversion));
+                double centralAngle = 2.0 * Math.Atan2(Math.Sqrt(interimConversion), Math.Sqrt(1.0 - interimConversion));
                 // 3958.8 is the mean Earth radius in miles, so the result is in miles. For
                 // example, one degree of central angle is 3958.8 × π / 180 ≈ 69.09 miles.
-                double num3 = 3958.8 * num2;
+                double distanceInMiles = 3958.8 * centralAngle;
 
                 // The result goes into FinalDistance as well as the text box, so later charge
                 // logic sees the same value that is shown (three decimals here, two when the
                 // stored distance is used).
-                FinalDistance = num3;
+                FinalDistance = distanceInMiles;
                 this.txtDistance.Text = FinalDistance.ToString("0.000");
             }
             catch (Exception ex)

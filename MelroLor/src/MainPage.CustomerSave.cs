@@ -679,13 +679,13 @@ namespace MelroLor.Forms
                     // total scales from the old total. For example, 3 at 9.00 changed to 5 gives
                     // 15.00.
                     double up = Convert.ToDouble(DgvCart[3, x].Value.ToString()) / q;
-                    NumericKeyBoard num = new NumericKeyBoard();
-                    num.CloseOnEnter = true;
-                    num.ShowDialog();
+                    NumericKeyBoard keyBoard = new NumericKeyBoard();
+                    keyBoard.CloseOnEnter = true;
+                    keyBoard.ShowDialog();
                     // Non-numeric keyboard input throws and is logged. Values below 1 are ignored
                     // and the line stays unchanged.
-                    q = Convert.ToInt32(num.FinalInputString);
-                    num.Dispose();
+                    q = Convert.ToInt32(keyBoard.FinalInputString);
+                    keyBoard.Dispose();
                     if (q >= 1)
                     {
                         DgvCart[0, x].Value = q.ToString();

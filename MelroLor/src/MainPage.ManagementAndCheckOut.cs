@@ -882,15 +882,15 @@ namespace MelroLor.Forms
                             if (MelroLor.SharedObjects.Settings.Prompt4DeliveryCharges)
                             {
                                 MelroLor.SharedObjects.MessageManager.ShowMessageBox(MelroLor.SharedObjects.Settings.Min_Order_Charge_Message);
-                                NumericKeyBoard num = new NumericKeyBoard();
-                                num.Title = "Enter Delivery Charges";
-                                num.CloseOnEnter = true;
-                                if (num.ShowDialog() == DialogResult.OK)
+                                NumericKeyBoard keyBoard = new NumericKeyBoard();
+                                keyBoard.Title = "Enter Delivery Charges";
+                                keyBoard.CloseOnEnter = true;
+                                if (keyBoard.ShowDialog() == DialogResult.OK)
                                 {
-                                    txtDeliveryCharge.Text = num.FinalInputString;
-                                    Calculated_Delivery_Charge = Convert.ToDouble(num.FinalInputString);
+                                    txtDeliveryCharge.Text = keyBoard.FinalInputString;
+                                    Calculated_Delivery_Charge = Convert.ToDouble(keyBoard.FinalInputString);
                                 }
-                                num.Dispose();
+                                keyBoard.Dispose();
                                 del_Entry_charge = 1;
                             }
                             #endregion

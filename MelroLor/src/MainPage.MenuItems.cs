@@ -680,9 +680,9 @@ namespace MelroLor.Forms
         {
             try
             {
-                MelroLorButtonInformation obj = JsonConvert.DeserializeObject<MelroLorButtonInformation>(value);
-                if (obj == null) return new MelroLorButtonInformation();
-                return obj;
+                MelroLorButtonInformation buttonInformation = JsonConvert.DeserializeObject<MelroLorButtonInformation>(value);
+                if (buttonInformation == null) return new MelroLorButtonInformation();
+                return buttonInformation;
             }
             catch (Exception)
             {

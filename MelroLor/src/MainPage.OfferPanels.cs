@@ -469,7 +469,7 @@ namespace MelroLor.Forms
                                     // Offers are compared with this category's menu type as text.
                                     if (dt.Rows[j]["SPECIALOFFERMENUTYPE"].ToString() != this.SpecialOfferTypeID) continue;
 
-                                    bool flag = false;
+                                    bool isOfferActive = false;
                                     foreach (string item in lstSpOfrItems)
                                     {
                                         // Matches whole numbers, the same as in
@@ -478,17 +478,17 @@ namespace MelroLor.Forms
                                         {
                                             continue;
                                         }
-                                        flag = true;
+                                        isOfferActive = true;
                                         break;
                                     }
-                                    if (!flag)
+                                    if (!isOfferActive)
                                     {
                                         continue;
                                     }
 
                                     // At least one order channel must be enabled: delivery,
                                     // takeaway, eat inside or collection.
-                                    bool flag1 = dt.Rows[j]["SPECIALOFFERDELIVERY"].ToString() == "1" ||
+                                    bool isChannelEnabled = dt.Rows[j]["SPECIALOFFERDELIVERY"].ToString() == "1" ||
                                                  dt.Rows[j]["SPECIALOFFERTAKEAWAY"].ToString() == "1" ||
                                                  dt.Rows[j]["SPECIALOFFEREATINSIDE"].ToString() == "1" ||
                                                  dt.Rows[j]["SPECIALOFFERCOLLECTION"].ToString() == "1";
@@ -496,10 +496,10 @@ namespace MelroLor.Forms
                                     // Type "4" offers are never shown, whatever their channels.
                                     if (dt.Rows[j]["SPECIALOFFERTYPE"].ToString() == "4")
                                     {
-                                        flag1 = false;
+                                        isChannelEnabled = false;
                                     }
 
-                                    if (!flag1) continue;
+                                    if (!isChannelEnabled) continue;
 
                                     bool isDayEnabled = false;
                                     string dayOfWeek = DateTime.Now.ToString("dddd", new System.Globalization.CultureInfo("en-GB"));

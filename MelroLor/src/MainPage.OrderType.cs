@@ -29,12 +29,12 @@ namespace MelroLor.Forms
 
                 void SetTabText(string tabName, string key)
                 {
-                    string text = Translate(key);
+                    string tabText = Translate(key);
                     // A tab missing from tbMain is skipped. The other controls are set without
                     // such a check, so a missing control stops the remaining captions at the catch
                     // below.
                     if (tbMain.TabPages[tabName] != null)
-                        tbMain.TabPages[tabName].Text = text;
+                        tbMain.TabPages[tabName].Text = tabText;
                 }
 
                 // Main tabs

@@ -17,10 +17,10 @@ namespace MelroLor.Forms
             keypad.InitialText = initial;
             keypad.CloseOnEnter = true;
             keypad.ShowDialog();
-            string text = keypad.FinalInputString;
+            string entered = keypad.FinalInputString;
             keypad.Dispose();
             decimal value;
-            return decimal.TryParse(text, out value) ? value : (decimal?)null;
+            return decimal.TryParse(entered, out value) ? value : (decimal?)null;
         }
 
         private static void KeyPadToCell(DataGridView grid, int column)

@@ -228,10 +228,10 @@ namespace MelroLor.Forms
 					}
 				}
 			}
-			catch (Exception ex7)
+			catch (Exception ex)
 			{
 				
-				ErrorManager.WriteToErrorLog(ex7.Message, ex7.StackTrace, "FoodDefintab_save");
+				ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "FoodDefintab_save");
 			}
 		}
 		private decimal GetVatAmount(int vatId)
@@ -506,9 +506,9 @@ namespace MelroLor.Forms
 					fooddeftoppingpanel2();
 				}
 			}
-			catch (Exception ex11)
+			catch (Exception ex)
 			{
-				ErrorManager.WriteToErrorLog(ex11.Message, ex11.StackTrace, "button28_Click");
+				ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "button28_Click");
 			}
 		}
 

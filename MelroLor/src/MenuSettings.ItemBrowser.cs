@@ -56,8 +56,8 @@ namespace MelroLor.Forms
                     if (DatabaseManager.ConnectToDataBase())
                     {
 
-                        string str = SQLCOMMAND2;
-                        NpgsqlCommand fbcom = new NpgsqlCommand(str, DatabaseManager.fbcon);
+                        string sql = SQLCOMMAND2;
+                        NpgsqlCommand fbcom = new NpgsqlCommand(sql, DatabaseManager.fbcon);
                         NpgsqlDataReader fbread = fbcom.ExecuteReader();
                         while (fbread.Read())
                         {

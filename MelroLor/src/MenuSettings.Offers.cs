@@ -154,7 +154,7 @@ namespace MelroLor.Forms
         }
 
         /// <summary>Draws an offer button preview from a set of style controls (as PreviewButton does).</summary>
-        private static void PreviewOfferButton(EasyPosButtonLib.EasyPosButton preview, string text, NumericUpDown width, NumericUpDown height, NumericUpDown corner, NumericUpDown textSize, Button backColour, Button foreColour)
+        private static void PreviewOfferButton(EasyPosButtonLib.EasyPosButton preview, string caption, NumericUpDown width, NumericUpDown height, NumericUpDown corner, NumericUpDown textSize, Button backColour, Button foreColour)
         {
             try
             {
@@ -162,7 +162,7 @@ namespace MelroLor.Forms
                 preview.Height = Convert.ToInt32(height.Value);
                 preview.Font = new Font("Arial", Math.Max(1, Convert.ToInt32(textSize.Value)));
                 preview.ForeColor = foreColour.ForeColor;
-                preview.Text = text;
+                preview.Text = caption;
                 preview.ColorFillBlend.iColor = new Color[] { backColour.BackColor, backColour.BackColor, backColour.BackColor };
                 ExButton.CornersProperty c = new ExButton.CornersProperty();
                 c.All = Convert.ToInt32(corner.Value);

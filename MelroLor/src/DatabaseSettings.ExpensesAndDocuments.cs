@@ -727,13 +727,13 @@ namespace MelroLor.Forms
         }
         private void btnIsDefaultUser_Click(object sender, EventArgs e)
         {
-            Button obj = (Button)sender;
+            Button button = (Button)sender;
             // This button only ever turns on. Clicking again when the text is "Yes" leaves it
             // unchanged.
-            if (obj.Text != "Yes")
+            if (button.Text != "Yes")
             {
-                obj.Text = "Yes";
-                obj.BackColor = System.Drawing.Color.LightGreen;
+                button.Text = "Yes";
+                button.BackColor = System.Drawing.Color.LightGreen;
             }
         }
 
@@ -824,19 +824,19 @@ namespace MelroLor.Forms
 
         private void btnRefundOrder_Click(object sender, EventArgs e)
         {
-            var obj = (Button)sender;
+            var button = (Button)sender;
             // This toggles between "Yes" and "No". Any text other than "Yes", including the first
             // click on a blank button, becomes "Yes".
-            if (obj.Text == "Yes")
+            if (button.Text == "Yes")
             {
-                obj.Text = "No";
-                obj.BackColor = System.Drawing.Color.MistyRose;
+                button.Text = "No";
+                button.BackColor = System.Drawing.Color.MistyRose;
 
             }
             else
             {
-                obj.Text = "Yes";
-                obj.BackColor = System.Drawing.Color.LightGreen;
+                button.Text = "Yes";
+                button.BackColor = System.Drawing.Color.LightGreen;
             }
         }
         private void txtemppassword_KeyPress(object sender, KeyPressEventArgs e)

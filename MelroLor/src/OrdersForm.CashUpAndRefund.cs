@@ -366,7 +366,7 @@ namespace MelroLor.Forms
                 RefundDojoOrderOnDatabase(_frmWaiting._initAmount, _frmWaiting._content);
             }
         }
-        private void RefundDojoOrderOnDatabase(double num, string cancelReason = "")
+        private void RefundDojoOrderOnDatabase(double refundAmount, string cancelReason = "")
         {
             // The order is found by the grid's selected index in ds.Tables[0], so grid rows must
             // stay in table order and the selection must not change between starting the refund
@@ -374,7 +374,7 @@ namespace MelroLor.Forms
             int ORDER_ID = Convert.ToInt32(ds.Tables[0].Rows[DGVOrderList.SelectedRows[0].Index]["ORDER_ID"]);
             // The amount uses the invariant culture so the SQL always gets a dot separator. For
             // example, 12.5 is written as 12.5, never 12,5.
-            NpgsqlCommand cmd = new NpgsqlCommand("update ORDER_HEADER set ORDER_REFUNDED = 1,REFUND_AMOUNT="+ num.ToString(CultureInfo.InvariantCulture) + ",REFUND_REASON=@reason WHERE ORDER_ID = " + ORDER_ID, DatabaseManager.fbcon);
+            NpgsqlCommand cmd = new NpgsqlCommand("update ORDER_HEADER set ORDER_REFUNDED = 1,REFUND_AMOUNT="+ refundAmount.ToString(CultureInfo.InvariantCulture) + ",REFUND_REASON=@reason WHERE ORDER_ID = " + ORDER_ID, DatabaseManager.fbcon);
             cmd.Parameters.AddWithValue("@reason", cancelReason.Replace("'","`"));
             cmd.ExecuteNonQuery();
             MarkToUploadToCloud(ORDER_ID);

@@ -141,14 +141,14 @@ namespace MelroLor.SharedObjects.Forms
             {
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    var cmd6 =
+                    var templatesCommand =
                      new NpgsqlCommand(
                          "SELECT a.TEMPLATE_ID, a.TITLE, a.TEMPLATE_DESC FROM MESSAGE_TEMPLATES a    ",
                           DatabaseManager.fbcon);
-                    var dr6 = cmd6.ExecuteReader();
-                    var dt6 = new DataTable();
-                    dt6.Load(dr6);
-                    dr6.Close();
+                    var templatesReader = templatesCommand.ExecuteReader();
+                    var templates = new DataTable();
+                    templates.Load(templatesReader);
+                    templatesReader.Close();
                     // Items.Clear throws while a DataSource is bound, so a reload must unbind
                     // first, as ManageSmsTemplates does.
                     cmbTemplateSelection.Items.Clear();
@@ -156,7 +156,7 @@ namespace MelroLor.SharedObjects.Forms
                     cmbTemplateSelection.ValueMember = "TEMPLATE_ID";
                     // Assigning DataSource makes the combo show TITLE and return TEMPLATE_ID as
                     // SelectedValue, which LoadSmsTemplateDetail sends as its query parameter.
-                    cmbTemplateSelection.DataSource = dt6.DefaultView;
+                    cmbTemplateSelection.DataSource = templates.DefaultView;
                     if (cmbTemplateSelection.Items.Count > 0)
                     {
                         cmbTemplateSelection.SelectedIndex = 0;
@@ -241,19 +241,19 @@ namespace MelroLor.SharedObjects.Forms
             {
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    var cmd6 = new NpgsqlCommand("SELECT a.TITLE, a.TEMPLATE_DESC FROM MESSAGE_TEMPLATES AS a where a.TEMPLATE_ID=@templateId", DatabaseManager.fbcon);
+                    var templateCommand = new NpgsqlCommand("SELECT a.TITLE, a.TEMPLATE_DESC FROM MESSAGE_TEMPLATES AS a where a.TEMPLATE_ID=@templateId", DatabaseManager.fbcon);
                     // With no selection a DB null is sent, which matches no row, so the message
                     // text is left as it was.
-                    cmd6.Parameters.AddWithValue("@templateId", cmbTemplateSelection.SelectedValue ?? DBNull.Value);
-                    var dr6 = cmd6.ExecuteReader();
-                    var dt6 = new DataTable();
-                    dt6.Load(dr6);
-                    dr6.Close();
+                    templateCommand.Parameters.AddWithValue("@templateId", cmbTemplateSelection.SelectedValue ?? DBNull.Value);
+                    var templateReader = templateCommand.ExecuteReader();
+                    var templateRows = new DataTable();
+                    templateRows.Load(templateReader);
+                    templateReader.Close();
                     // If the template has no matching row, the text the user typed is kept rather
                     // than blanked.
-                    if (dt6.Rows.Count > 0)
+                    if (templateRows.Rows.Count > 0)
                     {
-                        textBoxMsg.Text = dt6.Rows[0]["TEMPLATE_DESC"].ToString();
+                        textBoxMsg.Text = templateRows.Rows[0]["TEMPLATE_DESC"].ToString();
                     }
                 }
             }

@@ -66,13 +66,13 @@ namespace MelroLor.SharedObjects.Managment
             this.cmbDeliveryArea.SelectedIndex = 0;
           }
         }
-        DataTable dataTable1 = new DataTable();
+        DataTable areaCharges = new DataTable();
         NpgsqlDataReader reader = new NpgsqlCommand("SELECT DEL_CHARGE_ID, DELIVERY_AREA, ROUND(DEL_CHARGE::numeric, 2) AS DeliveryCharge FROM DELIVERY_CHARGES WHERE DELIVERY_AREA IS NOT NULL ORDER BY DELIVERY_AREA ASC", DatabaseManager.fbcon).ExecuteReader();
-        dataTable1.Load((IDataReader) reader);
+        areaCharges.Load((IDataReader) reader);
         reader.Close();
-        dataTable1.Columns[1].ColumnName = "DeliveryArea";
-        dataTable1.Columns[2].ColumnName = "DeliveryCharge";
-        this.dgvArea.DataSource = dataTable1;
+        areaCharges.Columns[1].ColumnName = "DeliveryArea";
+        areaCharges.Columns[2].ColumnName = "DeliveryCharge";
+        this.dgvArea.DataSource = areaCharges;
         if (this.dgvArea.ColumnCount > 0)
           this.dgvArea.Columns[0].Visible = false;
         this.dgvArea.Refresh();

@@ -283,31 +283,31 @@ namespace MelroLor.SharedObjects.Managment
 
                 LoadDeliverybyPostCodeArea();
 
-                var dr1 = new NpgsqlCommand("SELECT a.DRESSINGMETHODTYPE, a.DRESSINGMETHODVALUE " +
+                var dressingMethodReader = new NpgsqlCommand("SELECT a.DRESSINGMETHODTYPE, a.DRESSINGMETHODVALUE " +
                                       " FROM SETTINGS a",
                     DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
-                while (dr1.Read())
+                while (dressingMethodReader.Read())
                 {
                     // An empty DRESSINGMETHODTYPE leaves both dressing checkboxes and values as
                     // they were.
-                    if (dr1[0].ToString() == "")
+                    if (dressingMethodReader[0].ToString() == "")
                     {
                     }
                     else
                     {
-                        DressMethodcheckBox0.Checked = dr1[0].ToString() == "0";
-                        DressMethodcheckBox1.Checked = dr1[0].ToString() == "1";
+                        DressMethodcheckBox0.Checked = dressingMethodReader[0].ToString() == "0";
+                        DressMethodcheckBox1.Checked = dressingMethodReader[0].ToString() == "1";
                         // Only the selected method takes its value from the database. The other
                         // control is reset to its fixed value: 50 for method 1 and 100 for method
                         // 0. Any unknown type resets both controls and ticks neither box.
-                        switch (dr1[0].ToString())
+                        switch (dressingMethodReader[0].ToString())
                         {
                             case "0":
-                                DressMethodvalue0.Value = Convert.ToDecimal(dr1[1].ToString());
+                                DressMethodvalue0.Value = Convert.ToDecimal(dressingMethodReader[1].ToString());
                                 DressMethodvalue1.Value = 50;
                                 break;
                             case "1":
-                                DressMethodvalue1.Value = Convert.ToDecimal(dr1[1].ToString());
+                                DressMethodvalue1.Value = Convert.ToDecimal(dressingMethodReader[1].ToString());
                                 DressMethodvalue0.Value = 100;
                                 break;
                             default:
@@ -320,7 +320,7 @@ namespace MelroLor.SharedObjects.Managment
 
                     }
                 }
-                dr1.Close();
+                dressingMethodReader.Close();
             }
             catch (Exception ex)
             {

@@ -428,17 +428,17 @@ namespace MelroLor.Forms
                             this.OffersMenuPanels[i].Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left) | AnchorStyles.Right;
                             this.OffersMenuPanels[i].AutoScroll = true;
                             NpgsqlCommand cmd = new NpgsqlCommand("SELECT a.SPOFFERITEMS FROM TBLSPOFFERACTIVEMAINMENU a", DatabaseManager.fbcon);
-                            NpgsqlDataReader reader1 = cmd.ExecuteReader(CommandBehavior.Default);
+                            NpgsqlDataReader activeItemsReader = cmd.ExecuteReader(CommandBehavior.Default);
                             List<string> lstSpOfrItems = new List<string>();
-                            while (reader1.Read())
+                            while (activeItemsReader.Read())
                             {
-                                string strSpOfrItems = reader1[0].ToString();
+                                string strSpOfrItems = activeItemsReader[0].ToString();
                                 if (!string.IsNullOrEmpty(strSpOfrItems))
                                 {
                                     lstSpOfrItems.Add(strSpOfrItems);
                                 }
                             }
-                            reader1.Close();
+                            activeItemsReader.Close();
 
                             DataTable dt = new DataTable();
                             NpgsqlCommand command = new NpgsqlCommand(@"

@@ -79,11 +79,11 @@ namespace MelroLor.Forms
                     btnOffersMode.Visible = false;
                 }
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
                 // If showing offers fails, the offers button is hidden.
                 btnOffersMode.Visible = false;
-                ErrorManager.WriteToErrorLog(ex1.Message, ex1.StackTrace, "btnSpecialOffers_ClickButtonArea");
+                ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "btnSpecialOffers_ClickButtonArea");
             }
         }
 
@@ -93,17 +93,17 @@ namespace MelroLor.Forms
             {
                 if (UserManager.CanRunTakings)
                 {
-                    SharedObjects.Reports.XReport x1 = new SharedObjects.Reports.XReport();
-                    x1.ShowDialog();
+                    SharedObjects.Reports.XReport xReport = new SharedObjects.Reports.XReport();
+                    xReport.ShowDialog();
                 }
                 else
                 {
                     MessageManager.ShowMessageBox("OOPs ! you are not authorized for this area of system !");
                 }
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                ErrorManager.WriteToErrorLog(ex1.Message, ex1.StackTrace, "btnXReport_ClickButtonArea");
+                ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "btnXReport_ClickButtonArea");
             }
         }
 
@@ -122,8 +122,8 @@ namespace MelroLor.Forms
                         // ZREPORTPROGRESS is set to 1 for the whole time the report dialog is open
                         // and back to 0 after it closes.
                         UpdateZReportStatus(1);
-                        SharedObjects.Reports.ZReport y2 = new SharedObjects.Reports.ZReport();
-                        y2.ShowDialog();
+                        SharedObjects.Reports.ZReport zReport = new SharedObjects.Reports.ZReport();
+                        zReport.ShowDialog();
                         UpdateZReportStatus(0);
                     }
                     else
@@ -131,8 +131,8 @@ namespace MelroLor.Forms
                         if (MessageManager.ShowYesNoMessageBox("The system shows there are un-paid orders\n Press Yes to Proceed for Z Report or No to cash up order"))
                         {
                             UpdateZReportStatus(1);
-                            SharedObjects.Reports.ZReport y2 = new SharedObjects.Reports.ZReport();
-                            y2.ShowDialog();
+                            SharedObjects.Reports.ZReport zReport = new SharedObjects.Reports.ZReport();
+                            zReport.ShowDialog();
                             UpdateZReportStatus(0);
                         }
                         else
@@ -147,11 +147,11 @@ namespace MelroLor.Forms
                     MessageManager.ShowMessageBox("OOPs ! you are not authorized for this area of system !");
                 }
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
                 // On any failure the in-progress flag is cleared so it does not stay set.
                 UpdateZReportStatus(0);
-                ErrorManager.WriteToErrorLog(ex1.Message, ex1.StackTrace, "btnZReport_ClickButtonArea");
+                ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "btnZReport_ClickButtonArea");
             }
         }
 
@@ -166,13 +166,13 @@ namespace MelroLor.Forms
                 if (DatabaseManager.ConnectToDataBase())
                 {
                     Settings.ZReportinProgress = Convert.ToBoolean(status);
-                    NpgsqlCommand com3 = new NpgsqlCommand("Update Settings set ZREPORTPROGRESS=" + status.ToString(), DatabaseManager.fbcon);
-                    com3.ExecuteNonQuery();
+                    NpgsqlCommand statusCommand = new NpgsqlCommand("Update Settings set ZREPORTPROGRESS=" + status.ToString(), DatabaseManager.fbcon);
+                    statusCommand.ExecuteNonQuery();
                 }
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                ErrorManager.WriteToErrorLog(ex1.Message, ex1.StackTrace, "UpdateZReportStatus");
+                ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "UpdateZReportStatus");
             }
         }
 
@@ -189,24 +189,24 @@ namespace MelroLor.Forms
                 CalculateRestaurantTiming();
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    NpgsqlDataReader reader3 = new NpgsqlCommand("select count(oh.order_id), oh.PAID "
+                    NpgsqlDataReader unpaidReader = new NpgsqlCommand("select count(oh.order_id), oh.PAID "
                     + "  from order_header oh " + " where oh.PAID=0 and oh.ORDER_CANCELED=0 and (oh.ZREPORT_TAKEN=0 OR oh.ZREPORT_TAKEN is NULL) "
                     + "and ORDER_DATE between '" + sDate.ToString("yyyy/MM/dd HH:mm") + "'  and '" + EDate.ToString("yyyy/MM/dd HH:mm") + "' group by oh.PAID", DatabaseManager.fbcon)
                         .ExecuteReader();
                     // The grouped query yields a row only when such orders exist, so one read is
                     // enough.
-                    if (reader3.Read())
+                    if (unpaidReader.Read())
                     {
-                        reader3.Close();
+                        unpaidReader.Close();
                         return true;
                     }
-                    reader3.Close();
+                    unpaidReader.Close();
                 }
             }
 
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                ErrorManager.WriteToErrorLog(ex1.Message, ex1.StackTrace, "CheckforNotPaidOrders");
+                ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "CheckforNotPaidOrders");
             }
             return false;
         }
@@ -233,10 +233,10 @@ namespace MelroLor.Forms
             {
                 TableManagement tblManagement = new TableManagement();
                 tblManagement.OrderInProgress = false;
-                DialogResult rslt1 = tblManagement.ShowDialog();
+                DialogResult tableResult = tblManagement.ShowDialog();
                 // Ignore means the table screen chose an order to add to; Abort just returns to
                 // the first tab.
-                if (rslt1 == DialogResult.Ignore)
+                if (tableResult == DialogResult.Ignore)
                 {
                     // Loads the chosen table's order before switching order type to EATIN, so
                     // eat-in prices apply.
@@ -244,14 +244,14 @@ namespace MelroLor.Forms
                     tbMain.SelectedIndex = 0;
                     SelectOrderType("EATIN");
                 }
-                else if (rslt1 == DialogResult.Abort)
+                else if (tableResult == DialogResult.Abort)
                 {
                     tbMain.SelectedIndex = 0;
                 }
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                ErrorManager.WriteToErrorLog(ex1.Message, ex1.StackTrace, "ManageTables");
+                ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "ManageTables");
             }
         }
 
@@ -272,9 +272,9 @@ namespace MelroLor.Forms
                     HiddenDiscount = 0;
                 }
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                ErrorManager.WriteToErrorLog(ex1.Message, ex1.StackTrace, "");
+                ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "");
             }
         }
 
@@ -282,7 +282,7 @@ namespace MelroLor.Forms
         {
             try
             {
-                DataTable dt1 = new DataTable();
+                DataTable itemRows = new DataTable();
                 if (DatabaseManager.ConnectToDataBase())
                 {
                     var Qfcode = e.QFCode;
@@ -295,33 +295,33 @@ namespace MelroLor.Forms
                     // The code is compared upper-cased on both sides, so quick-find is
                     // case-insensitive.
                     quickFindCommand.Parameters.AddWithValue("qfcode", Qfcode.ToUpper());
-                    NpgsqlDataReader sqldr1 = quickFindCommand.ExecuteReader();
-                    dt1.Load(sqldr1);
-                    sqldr1.Close();
+                    NpgsqlDataReader menuItemReader = quickFindCommand.ExecuteReader();
+                    itemRows.Load(menuItemReader);
+                    menuItemReader.Close();
 
 
                     // An unknown quick-find code returns no rows and nothing is added, with no
                     // message.
-                    if (dt1.Rows.Count > 0)
+                    if (itemRows.Rows.Count > 0)
                     {
                         // The second-language name falls back to the main name when MENUSECONDLANG
                         // is null, so the kitchen copy always has a label.
-                        string Itemname = dt1.Rows[0][1].ToString(), itemnamesec = DBNull.Value.Equals(dt1.Rows[0]["MENUSECONDLANG"]) ? Itemname : dt1.Rows[0]["MENUSECONDLANG"].ToString();
-                        MenuItemName = dt1.Rows[0][1].ToString();
-                        Itemname = Itemname + "|" + Convert.ToString(dt1.Rows[0]["MMKITCHENPRINTER"]);
-                        Itemname = Itemname + "|" + (DBNull.Value.Equals(dt1.Rows[0]["MATITEMS"]) ? "0" : "1");
+                        string Itemname = itemRows.Rows[0][1].ToString(), itemnamesec = DBNull.Value.Equals(itemRows.Rows[0]["MENUSECONDLANG"]) ? Itemname : itemRows.Rows[0]["MENUSECONDLANG"].ToString();
+                        MenuItemName = itemRows.Rows[0][1].ToString();
+                        Itemname = Itemname + "|" + Convert.ToString(itemRows.Rows[0]["MMKITCHENPRINTER"]);
+                        Itemname = Itemname + "|" + (DBNull.Value.Equals(itemRows.Rows[0]["MATITEMS"]) ? "0" : "1");
                         // A missing value is written as "0" so the later Convert.ToInt16 on each
                         // split field never sees an empty string.
-                        Itemname = Itemname + "|" + (DBNull.Value.Equals(dt1.Rows[0]["MENUQUICKFIND"]) ? "0" : dt1.Rows[0]["MENUQUICKFIND"]);
-                        Itemname = Itemname + "|" + (DBNull.Value.Equals(dt1.Rows[0]["MENULABELPRINTER"]) ? "0" : dt1.Rows[0]["MENULABELPRINTER"]);
-                        Itemname = Itemname + "|" + (DBNull.Value.Equals(dt1.Rows[0]["KITCHEN_SCREEN"]) ? "0" : dt1.Rows[0]["KITCHEN_SCREEN"]);
+                        Itemname = Itemname + "|" + (DBNull.Value.Equals(itemRows.Rows[0]["MENUQUICKFIND"]) ? "0" : itemRows.Rows[0]["MENUQUICKFIND"]);
+                        Itemname = Itemname + "|" + (DBNull.Value.Equals(itemRows.Rows[0]["MENULABELPRINTER"]) ? "0" : itemRows.Rows[0]["MENULABELPRINTER"]);
+                        Itemname = Itemname + "|" + (DBNull.Value.Equals(itemRows.Rows[0]["KITCHEN_SCREEN"]) ? "0" : itemRows.Rows[0]["KITCHEN_SCREEN"]);
 
 
                         short sticktVatstatus = 0;
                         short ExcludeVatstatus = 0;
                         short VatSettingsPrice = 0;
-                        MenuItemidnumber = dt1.Rows[0]["MENUNUMBER"].ToString();
-                        short vatstatus = Convert.ToInt16(dt1.Rows[0]["MMVATSETTINGS"]);
+                        MenuItemidnumber = itemRows.Rows[0]["MENUNUMBER"].ToString();
+                        short vatstatus = Convert.ToInt16(itemRows.Rows[0]["MMVATSETTINGS"]);
                         // Itemname was built as name|kitchen printer|topping flag|quick-find
                         // code|label printer|kitchen screen, so index 1 is the printer, 2 the
                         // topping flag, 3 the quick-find value and 4 and 5 the label and screen
@@ -344,33 +344,33 @@ namespace MelroLor.Forms
                         string reportsectionsquery = "SELECT b.SECTION_ORDER FROM TBLMENU a,REPORT_SECTIONS b where a.MMREPORTSECTION=b.SECTION_ID and a.MENUNUMBER=" + MenuItemidnumber;
                         if (DatabaseManager.ConnectToDataBase())
                         {
-                            NpgsqlDataReader reader1 = new NpgsqlCommand(reportsectionsquery, DatabaseManager.fbcon).ExecuteReader();
+                            NpgsqlDataReader sectionOrderReader = new NpgsqlCommand(reportsectionsquery, DatabaseManager.fbcon).ExecuteReader();
                             // Takes the first non-empty SECTION_ORDER and stops.
-                            while (reader1.Read())
+                            while (sectionOrderReader.Read())
                             {
-                                if (reader1[0].ToString() != "")
+                                if (sectionOrderReader[0].ToString() != "")
                                 {
-                                    sectionorder = reader1[0].ToString();
+                                    sectionorder = sectionOrderReader[0].ToString();
                                     break;
                                 }
                             }
-                            reader1.Close();
+                            sectionOrderReader.Close();
                         }
 
                         sql1 = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE,a.TAKEAWAY_PRICE,a.EATIN_PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + MenuItemidnumber;
                         if (DatabaseManager.ConnectToDataBase())
                         {
-                            NpgsqlDataReader sqldr2 = new NpgsqlCommand(sql1, DatabaseManager.fbcon).ExecuteReader();
-                            dt1 = new DataTable();
-                            dt1.Load(sqldr2);
-                            sqldr2.Close();
+                            NpgsqlDataReader priceReader = new NpgsqlCommand(sql1, DatabaseManager.fbcon).ExecuteReader();
+                            itemRows = new DataTable();
+                            itemRows.Load(priceReader);
+                            priceReader.Close();
                             // Only an item with exactly one price row and a MATITEMS flag of "0"
                             // (no active toppings row) goes straight into the cart; anything else
                             // opens the dressing form so the user can pick a price and toppings.
-                            if (dt1.Rows.Count == 1 && whethertorefresh == 0)
+                            if (itemRows.Rows.Count == 1 && whethertorefresh == 0)
                             {
                                 // get the size and model name to see if they are required or not
-                                NpgsqlDataReader sizeReader = new NpgsqlCommand("SELECT a.SIZENAME FROM TBLSIZE AS a where a.SIZENUMBER=" + dt1.Rows[0][1]?.ToString(), DatabaseManager.fbcon).ExecuteReader();
+                                NpgsqlDataReader sizeReader = new NpgsqlCommand("SELECT a.SIZENAME FROM TBLSIZE AS a where a.SIZENUMBER=" + itemRows.Rows[0][1]?.ToString(), DatabaseManager.fbcon).ExecuteReader();
                                 while (sizeReader.Read())
                                 {
                                     if (sizeReader[0].ToString() != "")
@@ -381,7 +381,7 @@ namespace MelroLor.Forms
                                 sizeReader.Close();
 
 
-                                NpgsqlDataReader modelReader = new NpgsqlCommand("SELECT a.MODELNAME FROM TBLMODEL AS a where a.MODELNUMBER=" + dt1.Rows[0][2]?.ToString(), DatabaseManager.fbcon).ExecuteReader();
+                                NpgsqlDataReader modelReader = new NpgsqlCommand("SELECT a.MODELNAME FROM TBLMODEL AS a where a.MODELNUMBER=" + itemRows.Rows[0][2]?.ToString(), DatabaseManager.fbcon).ExecuteReader();
                                 while (modelReader.Read())
                                 {
                                     if (modelReader[0].ToString() != "")
@@ -425,7 +425,7 @@ namespace MelroLor.Forms
                                 // flag and menu number as letter-prefixed fields; with size 2,
                                 // model 0, main menu 5, dressing flag 0 and menu 14 it reads
                                 // "S2M0A5D0H0I14TSPN".
-                                string attribute = "S" + dt1.Rows[0][1].ToString() + "M" + dt1.Rows[0][2].ToString() + "A" + MainMenuidnumber.ToString()
+                                string attribute = "S" + itemRows.Rows[0][1].ToString() + "M" + itemRows.Rows[0][2].ToString() + "A" + MainMenuidnumber.ToString()
                                     + "D" + TypeItemYesNoDressing + "H0I" + MenuItemidnumber + "TSPN";
                                 string ordertype = _selectedOrderType;
                                 // Price column depends on order type: DELIVERY uses PRICE,
@@ -436,14 +436,14 @@ namespace MelroLor.Forms
                                 switch (ordertype)
                                 {
                                     case "DELIVERY":
-                                        sql1 = dt1.Rows[0]["PRICE"].ToString();
+                                        sql1 = itemRows.Rows[0]["PRICE"].ToString();
                                         break;
                                     case "COLLECTION":
                                     case "TAKEAWAY":
-                                        sql1 = dt1.Rows[0]["TAKEAWAY_PRICE"].ToString();
+                                        sql1 = itemRows.Rows[0]["TAKEAWAY_PRICE"].ToString();
                                         break;
                                     case "EATIN":
-                                        sql1 = dt1.Rows[0]["EATIN_PRICE"].ToString();
+                                        sql1 = itemRows.Rows[0]["EATIN_PRICE"].ToString();
                                         break;
                                 }
 
@@ -456,11 +456,11 @@ namespace MelroLor.Forms
                                 b = b.Replace("(0/0)", "");
                                 // add new row and replace with new row index
                                 DgvCart.Rows.Add(new object[] { mymethod, attribute, a, sql1, "", "1", sectionorder
-                                                    , null, 3, Convert.ToInt32(MenuItemidnumber), dt1.Rows[0][1].ToString()
+                                                    , null, 3, Convert.ToInt32(MenuItemidnumber), itemRows.Rows[0][1].ToString()
                                                     , b, PrtheQ, 0, 0, quickFindCode, kitchenOrderLabel, Menulabel, "0"
-                                                    , dt1.Rows[0][2].ToString(), 0
-                                                    , sticktVatstatus, ExcludeVatstatus, VatSettingsPrice, dt1.Rows[0]["PRICE"].ToString()
-                                                    , dt1.Rows[0]["TAKEAWAY_PRICE"].ToString(), dt1.Rows[0]["EATIN_PRICE"].ToString()
+                                                    , itemRows.Rows[0][2].ToString(), 0
+                                                    , sticktVatstatus, ExcludeVatstatus, VatSettingsPrice, itemRows.Rows[0]["PRICE"].ToString()
+                                                    , itemRows.Rows[0]["TAKEAWAY_PRICE"].ToString(), itemRows.Rows[0]["EATIN_PRICE"].ToString()
                                                     , 0, vatstatus, TypeName, Food_Group_Name});
 
                                 string itemText = a.ToUpper();
@@ -547,9 +547,9 @@ namespace MelroLor.Forms
                     }
                 }
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                ErrorManager.WriteToErrorLog(ex1.Message, ex1.StackTrace, "QuickFind in Main Page");
+                ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "QuickFind in Main Page");
             }
         }
 

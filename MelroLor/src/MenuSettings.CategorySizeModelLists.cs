@@ -385,16 +385,16 @@ namespace MelroLor.Forms
         {
             try
             {
-                DataTable dt1;
+                DataTable vatSettings;
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    dt1 = new DataTable();
-                    NpgsqlDataAdapter sda1 = new NpgsqlDataAdapter(new NpgsqlCommand("SELECT * FROM VAT_Settings", DatabaseManager.fbcon));
-                    sda1.Fill(dt1);
+                    vatSettings = new DataTable();
+                    NpgsqlDataAdapter vatSettingsAdapter = new NpgsqlDataAdapter(new NpgsqlCommand("SELECT * FROM VAT_Settings", DatabaseManager.fbcon));
+                    vatSettingsAdapter.Fill(vatSettings);
 
                     cmbLinkVat.DisplayMember = "NAME";
                     cmbLinkVat.ValueMember = "VAT_ID";
-                    cmbLinkVat.DataSource = dt1.DefaultView;
+                    cmbLinkVat.DataSource = vatSettings.DefaultView;
                 }
             }
             catch (Exception ex)
@@ -453,18 +453,18 @@ namespace MelroLor.Forms
             SizeNumbers.Clear();
             try
             {
-                DataTable dt7 = new DataTable();
+                DataTable sizes = new DataTable();
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    NpgsqlDataReader reader7 = new NpgsqlCommand("SELECT a.SIZENUMBER, a.SIZENAME, a.SIZEACTIVE, a.SIZEORDER, a.SIZEDESC, a.SIZECOLOUR, a.SIZESECONDLANG, a.BUTTONWIDTH, a.BUTTONHEIGHT, a.BUTTONCORNER, a.BUTTONCOLOR1, a.BUTTONCOLOR2, a.BUTTONCOLOR3, a.BUTTONFONTSIZE FROM TBLSIZE a order by a.SIZEORDER", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
-                    dt7.Load(reader7);
-                    reader7.Close();
+                    NpgsqlDataReader sizesReader = new NpgsqlCommand("SELECT a.SIZENUMBER, a.SIZENAME, a.SIZEACTIVE, a.SIZEORDER, a.SIZEDESC, a.SIZECOLOUR, a.SIZESECONDLANG, a.BUTTONWIDTH, a.BUTTONHEIGHT, a.BUTTONCORNER, a.BUTTONCOLOR1, a.BUTTONCOLOR2, a.BUTTONCOLOR3, a.BUTTONFONTSIZE FROM TBLSIZE a order by a.SIZEORDER", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
+                    sizes.Load(sizesReader);
+                    sizesReader.Close();
                 }
 
-                // An empty result, including the case where the connection failed and dt7 was
+                // An empty result, including the case where the connection failed and sizes was
                 // never filled, sets label3 to "7" and hands over to button5_Click. Nothing below
                 // runs then.
-                if (dt7.Rows.Count == 0)
+                if (sizes.Rows.Count == 0)
                 {
                     label3.Text = "7";
                     button5_Click(sender, e);
@@ -474,29 +474,29 @@ namespace MelroLor.Forms
                     // Columns are read by position here, so the SELECT order is part of the
                     // contract: 0 number, 1 name, 2 active, 3 order, 4 desc, 5 colour, 6 second
                     // language. Only the style columns are read by name.
-                    for (int i = 0; i < dt7.Rows.Count; i++)
+                    for (int i = 0; i < sizes.Rows.Count; i++)
                     {
                         // A NULL SIZENUMBER makes Convert.ToInt32 throw and stops the load in the
                         // catch.
-                        SizeNumbers.Add(Convert.ToInt32(dt7.Rows[i][0]));
-                        lbItemList.Items.Add(dt7.Rows[i][1].ToString());
-                        listBox2.Items.Add(dt7.Rows[i][3].ToString());
+                        SizeNumbers.Add(Convert.ToInt32(sizes.Rows[i][0]));
+                        lbItemList.Items.Add(sizes.Rows[i][1].ToString());
+                        listBox2.Items.Add(sizes.Rows[i][3].ToString());
                         // listBox3 holds SIZEACTIVE at the same index as the name. Models leave
                         // listBox3 empty.
-                        listBox3.Items.Add(dt7.Rows[i][2].ToString());
-                        listBox4.Items.Add(dt7.Rows[i][0].ToString());
-                        listBox5.Items.Add(dt7.Rows[i][4].ToString());
-                        lbCategoryList.Items.Add(dt7.Rows[i][5].ToString());
-                        listBox21.Items.Add(dt7.Rows[i][6].ToString());
+                        listBox3.Items.Add(sizes.Rows[i][2].ToString());
+                        listBox4.Items.Add(sizes.Rows[i][0].ToString());
+                        listBox5.Items.Add(sizes.Rows[i][4].ToString());
+                        lbCategoryList.Items.Add(sizes.Rows[i][5].ToString());
+                        listBox21.Items.Add(sizes.Rows[i][6].ToString());
                         ButtonStyle style;
                         style = new ButtonStyle();
-                        style.ButtonWidth = DBNull.Value.Equals(dt7.Rows[i]["BUTTONWIDTH"]) ? 120 : Convert.ToInt32(dt7.Rows[i]["BUTTONWIDTH"]);
-                        style.ButtonHeight = DBNull.Value.Equals(dt7.Rows[i]["BUTTONHEIGHT"]) ? 45 : Convert.ToInt32(dt7.Rows[i]["BUTTONHEIGHT"]);
-                        style.ButtonCorner = DBNull.Value.Equals(dt7.Rows[i]["BUTTONCORNER"]) ? 5 : Convert.ToInt32(dt7.Rows[i]["BUTTONCORNER"]);
-                        style.ButtonFont = DBNull.Value.Equals(dt7.Rows[i]["BUTTONFONTSIZE"]) ? 12 : Convert.ToInt32(dt7.Rows[i]["BUTTONFONTSIZE"]);
-                        style.Color1 = DBNull.Value.Equals(dt7.Rows[i]["BUTTONCOLOR1"]) ? Color.White : ColorTranslator.FromHtml(dt7.Rows[i]["BUTTONCOLOR1"].ToString());
-                        style.Color2 = DBNull.Value.Equals(dt7.Rows[i]["BUTTONCOLOR2"]) ? Color.BurlyWood : ColorTranslator.FromHtml(dt7.Rows[i]["BUTTONCOLOR2"].ToString());
-                        style.Color3 = DBNull.Value.Equals(dt7.Rows[i]["BUTTONCOLOR3"]) ? Color.Maroon : ColorTranslator.FromHtml(dt7.Rows[i]["BUTTONCOLOR3"].ToString());
+                        style.ButtonWidth = DBNull.Value.Equals(sizes.Rows[i]["BUTTONWIDTH"]) ? 120 : Convert.ToInt32(sizes.Rows[i]["BUTTONWIDTH"]);
+                        style.ButtonHeight = DBNull.Value.Equals(sizes.Rows[i]["BUTTONHEIGHT"]) ? 45 : Convert.ToInt32(sizes.Rows[i]["BUTTONHEIGHT"]);
+                        style.ButtonCorner = DBNull.Value.Equals(sizes.Rows[i]["BUTTONCORNER"]) ? 5 : Convert.ToInt32(sizes.Rows[i]["BUTTONCORNER"]);
+                        style.ButtonFont = DBNull.Value.Equals(sizes.Rows[i]["BUTTONFONTSIZE"]) ? 12 : Convert.ToInt32(sizes.Rows[i]["BUTTONFONTSIZE"]);
+                        style.Color1 = DBNull.Value.Equals(sizes.Rows[i]["BUTTONCOLOR1"]) ? Color.White : ColorTranslator.FromHtml(sizes.Rows[i]["BUTTONCOLOR1"].ToString());
+                        style.Color2 = DBNull.Value.Equals(sizes.Rows[i]["BUTTONCOLOR2"]) ? Color.BurlyWood : ColorTranslator.FromHtml(sizes.Rows[i]["BUTTONCOLOR2"].ToString());
+                        style.Color3 = DBNull.Value.Equals(sizes.Rows[i]["BUTTONCOLOR3"]) ? Color.Maroon : ColorTranslator.FromHtml(sizes.Rows[i]["BUTTONCOLOR3"].ToString());
                         buttonstyle.Add(style);
                     }
 
@@ -611,36 +611,36 @@ namespace MelroLor.Forms
             ModelNumbers.Clear();
             try
             {
-                DataTable dt8 = new DataTable();
+                DataTable models = new DataTable();
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    NpgsqlDataReader reader8 = new NpgsqlCommand("SELECT a.MODELNUMBER, a.MODELNAME, a.MODELORDER, a.MODELDESC, a.MODELCOLOUR, a.MODELSECONDLANG, a.BUTTONWIDTH, a.BUTTONHEIGHT, a.BUTTONCORNER, a.BUTTONCOLOR1, a.BUTTONCOLOR2, a.BUTTONCOLOR3, a.BUTTONFONTSIZE FROM TBLMODEL a order by a.MODELORDER", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
-                    dt8.Load(reader8);
-                    reader8.Close();
+                    NpgsqlDataReader modelsReader = new NpgsqlCommand("SELECT a.MODELNUMBER, a.MODELNAME, a.MODELORDER, a.MODELDESC, a.MODELCOLOUR, a.MODELSECONDLANG, a.BUTTONWIDTH, a.BUTTONHEIGHT, a.BUTTONCORNER, a.BUTTONCOLOR1, a.BUTTONCOLOR2, a.BUTTONCOLOR3, a.BUTTONFONTSIZE FROM TBLMODEL a order by a.MODELORDER", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
+                    models.Load(modelsReader);
+                    modelsReader.Close();
                 }
 
                 // Unlike sizes, an empty model table has no hand-off. It falls through to the
                 // disabled-controls branch. A failed connection looks the same as an empty table.
-                for (int i = 0; i < dt8.Rows.Count; i++)
+                for (int i = 0; i < models.Rows.Count; i++)
                 {
                     // Model positions: 0 number, 1 name, 2 order, 3 desc, 4 colour, 5 second
                     // language. There is no active column, so listBox3 is not filled.
-                    ModelNumbers.Add(Convert.ToInt32(dt8.Rows[i][0]));
-                    lbItemList.Items.Add(dt8.Rows[i][1].ToString());
-                    listBox2.Items.Add(dt8.Rows[i][2].ToString());
-                    listBox4.Items.Add(dt8.Rows[i][0].ToString());
-                    listBox5.Items.Add(dt8.Rows[i][3].ToString());
-                    lbCategoryList.Items.Add(dt8.Rows[i][4].ToString());
-                    listBox21.Items.Add(dt8.Rows[i][5].ToString());
+                    ModelNumbers.Add(Convert.ToInt32(models.Rows[i][0]));
+                    lbItemList.Items.Add(models.Rows[i][1].ToString());
+                    listBox2.Items.Add(models.Rows[i][2].ToString());
+                    listBox4.Items.Add(models.Rows[i][0].ToString());
+                    listBox5.Items.Add(models.Rows[i][3].ToString());
+                    lbCategoryList.Items.Add(models.Rows[i][4].ToString());
+                    listBox21.Items.Add(models.Rows[i][5].ToString());
                     ButtonStyle style;
                     style = new ButtonStyle();
-                    style.ButtonWidth = DBNull.Value.Equals(dt8.Rows[i]["BUTTONWIDTH"]) ? 120 : Convert.ToInt32(dt8.Rows[i]["BUTTONWIDTH"]);
-                    style.ButtonHeight = DBNull.Value.Equals(dt8.Rows[i]["BUTTONHEIGHT"]) ? 45 : Convert.ToInt32(dt8.Rows[i]["BUTTONHEIGHT"]);
-                    style.ButtonCorner = DBNull.Value.Equals(dt8.Rows[i]["BUTTONCORNER"]) ? 5 : Convert.ToInt32(dt8.Rows[i]["BUTTONCORNER"]);
-                    style.ButtonFont = DBNull.Value.Equals(dt8.Rows[i]["BUTTONFONTSIZE"]) ? 12 : Convert.ToInt32(dt8.Rows[i]["BUTTONFONTSIZE"]);
-                    style.Color1 = DBNull.Value.Equals(dt8.Rows[i]["BUTTONCOLOR1"]) ? Color.White : ColorTranslator.FromHtml(dt8.Rows[i]["BUTTONCOLOR1"].ToString());
-                    style.Color2 = DBNull.Value.Equals(dt8.Rows[i]["BUTTONCOLOR2"]) ? Color.BurlyWood : ColorTranslator.FromHtml(dt8.Rows[i]["BUTTONCOLOR2"].ToString());
-                    style.Color3 = DBNull.Value.Equals(dt8.Rows[i]["BUTTONCOLOR3"]) ? Color.Maroon : ColorTranslator.FromHtml(dt8.Rows[i]["BUTTONCOLOR3"].ToString());
+                    style.ButtonWidth = DBNull.Value.Equals(models.Rows[i]["BUTTONWIDTH"]) ? 120 : Convert.ToInt32(models.Rows[i]["BUTTONWIDTH"]);
+                    style.ButtonHeight = DBNull.Value.Equals(models.Rows[i]["BUTTONHEIGHT"]) ? 45 : Convert.ToInt32(models.Rows[i]["BUTTONHEIGHT"]);
+                    style.ButtonCorner = DBNull.Value.Equals(models.Rows[i]["BUTTONCORNER"]) ? 5 : Convert.ToInt32(models.Rows[i]["BUTTONCORNER"]);
+                    style.ButtonFont = DBNull.Value.Equals(models.Rows[i]["BUTTONFONTSIZE"]) ? 12 : Convert.ToInt32(models.Rows[i]["BUTTONFONTSIZE"]);
+                    style.Color1 = DBNull.Value.Equals(models.Rows[i]["BUTTONCOLOR1"]) ? Color.White : ColorTranslator.FromHtml(models.Rows[i]["BUTTONCOLOR1"].ToString());
+                    style.Color2 = DBNull.Value.Equals(models.Rows[i]["BUTTONCOLOR2"]) ? Color.BurlyWood : ColorTranslator.FromHtml(models.Rows[i]["BUTTONCOLOR2"].ToString());
+                    style.Color3 = DBNull.Value.Equals(models.Rows[i]["BUTTONCOLOR3"]) ? Color.Maroon : ColorTranslator.FromHtml(models.Rows[i]["BUTTONCOLOR3"].ToString());
                     buttonstyle.Add(style);
                 }
 

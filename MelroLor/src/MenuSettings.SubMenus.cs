@@ -32,11 +32,11 @@ namespace MelroLor.Forms
                     ENCcomboBox54id.Items.Add("-1");
 
 
-                    NpgsqlDataReader reader4 = new NpgsqlCommand("SELECT a.SECTION_ID, a.SECTION_DESC FROM REPORT_SECTIONS a order by a.SECTION_ORDER", DatabaseManager.fbcon).ExecuteReader();
-                    while (reader4.Read())
+                    NpgsqlDataReader sectionsReader = new NpgsqlCommand("SELECT a.SECTION_ID, a.SECTION_DESC FROM REPORT_SECTIONS a order by a.SECTION_ORDER", DatabaseManager.fbcon).ExecuteReader();
+                    while (sectionsReader.Read())
                     {
-                        string ID = reader4[0].ToString();
-                        string Name = reader4[1].ToString();
+                        string ID = sectionsReader[0].ToString();
+                        string Name = sectionsReader[1].ToString();
 
                         // Rows are added to both combos together or skipped together, so names and
                         // ids stay aligned by index.
@@ -46,7 +46,7 @@ namespace MelroLor.Forms
                             ENCcomboBox54id.Items.Add(ID);
                         }
                     }
-                    reader4.Close();
+                    sectionsReader.Close();
 
 
                     DataTable dt = new DataTable();

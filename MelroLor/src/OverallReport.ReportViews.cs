@@ -741,20 +741,20 @@ namespace MelroLor.Forms
 
             // Clone gives an empty table with the same columns. It is renamed here and filled with
             // formatted copies of each row.
-            DataTable dt1 = dt.Clone();
+            DataTable printTable = dt.Clone();
             // Rename the Columns in the DataTable object
 
             int dxc = 0;
-            dt1.Columns[dxc].ColumnName = "Trans Type"; dxc += 1;
-            dt1.Columns[dxc].ColumnName = "Order Count"; dxc += 1;
-            dt1.Columns[dxc].ColumnName = "Total"; dxc += 1;
-            dt1.Columns[dxc].ColumnName = "Net Value"; dxc += 1;
-            dt1.Columns[dxc].ColumnName = "Disc Value"; dxc += 1;
-            dt1.Columns[dxc].ColumnName = "NAME"; dxc += 1;
+            printTable.Columns[dxc].ColumnName = "Trans Type"; dxc += 1;
+            printTable.Columns[dxc].ColumnName = "Order Count"; dxc += 1;
+            printTable.Columns[dxc].ColumnName = "Total"; dxc += 1;
+            printTable.Columns[dxc].ColumnName = "Net Value"; dxc += 1;
+            printTable.Columns[dxc].ColumnName = "Disc Value"; dxc += 1;
+            printTable.Columns[dxc].ColumnName = "NAME"; dxc += 1;
 
             foreach (DataRow row in dt.Copy().Rows)
             {
-                DataRow newrow = dt1.NewRow();
+                DataRow newrow = printTable.NewRow();
                 newrow[0] = row[0];
                 // Counts are stored as whole-number text and money as two-decimal text. For
                 // example, 12.5 becomes "12.50", so the printout lines up without further
@@ -765,11 +765,11 @@ namespace MelroLor.Forms
                 newrow[4] = Convert.ToDecimal(row[4].ToString()).ToString("0.00");
                 newrow[5] = row[5];
 
-                dt1.Rows.Add(newrow);
+                printTable.Rows.Add(newrow);
             }
             #endregion
-            // A copy is kept so later changes to dt1 do not reach the print data.
-            _userPrint = dt1.Copy();
+            // A copy is kept so later changes to printTable do not reach the print data.
+            _userPrint = printTable.Copy();
         }
 
         private string GetExcelCell(int nID)

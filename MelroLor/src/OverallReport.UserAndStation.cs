@@ -53,16 +53,16 @@ r.Close();
 htable = t.Clone();
 // DataSource is cleared before the rows, because Rows.Clear is not allowed on a data-bound grid.
 // The headers are renamed after binding, and columns 0 to 4 must exist in htable for this to work.
-dgvOverAllReport.DataSource = null; dgvOverAllReport.Rows.Clear();   htable.Columns.RemoveAt(6);                 htable.Columns.RemoveAt(5);                   dgvOverAllReport.DataSource = htable;                int count2 = 0;   htable.Columns[count2].ColumnName = "Trans Type";            
-count2++;           
-htable.Columns[count2].ColumnName = "Order Count";            
-count2++;          
-htable.Columns[count2].ColumnName = "Net Value";            
-count2++;           
-htable.Columns[count2].ColumnName = "Disc Value";           
-count2++;          
-htable.Columns[count2].ColumnName = "Total";           
-count2++;                  htable.Columns[0].MaxLength = 200;            dgvOverAllReport.Columns[0].FillWeight = 70;            
+dgvOverAllReport.DataSource = null; dgvOverAllReport.Rows.Clear();   htable.Columns.RemoveAt(6);                 htable.Columns.RemoveAt(5);                   dgvOverAllReport.DataSource = htable;                int index = 0;   htable.Columns[index].ColumnName = "Trans Type";            
+index++;           
+htable.Columns[index].ColumnName = "Order Count";            
+index++;          
+htable.Columns[index].ColumnName = "Net Value";            
+index++;           
+htable.Columns[index].ColumnName = "Disc Value";           
+index++;          
+htable.Columns[index].ColumnName = "Total";           
+index++;                  htable.Columns[0].MaxLength = 200;            dgvOverAllReport.Columns[0].FillWeight = 70;            
 dgvOverAllReport.Columns[0].Width = 350; foreach (DataGridViewColumn c in dgvOverAllReport.Columns) {                     
 // Sorting is turned off because the header, subtotal and spacer rows only make sense in the order
 // they are inserted.
@@ -77,34 +77,34 @@ int i = 0;
 i < rowCount;
 i++)
                                  {                                     if (userName != t.Rows[i][6].ToString())                                     {                                         if (!isFirstUser)                                         {
-System.Data.DataRow dataRow;
-System.Data.DataRow dataRow2;
+System.Data.DataRow detailRow;
+System.Data.DataRow footerRow;
 // The header shows the user's total (totalSum, the sum of column 2) in brackets, for example "User
 // Name: x (120.50)".
-System.Data.DataRow dataRow3= htable.NewRow();                                             dataRow3[0] = "User Name: " + userName + " (" + totalSum.ToString("0.00") + ")";                                             htable.Rows.Add(dataRow3);
+System.Data.DataRow headerRow= htable.NewRow();                                             headerRow[0] = "User Name: " + userName + " (" + totalSum.ToString("0.00") + ")";                                             htable.Rows.Add(headerRow);
 // Each Color... call follows the row it styles. Adding or moving rows between them changes which
 // row gets which band.
-Colorheaderdatagrid(5); count2 = 0;                                             while (count2 < alltable.Rows.Count)                                             {  dataRow = htable.NewRow();
+Colorheaderdatagrid(5); index = 0;                                             while (index < alltable.Rows.Count)                                             {  detailRow = htable.NewRow();
 // The copy reorders columns, so output columns 0 to 4 take source columns 0, 1, 3, 4, 2. In the
 // subtotal row, totalSum (sum of source column 2) goes to column 4, discSum (source 4) to column 3 and
 // netSum (source 3) to column 2. For example, group rows with column 2 values 10.00 and 5.50 give
 // 15.50 in column 4.
-int count5 = 0;                                                 dataRow[count5] = alltable.Rows[count2][0]; count5++;                                                 dataRow[count5] = alltable.Rows[count2][1]; count5++;                                                 dataRow[count5] = alltable.Rows[count2][3];  count5++;                                                 dataRow[count5] = alltable.Rows[count2][4];  count5++;                                                 dataRow[count5] = alltable.Rows[count2][2]; count5++;                                                 htable.Rows.Add(dataRow);                                                 count2++;                                             }                                          dataRow2 = htable.NewRow();                                             dataRow2[4] = totalSum.ToString("0.00");                                             dataRow2[3] = discSum.ToString("0.00");                                            dataRow2[2] = netSum.ToString("0.00");                                             htable.Rows.Add(dataRow2);
-Coloritemsdatagrid(5); dataRow2 = htable.NewRow();  htable.Rows.Add(dataRow2);
+int outputColumn = 0;                                                 detailRow[outputColumn] = alltable.Rows[index][0]; outputColumn++;                                                 detailRow[outputColumn] = alltable.Rows[index][1]; outputColumn++;                                                 detailRow[outputColumn] = alltable.Rows[index][3];  outputColumn++;                                                 detailRow[outputColumn] = alltable.Rows[index][4];  outputColumn++;                                                 detailRow[outputColumn] = alltable.Rows[index][2]; outputColumn++;                                                 htable.Rows.Add(detailRow);                                                 index++;                                             }                                          footerRow = htable.NewRow();                                             footerRow[4] = totalSum.ToString("0.00");                                             footerRow[3] = discSum.ToString("0.00");                                            footerRow[2] = netSum.ToString("0.00");                                             htable.Rows.Add(footerRow);
+Coloritemsdatagrid(5); footerRow = htable.NewRow();  htable.Rows.Add(footerRow);
 // The buffer and running sums are reset for every new key, including the first.
 Colorlinedatagrid(5);  userName = t.Rows[i][6].ToString();                                         }                                         else                                         {                                              isFirstUser = false;                                              userName = t.Rows[i][6].ToString();                                         }                                         alltable.Rows.Clear();                                         totalSum = 0.0M; discSum = 0.0M;netSum = 0.0M;                                         }   
-System.Data.DataRow dataRow4 = alltable.NewRow();
+System.Data.DataRow bufferedRow = alltable.NewRow();
                                      // Every row is buffered in alltable and added to the sums.
                                      // The buffer is only written out when the key changes or
                                      // after the loop.
-                                     int columnIndex = 0;    dataRow4[columnIndex] = t.Rows[i][columnIndex];  columnIndex++;    dataRow4[columnIndex] = t.Rows[i][columnIndex];  columnIndex++;    dataRow4[columnIndex] = t.Rows[i][columnIndex];  columnIndex++;    dataRow4[columnIndex] = t.Rows[i][columnIndex];  columnIndex++;    dataRow4[columnIndex] = t.Rows[i][columnIndex];columnIndex++;    alltable.Rows.Add(dataRow4); totalSum += Convert.ToDecimal(t.Rows[i][2]);  discSum += Convert.ToDecimal(t.Rows[i][4]);  netSum += Convert.ToDecimal(t.Rows[i][3]);                                 }  if (userName != "")                 {
-System.Data.DataRow dataRow;
-System.Data.DataRow dataRow2;
+                                     int columnIndex = 0;    bufferedRow[columnIndex] = t.Rows[i][columnIndex];  columnIndex++;    bufferedRow[columnIndex] = t.Rows[i][columnIndex];  columnIndex++;    bufferedRow[columnIndex] = t.Rows[i][columnIndex];  columnIndex++;    bufferedRow[columnIndex] = t.Rows[i][columnIndex];  columnIndex++;    bufferedRow[columnIndex] = t.Rows[i][columnIndex];columnIndex++;    alltable.Rows.Add(bufferedRow); totalSum += Convert.ToDecimal(t.Rows[i][2]);  discSum += Convert.ToDecimal(t.Rows[i][4]);  netSum += Convert.ToDecimal(t.Rows[i][3]);                                 }  if (userName != "")                 {
+System.Data.DataRow detailRow;
+System.Data.DataRow footerRow;
 // This flushes the last group, which no key change closes. An empty userName means no rows were read,
 // so nothing is written.
-System.Data.DataRow dataRow3 = htable.NewRow();                     dataRow3[0] = "User Name: " + userName + " (" + totalSum.ToString("0.00") + ")";                     htable.Rows.Add(dataRow3);
-Colorheaderdatagrid(5);                     count2 = 0;  while (count2 < alltable.Rows.Count) {  dataRow = htable.NewRow();                                  int outputColumn = 0;                                  dataRow[outputColumn] = alltable.Rows[count2][0];outputColumn++; dataRow[outputColumn] = alltable.Rows[count2][1];outputColumn++;  dataRow[outputColumn] = alltable.Rows[count2][3]; outputColumn++;  dataRow[outputColumn] = alltable.Rows[count2][4]; outputColumn++;                                  dataRow[outputColumn] = alltable.Rows[count2][2]; outputColumn++;htable.Rows.Add(dataRow); count2++;  }     dataRow2 = htable.NewRow();             dataRow2[4] = totalSum.ToString("0.00");             dataRow2[3] = discSum.ToString("0.00");             dataRow2[2] = netSum.ToString("0.00");             htable.Rows.Add(dataRow2);
-Coloritemsdatagrid(5);               dataRow2 = htable.NewRow();               htable.Rows.Add(dataRow2);
+System.Data.DataRow headerRow = htable.NewRow();                     headerRow[0] = "User Name: " + userName + " (" + totalSum.ToString("0.00") + ")";                     htable.Rows.Add(headerRow);
+Colorheaderdatagrid(5);                     index = 0;  while (index < alltable.Rows.Count) {  detailRow = htable.NewRow();                                  int outputColumn = 0;                                  detailRow[outputColumn] = alltable.Rows[index][0];outputColumn++; detailRow[outputColumn] = alltable.Rows[index][1];outputColumn++;  detailRow[outputColumn] = alltable.Rows[index][3]; outputColumn++;  detailRow[outputColumn] = alltable.Rows[index][4]; outputColumn++;                                  detailRow[outputColumn] = alltable.Rows[index][2]; outputColumn++;htable.Rows.Add(detailRow); index++;  }     footerRow = htable.NewRow();             footerRow[4] = totalSum.ToString("0.00");             footerRow[3] = discSum.ToString("0.00");             footerRow[2] = netSum.ToString("0.00");             htable.Rows.Add(footerRow);
+Coloritemsdatagrid(5);               footerRow = htable.NewRow();               htable.Rows.Add(footerRow);
 // Every failure is only logged. The grid can be left partly filled and no message is shown.
 Colorlinedatagrid(5);  }}}catch (Exception ex) {ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "GetbyUser Overall Report");}}
         /// <summary>
@@ -146,16 +146,16 @@ ORDER BY oh.ws_id;";
                     cmd.Parameters.AddWithValue("@IS_MANAGER", 1);
 
                     // Columns 6 and 5 are removed here, leaving the five displayed columns.
-                    var r = cmd.ExecuteReader();                     t.Load(r);                     r.Close();                     htable = t.Clone();                     dgvOverAllReport.DataSource = null;dgvOverAllReport.Rows.Clear();                   htable.Columns.RemoveAt(6); htable.Columns.RemoveAt(5);                   dgvOverAllReport.DataSource = htable;int count2 = 0;   htable.Columns[count2].ColumnName = "Trans Type";count2++;  htable.Columns[count2].ColumnName = "Order Count";  count2++; htable.Columns[count2].ColumnName = "Net Value";  count2++;    htable.Columns[count2].ColumnName = "Disc Value";count2++; htable.Columns[count2].ColumnName = "Total";count2++;   dgvOverAllReport.Columns[0].FillWeight = 70;dgvOverAllReport.Columns[0].Width = 350; foreach (DataGridViewColumn c in dgvOverAllReport.Columns) {   c.DefaultCellStyle.Font = new Font("Microsoft Sans Serif", 13, GraphicsUnit.Pixel);                     c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;                     c.SortMode = DataGridViewColumnSortMode.NotSortable;                }  dgvOverAllReport.Columns[0].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;                 int rowCount = t.Rows.Count;  decimal totalSum = 0.0M;decimal discSum = 0.0M;decimal netSum = 0.0M; string workstationName = "";System.Data.DataTable alltable = new System.Data.DataTable();alltable = htable.Clone(); for (int i = 0; i < rowCount; i++){                                 
+                    var r = cmd.ExecuteReader();                     t.Load(r);                     r.Close();                     htable = t.Clone();                     dgvOverAllReport.DataSource = null;dgvOverAllReport.Rows.Clear();                   htable.Columns.RemoveAt(6); htable.Columns.RemoveAt(5);                   dgvOverAllReport.DataSource = htable;int index = 0;   htable.Columns[index].ColumnName = "Trans Type";index++;  htable.Columns[index].ColumnName = "Order Count";  index++; htable.Columns[index].ColumnName = "Net Value";  index++;    htable.Columns[index].ColumnName = "Disc Value";index++; htable.Columns[index].ColumnName = "Total";index++;   dgvOverAllReport.Columns[0].FillWeight = 70;dgvOverAllReport.Columns[0].Width = 350; foreach (DataGridViewColumn c in dgvOverAllReport.Columns) {   c.DefaultCellStyle.Font = new Font("Microsoft Sans Serif", 13, GraphicsUnit.Pixel);                     c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;                     c.SortMode = DataGridViewColumnSortMode.NotSortable;                }  dgvOverAllReport.Columns[0].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;                 int rowCount = t.Rows.Count;  decimal totalSum = 0.0M;decimal discSum = 0.0M;decimal netSum = 0.0M; string workstationName = "";System.Data.DataTable alltable = new System.Data.DataTable();alltable = htable.Clone(); for (int i = 0; i < rowCount; i++){                                 
 // Each workstation's rows are buffered in alltable and written out after its last row.
-workstationName = t.Rows[i][6].ToString(); System.Data.DataRow dataRow4 = alltable.NewRow();int columnIndex = 0;dataRow4[columnIndex] = t.Rows[i][columnIndex];columnIndex++;  dataRow4[columnIndex] = t.Rows[i][columnIndex]; columnIndex++; dataRow4[columnIndex] = t.Rows[i][columnIndex]; columnIndex++;   dataRow4[columnIndex] = t.Rows[i][columnIndex]; columnIndex++;   dataRow4[columnIndex] = t.Rows[i][columnIndex];columnIndex++;   alltable.Rows.Add(dataRow4); totalSum += Convert.ToDecimal(t.Rows[i][2]);  discSum += Convert.ToDecimal(t.Rows[i][4]);  netSum += Convert.ToDecimal(t.Rows[i][3]);    if (i == rowCount - 1 || workstationName != t.Rows[i + 1][6].ToString()) {
-System.Data.DataRow dataRow;
-System.Data.DataRow dataRow2;
-System.Data.DataRow dataRow3 = htable.NewRow();                     dataRow3[0] = "Workstation Name: " + workstationName + " (" + totalSum.ToString("0.00") + ")";                     htable.Rows.Add(dataRow3);
+workstationName = t.Rows[i][6].ToString(); System.Data.DataRow bufferedRow = alltable.NewRow();int columnIndex = 0;bufferedRow[columnIndex] = t.Rows[i][columnIndex];columnIndex++;  bufferedRow[columnIndex] = t.Rows[i][columnIndex]; columnIndex++; bufferedRow[columnIndex] = t.Rows[i][columnIndex]; columnIndex++;   bufferedRow[columnIndex] = t.Rows[i][columnIndex]; columnIndex++;   bufferedRow[columnIndex] = t.Rows[i][columnIndex];columnIndex++;   alltable.Rows.Add(bufferedRow); totalSum += Convert.ToDecimal(t.Rows[i][2]);  discSum += Convert.ToDecimal(t.Rows[i][4]);  netSum += Convert.ToDecimal(t.Rows[i][3]);    if (i == rowCount - 1 || workstationName != t.Rows[i + 1][6].ToString()) {
+System.Data.DataRow detailRow;
+System.Data.DataRow footerRow;
+System.Data.DataRow headerRow = htable.NewRow();                     headerRow[0] = "Workstation Name: " + workstationName + " (" + totalSum.ToString("0.00") + ")";                     htable.Rows.Add(headerRow);
 // The layout is the same as the per-user block: header, reordered detail rows, subtotal, colouring
 // in step with each row.
-Colorheaderdatagrid(5);                     count2 = 0; while (count2 < alltable.Rows.Count) {  dataRow = htable.NewRow();               int outputColumn = 0;  dataRow[outputColumn] = alltable.Rows[count2][0]; outputColumn++; dataRow[outputColumn] = alltable.Rows[count2][1]; outputColumn++;      dataRow[outputColumn] = alltable.Rows[count2][3]; outputColumn++;  dataRow[outputColumn] = alltable.Rows[count2][4];outputColumn++;                  dataRow[outputColumn] = alltable.Rows[count2][2];outputColumn++;                  htable.Rows.Add(dataRow); count2++;  }  dataRow2 = htable.NewRow();                 dataRow2[4] = totalSum.ToString("0.00");                 dataRow2[3] = discSum.ToString("0.00");                 dataRow2[2] = netSum.ToString("0.00");                 htable.Rows.Add(dataRow2);
-Coloritemsdatagrid(5);               dataRow2 = htable.NewRow();               htable.Rows.Add(dataRow2);
+Colorheaderdatagrid(5);                     index = 0; while (index < alltable.Rows.Count) {  detailRow = htable.NewRow();               int outputColumn = 0;  detailRow[outputColumn] = alltable.Rows[index][0]; outputColumn++; detailRow[outputColumn] = alltable.Rows[index][1]; outputColumn++;      detailRow[outputColumn] = alltable.Rows[index][3]; outputColumn++;  detailRow[outputColumn] = alltable.Rows[index][4];outputColumn++;                  detailRow[outputColumn] = alltable.Rows[index][2];outputColumn++;                  htable.Rows.Add(detailRow); index++;  }  footerRow = htable.NewRow();                 footerRow[4] = totalSum.ToString("0.00");                 footerRow[3] = discSum.ToString("0.00");                 footerRow[2] = netSum.ToString("0.00");                 htable.Rows.Add(footerRow);
+Coloritemsdatagrid(5);               footerRow = htable.NewRow();               htable.Rows.Add(footerRow);
 // The buffer and sums are reset for the next workstation.
 Colorlinedatagrid(5); alltable.Rows.Clear(); totalSum = 0.0M; discSum = 0.0M; netSum = 0.0M; }}}}catch (Exception ex) {ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "GetbyWorkstation Overall Report");}}
         /// <summary>

@@ -43,13 +43,13 @@ namespace MelroLor.Forms
             try
             {
 
-                DateTime dt1;
-                dt1 = new DateTime(Convert.ToInt32(DateTime.Now.Year), Convert.ToInt32(DateTime.Now.Month),
+                DateTime todayOpening;
+                todayOpening = new DateTime(Convert.ToInt32(DateTime.Now.Year), Convert.ToInt32(DateTime.Now.Month),
                     Convert.ToInt32(DateTime.Now.Day), Convert.ToInt32(Settings.StartTime.Substring(0, 2)),
                     Convert.ToInt32(Settings.StartTime.Substring(3, 2)), Convert.ToInt32(Settings.StartTime.Substring(6, 2)));
                 // Before today's opening time the trading day began yesterday. With a start time
                 // of 06:00:00 at 02:30, the window runs from yesterday 06:00:00 to today 06:00:00.
-                if (DateTime.Now.Subtract(dt1).TotalSeconds < 0)
+                if (DateTime.Now.Subtract(todayOpening).TotalSeconds < 0)
                 {
                     sDate = DateTime.Now.Date.AddDays(-1);
                     EDate = DateTime.Now.Date;

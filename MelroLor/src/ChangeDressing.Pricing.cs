@@ -55,7 +55,7 @@ namespace MelroLor.Forms
                     txtTakeawayPrice.Text = "";
                     txtEatInPrice.Text = "";
                     double price = 0, takeawayprice = 0, eatinprice = 0;
-                    double price1 = 0, takeawayprice1 = 0, eatinprice1 = 0;
+                    double secondHalfBasePrice = 0, secondHalfBaseTakeawayPrice = 0, secondHalfBaseEatInPrice = 0;
 
 
                     //get the size price
@@ -164,27 +164,28 @@ namespace MelroLor.Forms
                     }
                     else
                     {
-                        // Suffix 1 holds the second half's base prices, 2 the first half's
-                        // toppings and 3 the second half's toppings. The plain variables stay the
-                        // first half's base until the dressing rule combines them.
-                        double price2, price3, takeawayprice2, takeawayprice3, eatinprice2, eatinprice3;
+                        // The secondHalfBase prices hold the second half's base prices, the firstHalfToppings
+                        // prices the first half's toppings and the secondHalfToppings prices the second half's
+                        // toppings. The plain variables stay the first half's base until the dressing rule
+                        // combines them.
+                        double firstHalfToppingsPrice, secondHalfToppingsPrice, firstHalfToppingsTakeawayPrice, secondHalfToppingsTakeawayPrice, firstHalfToppingsEatInPrice, secondHalfToppingsEatInPrice;
                         int optioncnt;
                         for (int i = 0; i < dataGridView2.Rows.Count; i++)
                         {
                             if (Convert.ToInt32(dataGridView2[0, i].Value) == SelectedSizeNo && Convert.ToInt32(dataGridView2[1, i].Value) == SelectedModelNo)
                             {
-                                price1 = Convert.ToDouble(dataGridView2[2, i].Value.ToString());
-                                takeawayprice1 = Convert.ToDouble(dataGridView2[4, i].Value.ToString());
-                                eatinprice1 = Convert.ToDouble(dataGridView2[5, i].Value.ToString());
+                                secondHalfBasePrice = Convert.ToDouble(dataGridView2[2, i].Value.ToString());
+                                secondHalfBaseTakeawayPrice = Convert.ToDouble(dataGridView2[4, i].Value.ToString());
+                                secondHalfBaseEatInPrice = Convert.ToDouble(dataGridView2[5, i].Value.ToString());
                                 break;
                             }
                         }
-                        price2 = 0;
-                        price3 = 0;
-                        takeawayprice2 = 0;
-                        takeawayprice3 = 0;
-                        eatinprice2 = 0;
-                        eatinprice3 = 0;
+                        firstHalfToppingsPrice = 0;
+                        secondHalfToppingsPrice = 0;
+                        firstHalfToppingsTakeawayPrice = 0;
+                        secondHalfToppingsTakeawayPrice = 0;
+                        firstHalfToppingsEatInPrice = 0;
+                        secondHalfToppingsEatInPrice = 0;
                         optioncnt = 0;
                         if (yesnodressing == "0")
                         {
@@ -202,9 +203,9 @@ namespace MelroLor.Forms
                                     {
                                         if (dreader2[0].ToString() != "")
                                         {
-                                            price2 += Convert.ToDouble(dreader2[0].ToString());
-                                            takeawayprice2 += Convert.ToDouble(dreader2[0].ToString());
-                                            eatinprice2 += Convert.ToDouble(dreader2[0].ToString());
+                                            firstHalfToppingsPrice += Convert.ToDouble(dreader2[0].ToString());
+                                            firstHalfToppingsTakeawayPrice += Convert.ToDouble(dreader2[0].ToString());
+                                            firstHalfToppingsEatInPrice += Convert.ToDouble(dreader2[0].ToString());
                                         }
                                     }
                                     dreader2.Close();
@@ -229,9 +230,9 @@ namespace MelroLor.Forms
                                     {
                                         if (dreader2[0].ToString() != "")
                                         {
-                                            price3 += Convert.ToDouble(dreader2[0].ToString());
-                                            takeawayprice3 += Convert.ToDouble(dreader2[0].ToString());
-                                            eatinprice3 += Convert.ToDouble(dreader2[0].ToString());
+                                            secondHalfToppingsPrice += Convert.ToDouble(dreader2[0].ToString());
+                                            secondHalfToppingsTakeawayPrice += Convert.ToDouble(dreader2[0].ToString());
+                                            secondHalfToppingsEatInPrice += Convert.ToDouble(dreader2[0].ToString());
                                         }
                                     }
                                     dreader2.Close();
@@ -246,21 +247,21 @@ namespace MelroLor.Forms
                             // other half's toppings add nothing.
                             if (dressingmethod)
                             {
-                                if (price2 + price > price3 + price1)
-                                    price += (price2) * (Convert.ToDouble(dressingmethodvalue) / 100);
+                                if (firstHalfToppingsPrice + price > secondHalfToppingsPrice + secondHalfBasePrice)
+                                    price += (firstHalfToppingsPrice) * (Convert.ToDouble(dressingmethodvalue) / 100);
                                 else
-                                    price = (price3) * (Convert.ToDouble(dressingmethodvalue) / 100) + price1;
+                                    price = (secondHalfToppingsPrice) * (Convert.ToDouble(dressingmethodvalue) / 100) + secondHalfBasePrice;
 
 
-                                if (takeawayprice2 + takeawayprice > takeawayprice3 + takeawayprice1)
-                                    takeawayprice += (takeawayprice2) * (Convert.ToDouble(dressingmethodvalue) / 100);
+                                if (firstHalfToppingsTakeawayPrice + takeawayprice > secondHalfToppingsTakeawayPrice + secondHalfBaseTakeawayPrice)
+                                    takeawayprice += (firstHalfToppingsTakeawayPrice) * (Convert.ToDouble(dressingmethodvalue) / 100);
                                 else
-                                    takeawayprice = (takeawayprice3) * (Convert.ToDouble(dressingmethodvalue) / 100) + takeawayprice1;
+                                    takeawayprice = (secondHalfToppingsTakeawayPrice) * (Convert.ToDouble(dressingmethodvalue) / 100) + secondHalfBaseTakeawayPrice;
 
-                                if (eatinprice2 + eatinprice > eatinprice3 + eatinprice1)
-                                    eatinprice += (eatinprice2) * (Convert.ToDouble(dressingmethodvalue) / 100);
+                                if (firstHalfToppingsEatInPrice + eatinprice > secondHalfToppingsEatInPrice + secondHalfBaseEatInPrice)
+                                    eatinprice += (firstHalfToppingsEatInPrice) * (Convert.ToDouble(dressingmethodvalue) / 100);
                                 else
-                                    eatinprice = (eatinprice3) * (Convert.ToDouble(dressingmethodvalue) / 100) + eatinprice1;
+                                    eatinprice = (secondHalfToppingsEatInPrice) * (Convert.ToDouble(dressingmethodvalue) / 100) + secondHalfBaseEatInPrice;
                             }
                             else
                             {
@@ -269,20 +270,20 @@ namespace MelroLor.Forms
                                 // bases 10 and 9 and toppings 2 and 4, the price is 10 + (2 + 4) *
                                 // 0.5 = 13. On equal bases the second branch gives the same
                                 // figure.
-                                if (price > price1)
-                                    price += (price2 + price3) * (Convert.ToDouble(dressingmethodvalue) / 100);
+                                if (price > secondHalfBasePrice)
+                                    price += (firstHalfToppingsPrice + secondHalfToppingsPrice) * (Convert.ToDouble(dressingmethodvalue) / 100);
                                 else
-                                    price = price1 + (price2 + price3) * (Convert.ToDouble(dressingmethodvalue) / 100);
+                                    price = secondHalfBasePrice + (firstHalfToppingsPrice + secondHalfToppingsPrice) * (Convert.ToDouble(dressingmethodvalue) / 100);
 
-                                if (takeawayprice > takeawayprice1)
-                                    takeawayprice += (takeawayprice2 + takeawayprice3) * (Convert.ToDouble(dressingmethodvalue) / 100);
+                                if (takeawayprice > secondHalfBaseTakeawayPrice)
+                                    takeawayprice += (firstHalfToppingsTakeawayPrice + secondHalfToppingsTakeawayPrice) * (Convert.ToDouble(dressingmethodvalue) / 100);
                                 else
-                                    takeawayprice = takeawayprice1 + (takeawayprice2 + takeawayprice3) * (Convert.ToDouble(dressingmethodvalue) / 100);
+                                    takeawayprice = secondHalfBaseTakeawayPrice + (firstHalfToppingsTakeawayPrice + secondHalfToppingsTakeawayPrice) * (Convert.ToDouble(dressingmethodvalue) / 100);
 
-                                if (eatinprice > eatinprice1)
-                                    eatinprice += (eatinprice2 + eatinprice3) * (Convert.ToDouble(dressingmethodvalue) / 100);
+                                if (eatinprice > secondHalfBaseEatInPrice)
+                                    eatinprice += (firstHalfToppingsEatInPrice + secondHalfToppingsEatInPrice) * (Convert.ToDouble(dressingmethodvalue) / 100);
                                 else
-                                    eatinprice = eatinprice1 + (eatinprice2 + eatinprice3) * (Convert.ToDouble(dressingmethodvalue) / 100);
+                                    eatinprice = secondHalfBaseEatInPrice + (firstHalfToppingsEatInPrice + secondHalfToppingsEatInPrice) * (Convert.ToDouble(dressingmethodvalue) / 100);
                             }
                         }
                         else
@@ -322,9 +323,9 @@ namespace MelroLor.Forms
                                             {
                                                 if (dreader2[0].ToString() != "")
                                                 {
-                                                    price2 += Convert.ToDouble(dreader2[0].ToString());
-                                                    takeawayprice2 += Convert.ToDouble(dreader2[0].ToString());
-                                                    eatinprice2 += Convert.ToDouble(dreader2[0].ToString());
+                                                    firstHalfToppingsPrice += Convert.ToDouble(dreader2[0].ToString());
+                                                    firstHalfToppingsTakeawayPrice += Convert.ToDouble(dreader2[0].ToString());
+                                                    firstHalfToppingsEatInPrice += Convert.ToDouble(dreader2[0].ToString());
                                                 }
                                             }
                                             dreader2.Close();
@@ -368,9 +369,9 @@ namespace MelroLor.Forms
                                             {
                                                 if (dreader2[0].ToString() != "")
                                                 {
-                                                    price3 += Convert.ToDouble(dreader2[0].ToString());
-                                                    takeawayprice3 += Convert.ToDouble(dreader2[0].ToString());
-                                                    eatinprice3 += Convert.ToDouble(dreader2[0].ToString());
+                                                    secondHalfToppingsPrice += Convert.ToDouble(dreader2[0].ToString());
+                                                    secondHalfToppingsTakeawayPrice += Convert.ToDouble(dreader2[0].ToString());
+                                                    secondHalfToppingsEatInPrice += Convert.ToDouble(dreader2[0].ToString());
                                                 }
                                             }
                                             dreader2.Close();
@@ -381,38 +382,38 @@ namespace MelroLor.Forms
 
                             if (dressingmethod)
                             {
-                                if (price2 + price > price3 + price1)
-                                    price += (price2) * (Convert.ToDouble(dressingmethodvalue) / 100);
+                                if (firstHalfToppingsPrice + price > secondHalfToppingsPrice + secondHalfBasePrice)
+                                    price += (firstHalfToppingsPrice) * (Convert.ToDouble(dressingmethodvalue) / 100);
                                 else
-                                    price = (price3) * (Convert.ToDouble(dressingmethodvalue) / 100) + price1;
+                                    price = (secondHalfToppingsPrice) * (Convert.ToDouble(dressingmethodvalue) / 100) + secondHalfBasePrice;
 
 
-                                if (takeawayprice2 + takeawayprice > takeawayprice3 + takeawayprice1)
-                                    takeawayprice += (takeawayprice2) * (Convert.ToDouble(dressingmethodvalue) / 100);
+                                if (firstHalfToppingsTakeawayPrice + takeawayprice > secondHalfToppingsTakeawayPrice + secondHalfBaseTakeawayPrice)
+                                    takeawayprice += (firstHalfToppingsTakeawayPrice) * (Convert.ToDouble(dressingmethodvalue) / 100);
                                 else
-                                    takeawayprice = (takeawayprice3) * (Convert.ToDouble(dressingmethodvalue) / 100) + takeawayprice1;
+                                    takeawayprice = (secondHalfToppingsTakeawayPrice) * (Convert.ToDouble(dressingmethodvalue) / 100) + secondHalfBaseTakeawayPrice;
 
-                                if (eatinprice2 + eatinprice > eatinprice3 + eatinprice1)
-                                    eatinprice += (eatinprice2) * (Convert.ToDouble(dressingmethodvalue) / 100);
+                                if (firstHalfToppingsEatInPrice + eatinprice > secondHalfToppingsEatInPrice + secondHalfBaseEatInPrice)
+                                    eatinprice += (firstHalfToppingsEatInPrice) * (Convert.ToDouble(dressingmethodvalue) / 100);
                                 else
-                                    eatinprice = (eatinprice3) * (Convert.ToDouble(dressingmethodvalue) / 100) + eatinprice1;
+                                    eatinprice = (secondHalfToppingsEatInPrice) * (Convert.ToDouble(dressingmethodvalue) / 100) + secondHalfBaseEatInPrice;
                             }
                             else
                             {
-                                if (price > price1)
-                                    price += (price2 + price3) * (Convert.ToDouble(dressingmethodvalue) / 100);
+                                if (price > secondHalfBasePrice)
+                                    price += (firstHalfToppingsPrice + secondHalfToppingsPrice) * (Convert.ToDouble(dressingmethodvalue) / 100);
                                 else
-                                    price = price1 + (price2 + price3) * (Convert.ToDouble(dressingmethodvalue) / 100);
+                                    price = secondHalfBasePrice + (firstHalfToppingsPrice + secondHalfToppingsPrice) * (Convert.ToDouble(dressingmethodvalue) / 100);
 
-                                if (takeawayprice > takeawayprice1)
-                                    takeawayprice += (takeawayprice2 + takeawayprice3) * (Convert.ToDouble(dressingmethodvalue) / 100);
+                                if (takeawayprice > secondHalfBaseTakeawayPrice)
+                                    takeawayprice += (firstHalfToppingsTakeawayPrice + secondHalfToppingsTakeawayPrice) * (Convert.ToDouble(dressingmethodvalue) / 100);
                                 else
-                                    takeawayprice = takeawayprice1 + (takeawayprice2 + takeawayprice3) * (Convert.ToDouble(dressingmethodvalue) / 100);
+                                    takeawayprice = secondHalfBaseTakeawayPrice + (firstHalfToppingsTakeawayPrice + secondHalfToppingsTakeawayPrice) * (Convert.ToDouble(dressingmethodvalue) / 100);
 
-                                if (eatinprice > eatinprice1)
-                                    eatinprice += (eatinprice2 + eatinprice3) * (Convert.ToDouble(dressingmethodvalue) / 100);
+                                if (eatinprice > secondHalfBaseEatInPrice)
+                                    eatinprice += (firstHalfToppingsEatInPrice + secondHalfToppingsEatInPrice) * (Convert.ToDouble(dressingmethodvalue) / 100);
                                 else
-                                    eatinprice = eatinprice1 + (eatinprice2 + eatinprice3) * (Convert.ToDouble(dressingmethodvalue) / 100);
+                                    eatinprice = secondHalfBaseEatInPrice + (firstHalfToppingsEatInPrice + secondHalfToppingsEatInPrice) * (Convert.ToDouble(dressingmethodvalue) / 100);
                             }
 
 
@@ -479,8 +480,8 @@ namespace MelroLor.Forms
                 // These copies are used up as they are matched. A topping listed twice is only
                 // marked DarkKhaki as often as it occurs in list13 or list17, and any extra copies
                 // are shown in Chocolate.
-                List<string> list5 = new List<string>(list13);
-                List<string> list7 = new List<string>(list17);
+                List<string> firstHalfAvailable = new List<string>(list13);
+                List<string> secondHalfAvailable = new List<string>(list17);
                 int left = 1;
                 int top = 2;
                 int a;
@@ -516,11 +517,11 @@ namespace MelroLor.Forms
 
                     // DarkKhaki marks a topping that is still matched in the copied list; any
                     // other topping is recoloured Chocolate, both gradient and background.
-                    if (list5.Contains(listBox5.Items[i].ToString()))
+                    if (firstHalfAvailable.Contains(listBox5.Items[i].ToString()))
                     {
                         btnArrayin2[i].BackColor = Color.DarkKhaki;
-                        int k = list5.IndexOf(listBox5.Items[i].ToString());
-                        list5.RemoveAt(k);
+                        int k = firstHalfAvailable.IndexOf(listBox5.Items[i].ToString());
+                        firstHalfAvailable.RemoveAt(k);
                     }
                     else
                     {
@@ -562,11 +563,11 @@ namespace MelroLor.Forms
                     btnArrayin2[a].ColorFillBlend.iColor = flatred;
                     btnArrayin2[a].ColorFillBlend.iPoint = flatpointred;
 
-                    if (list7.Contains(listBox5.Items[i].ToString()))
+                    if (secondHalfAvailable.Contains(listBox5.Items[i].ToString()))
                     {
                         btnArrayin2[a].BackColor = Color.DarkKhaki;
-                        int k = list7.IndexOf(listBox5.Items[i].ToString());
-                        list7.RemoveAt(k);
+                        int k = secondHalfAvailable.IndexOf(listBox5.Items[i].ToString());
+                        secondHalfAvailable.RemoveAt(k);
                     }
                     else
                     {
@@ -675,8 +676,8 @@ namespace MelroLor.Forms
             {
                 pnlFirstHalf.Controls.Clear();
                 pnlSecondHalf.Controls.Clear();
-                List<string> list5 = new List<string>(list13);
-                List<string> list7 = new List<string>(list17);
+                List<string> firstHalfAvailable = new List<string>(list13);
+                List<string> secondHalfAvailable = new List<string>(list17);
                 int left = 1;
                 int top = 2;
                 int a;
@@ -706,11 +707,11 @@ namespace MelroLor.Forms
                     btnArrayin2[i].ColorFillBlend.iColor = flatred;
                     btnArrayin2[i].ColorFillBlend.iPoint = flatpointred;
 
-                    if (list5.Contains(listBox13.Items[i].ToString()))
+                    if (firstHalfAvailable.Contains(listBox13.Items[i].ToString()))
                     {
                         btnArrayin2[i].BackColor = Color.DarkKhaki;
-                        int k = list5.IndexOf(listBox13.Items[i].ToString());
-                        list5.RemoveAt(k);
+                        int k = firstHalfAvailable.IndexOf(listBox13.Items[i].ToString());
+                        firstHalfAvailable.RemoveAt(k);
                     }
                     else
                     {
@@ -749,11 +750,11 @@ namespace MelroLor.Forms
                     btnArrayin2[a].ColorFillBlend.iColor = flatred;
                     btnArrayin2[a].ColorFillBlend.iPoint = flatpointred;
 
-                    if (list7.Contains(listBox17.Items[i].ToString()))
+                    if (secondHalfAvailable.Contains(listBox17.Items[i].ToString()))
                     {
                         btnArrayin2[a].BackColor = Color.DarkKhaki;
-                        int k = list7.IndexOf(listBox17.Items[i].ToString());
-                        list7.RemoveAt(k);
+                        int k = secondHalfAvailable.IndexOf(listBox17.Items[i].ToString());
+                        secondHalfAvailable.RemoveAt(k);
                     }
                     else
                     {

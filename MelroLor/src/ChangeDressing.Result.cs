@@ -57,7 +57,7 @@ namespace MelroLor.Forms
             // This works on a copy of list13 because matched codes are removed from it below. Each
             // first-half button consumes one occurrence, so a code listed twice in listBox13 but
             // once in list13 turns only the first of its buttons khaki.
-            List<string> strings = new List<string>(this.list13);
+            List<string> firstHalfAvailable = new List<string>(this.list13);
             this.list17.Clear();
             this.listBox17.Items.Clear();
             this.listBox18.Items.Clear();
@@ -78,10 +78,10 @@ namespace MelroLor.Forms
                 // so the two combo boxes must list the same items in the same order. PRICE is
                 // selected twice so that the fourth grid column holds the delivery price beside
                 // the base price.
-                string queryString1 = "SELECT a.SIZENUMBER, a.MODELNUMBER, a.PRICE,a.PRICE as DeliveryPrice,a.TAKEAWAY_PRICE,a.EATIN_PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + this.comboBox1.Items[this.cmbSecondPizza.SelectedIndex];
+                string priceQuery = "SELECT a.SIZENUMBER, a.MODELNUMBER, a.PRICE,a.PRICE as DeliveryPrice,a.TAKEAWAY_PRICE,a.EATIN_PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + this.comboBox1.Items[this.cmbSecondPizza.SelectedIndex];
                 this.dataGridView2.Rows.Clear();
-                NpgsqlDataReader dataReader1 = new NpgsqlCommand(queryString1, DatabaseManager.fbcon).ExecuteReader(System.Data.CommandBehavior.Default);
-                while (dataReader1.Read())
+                NpgsqlDataReader priceReader = new NpgsqlCommand(priceQuery, DatabaseManager.fbcon).ExecuteReader(System.Data.CommandBehavior.Default);
+                while (priceReader.Read())
                 {
                     int rowIndex;
                     int columnIndex = 0;
@@ -92,24 +92,24 @@ namespace MelroLor.Forms
                     for (rowIndex = this.dataGridView2.Rows.Count; columnIndex < 6; ++columnIndex)
                     {
                         this.dataGridView2.Rows.Add();
-                        this.dataGridView2[columnIndex, rowIndex].Value = dataReader1[columnIndex].ToString();
+                        this.dataGridView2[columnIndex, rowIndex].Value = priceReader[columnIndex].ToString();
                         ++columnIndex;
-                        this.dataGridView2[columnIndex, rowIndex].Value = dataReader1[columnIndex].ToString();
+                        this.dataGridView2[columnIndex, rowIndex].Value = priceReader[columnIndex].ToString();
                         ++columnIndex;
-                        this.dataGridView2[columnIndex, rowIndex].Value = dataReader1[columnIndex].ToString();
+                        this.dataGridView2[columnIndex, rowIndex].Value = priceReader[columnIndex].ToString();
                         ++columnIndex;
-                        this.dataGridView2[columnIndex, rowIndex].Value = dataReader1[columnIndex].ToString();
+                        this.dataGridView2[columnIndex, rowIndex].Value = priceReader[columnIndex].ToString();
                         ++columnIndex;
-                        this.dataGridView2[columnIndex, rowIndex].Value = dataReader1[columnIndex].ToString();
+                        this.dataGridView2[columnIndex, rowIndex].Value = priceReader[columnIndex].ToString();
                         ++columnIndex;
-                        this.dataGridView2[columnIndex, rowIndex].Value = dataReader1[columnIndex].ToString();
+                        this.dataGridView2[columnIndex, rowIndex].Value = priceReader[columnIndex].ToString();
                         ++columnIndex;
                     }
                 }
-                dataReader1.Close();
+                priceReader.Close();
                 int pizzamax = 0;
-                string queryString2 = "SELECT a.TOPPINGNUMBER, a.TOPPINGNAME, a.TOPPINGCOLOUR, a.TOPPINGPICTURE, a.TOPPINGDESC,a.TOPPINGSECONDLANG FROM TBLTOPPING a order by a.TOPPINGORDER";
-                string queryString3 = "SELECT a.TOPPINGDETAILS, a.TOPPING FROM TBLMENU AS a where a.MENUNUMBER= " + this.comboBox1.Items[this.cmbSecondPizza.SelectedIndex].ToString();
+                string toppingQuery = "SELECT a.TOPPINGNUMBER, a.TOPPINGNAME, a.TOPPINGCOLOUR, a.TOPPINGPICTURE, a.TOPPINGDESC,a.TOPPINGSECONDLANG FROM TBLTOPPING a order by a.TOPPINGORDER";
+                string menuQuery = "SELECT a.TOPPINGDETAILS, a.TOPPING FROM TBLMENU AS a where a.MENUNUMBER= " + this.comboBox1.Items[this.cmbSecondPizza.SelectedIndex].ToString();
                 this.pnlFirstHalf.Controls.Clear();
                 this.pnlSecondHalf.Controls.Clear();
                 int left = 1;
@@ -151,11 +151,11 @@ namespace MelroLor.Forms
                     this.btnArrayin2[firstHalfIndex].ColorFillBlend.iPoint = iPoint;
                     // Khaki marks a topping found in list13, and anything else is drawn chocolate.
                     // Both the gradient colours and BackColor are set so the two agree.
-                    if (strings.Contains(this.listBox13.Items[firstHalfIndex].ToString()))
+                    if (firstHalfAvailable.Contains(this.listBox13.Items[firstHalfIndex].ToString()))
                     {
                         this.btnArrayin2[firstHalfIndex].BackColor = Color.DarkKhaki;
-                        int matchIndex = strings.IndexOf(this.listBox13.Items[firstHalfIndex].ToString());
-                        strings.RemoveAt(matchIndex);
+                        int matchIndex = firstHalfAvailable.IndexOf(this.listBox13.Items[firstHalfIndex].ToString());
+                        firstHalfAvailable.RemoveAt(matchIndex);
                     }
                     else
                     {
@@ -178,32 +178,32 @@ namespace MelroLor.Forms
                 left = 1;
                 top = 2;
                 int secondHalfSlot = this.listBox13.Items.Count;
-                List<string> stringList1 = new List<string>();
+                List<string> menuToppingCodes = new List<string>();
                 List<string> stringList2 = new List<string>();
-                NpgsqlDataReader dataReader2 = new NpgsqlCommand(queryString3, DatabaseManager.fbcon).ExecuteReader(System.Data.CommandBehavior.Default);
-                while (dataReader2.Read())
+                NpgsqlDataReader menuReader = new NpgsqlCommand(menuQuery, DatabaseManager.fbcon).ExecuteReader(System.Data.CommandBehavior.Default);
+                while (menuReader.Read())
                 {
                     // TOPPINGDETAILS is split on both 'A' and 'Q', and the empty pieces are
                     // dropped, so "A3A7Q12" yields 3, 7 and 12. Only membership is used
                     // afterwards, so the order within this field does not matter.
-                    foreach (string str in dataReader2[0].ToString().Split("AQ".ToCharArray()))
+                    foreach (string part in menuReader[0].ToString().Split("AQ".ToCharArray()))
                     {
-                        if (str != "")
-                            stringList1.Add(str);
+                        if (part != "")
+                            menuToppingCodes.Add(part);
                     }
                     // pizzamax takes the TOPPING value of the last row read. With no row it stays
                     // 0 and every second-half button is chocolate. A non-numeric value throws and
                     // ends the rebuild in the catch block.
-                    pizzamax = Convert.ToInt32(dataReader2[1].ToString());
+                    pizzamax = Convert.ToInt32(menuReader[1].ToString());
                 }
-                dataReader2.Close();
+                menuReader.Close();
                 int secondHalfIndex = 0;
-                NpgsqlDataReader dataReader3 = new NpgsqlCommand(queryString2, DatabaseManager.fbcon).ExecuteReader(System.Data.CommandBehavior.Default);
-                while (dataReader3.Read())
+                NpgsqlDataReader toppingReader = new NpgsqlCommand(toppingQuery, DatabaseManager.fbcon).ExecuteReader(System.Data.CommandBehavior.Default);
+                while (toppingReader.Read())
                 {
                     // Second-half buttons follow TOPPINGORDER from TBLTOPPING, not the order in
                     // the menu, and only toppings listed for the menu get a button.
-                    if (stringList1.Contains(dataReader3[0].ToString()))
+                    if (menuToppingCodes.Contains(toppingReader[0].ToString()))
                     {
                         this.btnArrayin2[secondHalfSlot] = new EasyPosButton();
                         this.btnArrayin2[secondHalfSlot].Name = "Panel7button" + secondHalfIndex;
@@ -231,7 +231,7 @@ namespace MelroLor.Forms
                         if (secondHalfIndex < pizzamax)
                         {
                             this.btnArrayin2[secondHalfSlot].BackColor = Color.DarkKhaki;
-                            this.list17.Add(dataReader3[0].ToString());
+                            this.list17.Add(toppingReader[0].ToString());
                         }
                         else
                         {
@@ -243,34 +243,34 @@ namespace MelroLor.Forms
                         }
                         this.pnlSecondHalf.Controls.Add((System.Windows.Forms.Control)this.btnArrayin2[secondHalfSlot]);
                         left += this.btnArrayin2[secondHalfSlot].Width;
-                        this.btnArrayin2[secondHalfSlot].Text = dataReader3[1].ToString();
-                        this.btnArrayin2[secondHalfSlot].AccessibleDescription = dataReader3[0].ToString();
+                        this.btnArrayin2[secondHalfSlot].Text = toppingReader[1].ToString();
+                        this.btnArrayin2[secondHalfSlot].AccessibleDescription = toppingReader[0].ToString();
                         this.btnArrayin2[secondHalfSlot].Click += new EventHandler(this.Selected2ndClick);
                         // listBox17, 18, 19, 20, 27 and 23 are parallel, with one entry per
                         // second-half topping at the same index. results reads listBox23 and
                         // listBox27 by listBox17's index, so every add here and in button6_Click
                         // must touch all six.
-                        this.listBox17.Items.Add(dataReader3[0].ToString());
-                        this.listBox18.Items.Add(dataReader3[1].ToString());
+                        this.listBox17.Items.Add(toppingReader[0].ToString());
+                        this.listBox18.Items.Add(toppingReader[1].ToString());
                         if (secondHalfIndex >= pizzamax)
-                            this.listBox19.Items.Add(dataReader3[2].ToString());
+                            this.listBox19.Items.Add(toppingReader[2].ToString());
                         else
                             this.listBox19.Items.Add(ColorTranslator.ToHtml(Color.LightSkyBlue));
-                        this.listBox20.Items.Add(dataReader3[3].ToString());
-                        this.listBox27.Items.Add(dataReader3[4].ToString());
+                        this.listBox20.Items.Add(toppingReader[3].ToString());
+                        this.listBox27.Items.Add(toppingReader[4].ToString());
                         // Toppings loaded from the menu start as additions, with an empty prefix.
                         this.listBox23.Items.Add("");
                         // listBox34 to 36 keep the code, name and description of every topping the
                         // menu lists, including those beyond pizzamax. results compares the
                         // selection against them to find what was taken off.
-                        this.listBox34.Items.Add(dataReader3[0].ToString());
-                        this.listBox35.Items.Add(dataReader3[1].ToString());
-                        this.listBox36.Items.Add(dataReader3[4].ToString());
+                        this.listBox34.Items.Add(toppingReader[0].ToString());
+                        this.listBox35.Items.Add(toppingReader[1].ToString());
+                        this.listBox36.Items.Add(toppingReader[4].ToString());
                         ++secondHalfIndex;
                         ++secondHalfSlot;
                     }
                 }
-                dataReader3.Close();
+                toppingReader.Close();
                 this.GetPriceRefreshed();
             }
             catch (Exception ex)
@@ -289,13 +289,13 @@ namespace MelroLor.Forms
             {
                 if (!DatabaseManager.ConnectToDataBase())
                     return;
-                string queryString1 = "SELECT a.YES_PREFIX, a.YES_PREFIXES_SEPARATE, a.YES_PREFIXES_SINGLE,a.NO_PREFIX, a.NO_PREFIXES_SEPARATE, a.NO_PREFIXES_SINGLE, a.ALL_PREFIXES_SINGLE FROM SETTINGS a";
+                string settingsQuery = "SELECT a.YES_PREFIX, a.YES_PREFIXES_SEPARATE, a.YES_PREFIXES_SINGLE,a.NO_PREFIX, a.NO_PREFIXES_SEPARATE, a.NO_PREFIXES_SINGLE, a.ALL_PREFIXES_SINGLE FROM SETTINGS a";
                 string yesPrefix = "";
                 string yesPrefixesSeparate = "";
                 string noPrefix = "";
                 string noPrefixesSeparate = "";
                 string allPrefixesSingle = "";
-                NpgsqlDataReader dataReader = new NpgsqlCommand(queryString1, DatabaseManager.fbcon).ExecuteReader(System.Data.CommandBehavior.Default);
+                NpgsqlDataReader dataReader = new NpgsqlCommand(settingsQuery, DatabaseManager.fbcon).ExecuteReader(System.Data.CommandBehavior.Default);
                 // If several SETTINGS rows have a YES_PREFIX, the last one read wins. Rows with an
                 // empty YES_PREFIX are skipped, and all prefixes stay empty when no row qualifies.
                 while (dataReader.Read())

@@ -179,7 +179,6 @@ namespace MelroLor.Forms
                 top = 2;
                 int secondHalfSlot = this.listBox13.Items.Count;
                 List<string> menuToppingCodes = new List<string>();
-                List<string> stringList2 = new List<string>();
                 NpgsqlDataReader menuReader = new NpgsqlCommand(menuQuery, DatabaseManager.fbcon).ExecuteReader(System.Data.CommandBehavior.Default);
                 while (menuReader.Read())
                 {

@@ -164,9 +164,7 @@ namespace MelroLor.Forms
                     }
                     else
                     {
-                        // The secondHalfBase prices hold the second half's base prices, the firstHalfToppings
-                        // prices the first half's toppings and the secondHalfToppings prices the second half's
-                        // toppings. The plain variables stay the first half's base until the dressing rule
+                        // The plain variables stay the first half's base until the dressing rule
                         // combines them.
                         double firstHalfToppingsPrice, secondHalfToppingsPrice, firstHalfToppingsTakeawayPrice, secondHalfToppingsTakeawayPrice, firstHalfToppingsEatInPrice, secondHalfToppingsEatInPrice;
                         int optioncnt;

@@ -184,91 +184,91 @@ namespace MelroLor.Offers
                     // size, 3 model, 4 free dressings, 6 discount value, 7 menu type and 8
                     // discount type. If no row exists, Rows[0] throws and the click is only
                     // logged.
-                    NpgsqlDataReader dataReador2 = new NpgsqlCommand("SELECT a.SPDTLSQUANTITY, a.MENUNUMBER, a.SIZENUMBER, a.MODELNUMBER, a.FREEDRESSINGNUMBER, a.ORSTATUS, a.DISACOUNT, a.TYPE, a.DISACOUNTTYPE FROM TBLSPOFFERDETAILS AS a where a.SPDTLSNUMBER=" + Firstmenu, DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
-                    DataTable dataTable2 = new DataTable();
-                    dataTable2.Load(dataReador2);
-                    dataReador2.Close();
+                    NpgsqlDataReader slotReader = new NpgsqlCommand("SELECT a.SPDTLSQUANTITY, a.MENUNUMBER, a.SIZENUMBER, a.MODELNUMBER, a.FREEDRESSINGNUMBER, a.ORSTATUS, a.DISACOUNT, a.TYPE, a.DISACOUNTTYPE FROM TBLSPOFFERDETAILS AS a where a.SPDTLSNUMBER=" + Firstmenu, DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
+                    DataTable slotDetails = new DataTable();
+                    slotDetails.Load(slotReader);
+                    slotReader.Close();
 
                     string query2;
                     // A -1 in both the size and model columns means the deal fixes neither, so the
                     // price lookup is filtered by menu number only.
-                    if (dataTable2.Rows[0][2].ToString() == "-1" && dataTable2.Rows[0][3].ToString() == "-1")
+                    if (slotDetails.Rows[0][2].ToString() == "-1" && slotDetails.Rows[0][3].ToString() == "-1")
                     {
                         query2 = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + orderPadTopping;
                     }
-                    else if (dataTable2.Rows[0][3].ToString() == "-1")
+                    else if (slotDetails.Rows[0][3].ToString() == "-1")
                     {
-                        query2 = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + orderPadTopping + " and a.SIZENUMBER=" + dataTable2.Rows[0][2].ToString();
+                        query2 = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + orderPadTopping + " and a.SIZENUMBER=" + slotDetails.Rows[0][2].ToString();
                     }
-                    else if (dataTable2.Rows[0][2].ToString() == "-1")
+                    else if (slotDetails.Rows[0][2].ToString() == "-1")
                     {
-                        query2 = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + orderPadTopping + " and a.MODELNUMBER=" + dataTable2.Rows[0][3].ToString();
+                        query2 = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + orderPadTopping + " and a.MODELNUMBER=" + slotDetails.Rows[0][3].ToString();
                     }
                     else
                     {
-                        query2 = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + orderPadTopping + " and a.SIZENUMBER=" + dataTable2.Rows[0][2].ToString() + " and a.MODELNUMBER=" + dataTable2.Rows[0][3].ToString();
+                        query2 = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + orderPadTopping + " and a.SIZENUMBER=" + slotDetails.Rows[0][2].ToString() + " and a.MODELNUMBER=" + slotDetails.Rows[0][3].ToString();
                     }
 
-                    NpgsqlDataReader dataReador3 = new NpgsqlCommand(query2, DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
-                    DataTable dataTable3 = new DataTable();
-                    dataTable3.Load(dataReador3);
-                    dataReador3.Close();
+                    NpgsqlDataReader lookupReader = new NpgsqlCommand(query2, DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
+                    DataTable itemPrices = new DataTable();
+                    itemPrices.Load(lookupReader);
+                    lookupReader.Close();
 
                     // Any non-empty MATITEMS row marks the item as having toppings, which forces
                     // the options dialog.
-                    dataReador3 = new NpgsqlCommand("SELECT a.MATITEMS FROM TBLMENUACTIVETOPPING AS a where a.MENUNUMBER=" + orderPadTopping, DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
+                    lookupReader = new NpgsqlCommand("SELECT a.MATITEMS FROM TBLMENUACTIVETOPPING AS a where a.MENUNUMBER=" + orderPadTopping, DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
                     bool SubitemAvailable = false;
-                    while (dataReador3.Read())
+                    while (lookupReader.Read())
                     {
-                        if (dataReador3[0].ToString() != "")
+                        if (lookupReader[0].ToString() != "")
                         {
                             SubitemAvailable = true;
                             break;
                         }
                     }
-                    dataReador3.Close();
+                    lookupReader.Close();
 
                     // The dressing flags come from the slot's menu type. The last row with a
                     // non-empty YESNODRESSING wins, and with none both flags stay "0".
-                    dataReador3 = new NpgsqlCommand("SELECT a.YESNODRESSING, a.INC_HALF_OPTION FROM TBLMENUTYPE AS a where a.TYPENUMBER=" + dataTable2.Rows[0][7].ToString(), DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
-                    while (dataReador3.Read())
+                    lookupReader = new NpgsqlCommand("SELECT a.YESNODRESSING, a.INC_HALF_OPTION FROM TBLMENUTYPE AS a where a.TYPENUMBER=" + slotDetails.Rows[0][7].ToString(), DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
+                    while (lookupReader.Read())
                     {
-                        string YesNo = dataReador3[0].ToString();
+                        string YesNo = lookupReader[0].ToString();
                         if (YesNo != "")
                         {
                             Yes_No_Drssings = YesNo;
-                            Inc_half_Drssings = dataReador3[1].ToString();
+                            Inc_half_Drssings = lookupReader[1].ToString();
                         }
                     }
-                    dataReador3.Close();
+                    lookupReader.Close();
 
                     int NosOrder = Convert.ToInt32(BTN.Tag);
                     // The item goes straight to the cart only when exactly one price row matches
                     // and the item has no active toppings. Otherwise the options dialog decides
                     // the size, model and extras.
-                    if (dataTable3.Rows.Count == 1 && !SubitemAvailable)
+                    if (itemPrices.Rows.Count == 1 && !SubitemAvailable)
                     {
-                        NpgsqlDataReader dataReador4 = new NpgsqlCommand("SELECT a.SIZENAME FROM TBLSIZE AS a where a.SIZENUMBER=" + dataTable3.Rows[0][1].ToString(), DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
+                        NpgsqlDataReader sizeReader = new NpgsqlCommand("SELECT a.SIZENAME FROM TBLSIZE AS a where a.SIZENUMBER=" + itemPrices.Rows[0][1].ToString(), DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
                         string SizeName = "None";
-                        while (dataReador4.Read())
+                        while (sizeReader.Read())
                         {
-                            if (dataReador4[0].ToString() != "")
+                            if (sizeReader[0].ToString() != "")
                             {
-                                SizeName = dataReador4[0].ToString();
+                                SizeName = sizeReader[0].ToString();
                             }
                         }
-                        dataReador4.Close();
+                        sizeReader.Close();
 
-                        NpgsqlDataReader dataReador5 = new NpgsqlCommand("SELECT a.MODELNAME FROM TBLMODEL AS a where a.MODELNUMBER=" + dataTable3.Rows[0][2].ToString(), DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
+                        NpgsqlDataReader modelReader = new NpgsqlCommand("SELECT a.MODELNAME FROM TBLMODEL AS a where a.MODELNUMBER=" + itemPrices.Rows[0][2].ToString(), DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
                         string ModelName = "None";
-                        while (dataReador5.Read())
+                        while (modelReader.Read())
                         {
-                            if (dataReador5[0].ToString() != "")
+                            if (modelReader[0].ToString() != "")
                             {
-                                ModelName = dataReador5[0].ToString();
+                                ModelName = modelReader[0].ToString();
                             }
                         }
-                        dataReador5.Close();
+                        modelReader.Close();
 
                         // SizeName or ModelName stays "None" when its lookup returns no non-empty
                         // name. With both present the label reads like "Name (Large/Spicy) ".
@@ -292,35 +292,35 @@ namespace MelroLor.Offers
                         // The cart id layout is S<size>M<model>A<main menu>D<dressing
                         // flag>H0I<menu number>TSPN. For example, size 2, model 0, main menu 3,
                         // flag 1 and menu 45 give "S2M0A3D1H0I45TSPN".
-                        string menuid = "S" + dataTable3.Rows[0][1].ToString() + "M" + dataTable3.Rows[0][2].ToString() + "A" + MainMenuId.ToString() + "D" + Yes_No_Drssings + "H0I" + orderPadTopping+"TSPN";
+                        string menuid = "S" + itemPrices.Rows[0][1].ToString() + "M" + itemPrices.Rows[0][2].ToString() + "A" + MainMenuId.ToString() + "D" + Yes_No_Drssings + "H0I" + orderPadTopping+"TSPN";
                         
-                        string Price = dataTable3.Rows[0][3].ToString();
+                        string Price = itemPrices.Rows[0][3].ToString();
                         double TotalPrice = Convert.ToDouble(Price);
                         // Discount type "0" takes a percentage off, "1" takes a fixed amount off,
                         // and any other value replaces the price with a set price. For example, on
                         // 8.00 a value of 25 gives 6.00 as a percentage, and a value of 1.50 gives
                         // 6.50 as a fixed amount. A fixed amount larger than the price gives a
                         // negative line.
-                        if (dataTable2.Rows[0][8].ToString() == "0")
+                        if (slotDetails.Rows[0][8].ToString() == "0")
                         {
-                            if (Convert.ToDouble(dataTable2.Rows[0][6].ToString()) > 0)
+                            if (Convert.ToDouble(slotDetails.Rows[0][6].ToString()) > 0)
                             {
-                                TotalPrice = TotalPrice - (TotalPrice * (Convert.ToDouble(dataTable2.Rows[0][6].ToString()) / 100));
-                                Modifiedname = Modifiedname + " " + Convert.ToDouble(dataTable2.Rows[0][6].ToString()).ToString("0.00") + "% Discount ";
+                                TotalPrice = TotalPrice - (TotalPrice * (Convert.ToDouble(slotDetails.Rows[0][6].ToString()) / 100));
+                                Modifiedname = Modifiedname + " " + Convert.ToDouble(slotDetails.Rows[0][6].ToString()).ToString("0.00") + "% Discount ";
                             }
                         }
-                        else if (dataTable2.Rows[0][8].ToString() == "1")
+                        else if (slotDetails.Rows[0][8].ToString() == "1")
                         {
-                            if (Convert.ToDouble(dataTable2.Rows[0][6].ToString()) > 0)
+                            if (Convert.ToDouble(slotDetails.Rows[0][6].ToString()) > 0)
                             {
-                                TotalPrice = TotalPrice - Convert.ToDouble(dataTable2.Rows[0][6].ToString());
-                                Modifiedname = Modifiedname + " " + Convert.ToDouble(dataTable2.Rows[0][6].ToString()).ToString("0.00") + " Discount";
+                                TotalPrice = TotalPrice - Convert.ToDouble(slotDetails.Rows[0][6].ToString());
+                                Modifiedname = Modifiedname + " " + Convert.ToDouble(slotDetails.Rows[0][6].ToString()).ToString("0.00") + " Discount";
                             }
                         }
                         else
                         {
-                            TotalPrice = Convert.ToDouble(dataTable2.Rows[0][6].ToString());
-                            Modifiedname = Modifiedname + " for " + Convert.ToDouble(dataTable2.Rows[0][6].ToString()).ToString("0.00") + " ";
+                            TotalPrice = Convert.ToDouble(slotDetails.Rows[0][6].ToString());
+                            Modifiedname = Modifiedname + " for " + Convert.ToDouble(slotDetails.Rows[0][6].ToString()).ToString("0.00") + " ";
                         }
                         Price = TotalPrice.ToString("0.00");
                         
@@ -334,18 +334,18 @@ namespace MelroLor.Offers
                         // before it is written back.
                         string loadids2 = loadpanels[indexid] + "AQ" + loadids[indexid];
                         
-                        NpgsqlDataReader dataReador7 = new NpgsqlCommand("SELECT b.SECTION_ORDER FROM TBLMENU a,REPORT_SECTIONS b where a.MMREPORTSECTION=b.SECTION_ID and a.MENUNUMBER=" + orderPadTopping, DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
+                        NpgsqlDataReader sectionReader = new NpgsqlCommand("SELECT b.SECTION_ORDER FROM TBLMENU a,REPORT_SECTIONS b where a.MMREPORTSECTION=b.SECTION_ID and a.MENUNUMBER=" + orderPadTopping, DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
                         // 9999 is used when the item has no report section row.
                         string sectionOrder = "9999";
-                        while (dataReador7.Read())
+                        while (sectionReader.Read())
                         {
-                            if (dataReador7[0].ToString() != "")
+                            if (sectionReader[0].ToString() != "")
                             {
-                                sectionOrder = dataReador7[0].ToString();
+                                sectionOrder = sectionReader[0].ToString();
                                 break;
                             }
                         }
-                        dataReador7.Close();
+                        sectionReader.Close();
                         // Drops a "(0/0)" size/model marker from the label.
                         Modifiedname = Modifiedname.Replace("(0/0)", "");
                         this.DgvCart.Rows.Add(quantity, menuid, Modifiedname, Price, Firstmenu, label2.Text, NosOrder.ToString(), Price, loadids2, sectionOrder, 0);
@@ -401,44 +401,44 @@ namespace MelroLor.Offers
                         List<string> MENUNAMES = new List<string>();
                         List<int> FREENUM = new List<int>();
                         
-                        dataReador3 = new NpgsqlCommand("SELECT a.MMNUMBER, a.MMAMITEMS FROM TBLMAINMENUACTIVEMENU a ", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
+                        lookupReader = new NpgsqlCommand("SELECT a.MMNUMBER, a.MMAMITEMS FROM TBLMAINMENUACTIVEMENU a ", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
                         List<string> Mmnumber = new List<string>();
                         List<string> Mmtoppings = new List<string>();
-                        while (dataReador3.Read())
+                        while (lookupReader.Read())
                         {
-                            string mainMenuNumber = dataReador3[0].ToString();
-                            string mainMenuToppings = dataReador3[1].ToString();
+                            string mainMenuNumber = lookupReader[0].ToString();
+                            string mainMenuToppings = lookupReader[1].ToString();
                             if (mainMenuNumber != "" && mainMenuToppings != "")
                             {
                                 Mmnumber.Add(mainMenuNumber);
                                 Mmtoppings.Add(mainMenuToppings);
                             }
                         }
-                        dataReador3.Close();
-                        DataTable dataTable4 = new DataTable();
-                        NpgsqlDataReader dataReador4 = new NpgsqlCommand("SELECT a.MENUNUMBER, a.NAME, a.MENUCOLOUR, a.MENUPICTURE, a.TOPPING, a.TOPPINGDETAILS, a.MENUSECONDLANG, a.MMKITCHENPRINTER, a.MMREPORTSECTION, a.MMFOODDRINK, a.MMVATSETTINGS, a.PRINTLABEL, a.MMPRINTFIRST FROM TBLMENU AS a where a.HIDE=0 and a.TYPENUMBER=" + dataTable2.Rows[0][7].ToString() + " order by a.MENUORDER", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
-                        dataTable4.Load(dataReador4);
-                        dataReador4.Close();
-                        if (dataTable4.Rows.Count > 0)
+                        lookupReader.Close();
+                        DataTable typeMenus = new DataTable();
+                        NpgsqlDataReader typeMenuReader = new NpgsqlCommand("SELECT a.MENUNUMBER, a.NAME, a.MENUCOLOUR, a.MENUPICTURE, a.TOPPING, a.TOPPINGDETAILS, a.MENUSECONDLANG, a.MMKITCHENPRINTER, a.MMREPORTSECTION, a.MMFOODDRINK, a.MMVATSETTINGS, a.PRINTLABEL, a.MMPRINTFIRST FROM TBLMENU AS a where a.HIDE=0 and a.TYPENUMBER=" + slotDetails.Rows[0][7].ToString() + " order by a.MENUORDER", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
+                        typeMenus.Load(typeMenuReader);
+                        typeMenuReader.Close();
+                        if (typeMenus.Rows.Count > 0)
                         {
-                            for (int i = 0; i < dataTable4.Rows.Count; i++)
+                            for (int i = 0; i < typeMenus.Rows.Count; i++)
                             {
-                                MENUNUM.Add(dataTable4.Rows[i][0].ToString());
-                                MENUNAMES.Add(dataTable4.Rows[i][1].ToString());
+                                MENUNUM.Add(typeMenus.Rows[i][0].ToString());
+                                MENUNAMES.Add(typeMenus.Rows[i][1].ToString());
                                 int noofOffers;
 
-                                if (orderPadTopping == dataTable4.Rows[i][0].ToString())
+                                if (orderPadTopping == typeMenus.Rows[i][0].ToString())
                                 {
                                     // The chosen item's free-dressing allowance is its own TOPPING
                                     // count plus the deal's FREEDRESSINGNUMBER. For example, 2 + 1
                                     // gives 3. Every other item in the type keeps only its own
                                     // count.
-                                    noofOffers = Convert.ToInt32(dataTable4.Rows[i][4].ToString()) + Convert.ToInt32(dataTable2.Rows[0][4].ToString());
+                                    noofOffers = Convert.ToInt32(typeMenus.Rows[i][4].ToString()) + Convert.ToInt32(slotDetails.Rows[0][4].ToString());
                                     TFree = noofOffers;
                                 }
                                 else
                                 {
-                                    noofOffers = Convert.ToInt32(dataTable4.Rows[i][4].ToString());
+                                    noofOffers = Convert.ToInt32(typeMenus.Rows[i][4].ToString());
                                 }
 
 
@@ -452,7 +452,7 @@ namespace MelroLor.Offers
                             TotalFreeDressing = TFree;
                         }
 
-                        SpecialOfferdressing optionform = new SpecialOfferdressing(orderPadTopping, strmenuname, TotalFreeDressing, Yes_No_Drssings, Inc_half_Drssings, MENUNUM, MENUNAMES, FREENUM, MainMenuId.ToString(), dataTable2.Rows[0][2].ToString(), dataTable2.Rows[0][3].ToString());
+                        SpecialOfferdressing optionform = new SpecialOfferdressing(orderPadTopping, strmenuname, TotalFreeDressing, Yes_No_Drssings, Inc_half_Drssings, MENUNUM, MENUNAMES, FREENUM, MainMenuId.ToString(), slotDetails.Rows[0][2].ToString(), slotDetails.Rows[0][3].ToString());
                         if (optionform.ShowDialog() == DialogResult.OK)
                         {
                             // The dialog's result grid is reached by control name. Its first row
@@ -470,42 +470,42 @@ namespace MelroLor.Offers
                             // With a -1 model in the deal row the model picked in the dialog is
                             // priced; otherwise the deal's fixed model is priced. The size always
                             // comes from the dialog.
-                            if (dataTable2.Rows[0][3].ToString() == "-1")
+                            if (slotDetails.Rows[0][3].ToString() == "-1")
                             {
                                 query3 = "SELECT a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + orderPadTopping + " and a.SIZENUMBER=" + Sizenumber + " and a.MODELNUMBER=" + Modelnumber;
                             }
                             else
                             {
-                                query3 = "SELECT a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + orderPadTopping + " and a.SIZENUMBER=" + Sizenumber + " and a.MODELNUMBER=" + dataTable2.Rows[0][3].ToString();
+                                query3 = "SELECT a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + orderPadTopping + " and a.SIZENUMBER=" + Sizenumber + " and a.MODELNUMBER=" + slotDetails.Rows[0][3].ToString();
                             }
-                            NpgsqlDataReader dataReador6 = new NpgsqlCommand(query3, DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
-                            DataTable dataTable5 = new DataTable();
-                            dataTable5.Load(dataReador6);
-                            dataReador6.Close();
+                            NpgsqlDataReader basePriceReader = new NpgsqlCommand(query3, DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
+                            DataTable basePrices = new DataTable();
+                            basePrices.Load(basePriceReader);
+                            basePriceReader.Close();
 
 
                             // FinalPrice is the base price of the size and model picked in the
                             // dialog, and FinalPrice2 is the dialog's total including extras.
                             // Rows[0] throws if no price row matches, and the catch logs it.
-                            double FinalPrice = Convert.ToDouble(dataTable5.Rows[0][0].ToString());
+                            double FinalPrice = Convert.ToDouble(basePrices.Rows[0][0].ToString());
                             double FinalPrice2 = Convert.ToDouble(DGV[2, 0].Value.ToString());
                             string Modifiedname2 = DGV[1, 0].Value.ToString();
-                            if (dataTable2.Rows[0][8].ToString() == "0")
+                            if (slotDetails.Rows[0][8].ToString() == "0")
                             {
-                                if (Convert.ToDouble(dataTable2.Rows[0][6].ToString()) > 0)
+                                if (Convert.ToDouble(slotDetails.Rows[0][6].ToString()) > 0)
                                 {
-                                    FinalPrice = FinalPrice - (FinalPrice * (Convert.ToDouble(dataTable2.Rows[0][6].ToString()) / 100));
-                                    FinalPrice2 = FinalPrice2 - (FinalPrice2 * (Convert.ToDouble(dataTable2.Rows[0][6].ToString()) / 100));
-                                    Modifiedname2 = Modifiedname2 + " " + Convert.ToDouble(dataTable2.Rows[0][6].ToString()).ToString("0.00") + "% Discount ";
+                                    FinalPrice = FinalPrice - (FinalPrice * (Convert.ToDouble(slotDetails.Rows[0][6].ToString()) / 100));
+                                    FinalPrice2 = FinalPrice2 - (FinalPrice2 * (Convert.ToDouble(slotDetails.Rows[0][6].ToString()) / 100));
+                                    Modifiedname2 = Modifiedname2 + " " + Convert.ToDouble(slotDetails.Rows[0][6].ToString()).ToString("0.00") + "% Discount ";
                                 }
                             }
-                            else if (dataTable2.Rows[0][8].ToString() == "1")
+                            else if (slotDetails.Rows[0][8].ToString() == "1")
                             {
-                                if (Convert.ToDouble(dataTable2.Rows[0][6].ToString()) > 0)
+                                if (Convert.ToDouble(slotDetails.Rows[0][6].ToString()) > 0)
                                 {
-                                    FinalPrice = FinalPrice - Convert.ToDouble(dataTable2.Rows[0][6].ToString());
-                                    FinalPrice2 = FinalPrice2 - Convert.ToDouble(dataTable2.Rows[0][6].ToString());
-                                    Modifiedname2 = Modifiedname2 + " " + Convert.ToDouble(dataTable2.Rows[0][6].ToString()).ToString("0.00") + " Discount";
+                                    FinalPrice = FinalPrice - Convert.ToDouble(slotDetails.Rows[0][6].ToString());
+                                    FinalPrice2 = FinalPrice2 - Convert.ToDouble(slotDetails.Rows[0][6].ToString());
+                                    Modifiedname2 = Modifiedname2 + " " + Convert.ToDouble(slotDetails.Rows[0][6].ToString()).ToString("0.00") + " Discount";
                                 }
                             }
                             else
@@ -516,18 +516,18 @@ namespace MelroLor.Offers
                                 // of 9.50 and a base price of 8.00 give a share of 1.50 and a line
                                 // price of 6.50. A dialog total at or below the base price gives
                                 // exactly 5.00.
-                                double priceshare=Convert.ToDouble(DGV[2, 0].Value.ToString()) - Convert.ToDouble(dataTable5.Rows[0][0].ToString());
+                                double priceshare=Convert.ToDouble(DGV[2, 0].Value.ToString()) - Convert.ToDouble(basePrices.Rows[0][0].ToString());
                                 if (priceshare > 0)
                                 {
-                                    FinalPrice2 = Convert.ToDouble(dataTable2.Rows[0][6].ToString()) + priceshare;
+                                    FinalPrice2 = Convert.ToDouble(slotDetails.Rows[0][6].ToString()) + priceshare;
                                 }
                                 else
                                 {
-                                    FinalPrice2 = Convert.ToDouble(dataTable2.Rows[0][6].ToString());
+                                    FinalPrice2 = Convert.ToDouble(slotDetails.Rows[0][6].ToString());
                                 }
-                                FinalPrice = Convert.ToDouble(dataTable2.Rows[0][6].ToString());
+                                FinalPrice = Convert.ToDouble(slotDetails.Rows[0][6].ToString());
 
-                                Modifiedname2 = Modifiedname2 + " for " + Convert.ToDouble(dataTable2.Rows[0][6].ToString()).ToString("0.00") + " ";
+                                Modifiedname2 = Modifiedname2 + " for " + Convert.ToDouble(slotDetails.Rows[0][6].ToString()).ToString("0.00") + " ";
                             }
                             string Price2 = FinalPrice.ToString("0.00");
                             string Price3 = FinalPrice2.ToString("0.00");
@@ -537,17 +537,17 @@ namespace MelroLor.Offers
                             string quantity2 = loadquantity[indexid2];
                             string loadids2 = loadpanels[indexid2] + "AQ" + loadids[indexid2];
 
-                            NpgsqlDataReader dataReador8 = new NpgsqlCommand("SELECT b.SECTION_ORDER FROM TBLMENU a,REPORT_SECTIONS b where a.MMREPORTSECTION=b.SECTION_ID and a.MENUNUMBER=" + orderPadTopping, DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
+                            NpgsqlDataReader sectionReader = new NpgsqlCommand("SELECT b.SECTION_ORDER FROM TBLMENU a,REPORT_SECTIONS b where a.MMREPORTSECTION=b.SECTION_ID and a.MENUNUMBER=" + orderPadTopping, DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
                             string sectionOrder = "9999";
-                            while (dataReador8.Read())
+                            while (sectionReader.Read())
                             {
-                                if (dataReador8[0].ToString() != "")
+                                if (sectionReader[0].ToString() != "")
                                 {
-                                    sectionOrder = dataReador8[0].ToString();
+                                    sectionOrder = sectionReader[0].ToString();
                                     break;
                                 }
                             }
-                            dataReador8.Close();
+                            sectionReader.Close();
                             Modifiedname2 = Modifiedname2.Replace("(0/0)", "");
                             // Column 3 gets the total with extras, and column 7 gets the base
                             // price after the deal is applied.

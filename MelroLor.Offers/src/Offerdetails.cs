@@ -85,8 +85,8 @@ namespace MelroLor.Offers
                 if (sql.Contains("@modelnumber"))
                     priceCommand.Parameters.AddWithValue("modelnumber", dt.Rows[0][3]);
                 NpgsqlDataReader priceReader = priceCommand.ExecuteReader();
-                var dt1 = new DataTable();
-                dt1.Load(priceReader);
+                var itemPrices = new DataTable();
+                itemPrices.Load(priceReader);
                 priceReader.Close();
 
                 NpgsqlCommand toppingCommand = new NpgsqlCommand(
@@ -132,7 +132,7 @@ namespace MelroLor.Offers
                 // The item is added directly only for exactly one price row and no active
                 // toppings. No price rows, several price rows or any topping send the choice to
                 // the options dialog.
-                if (dt1.Rows.Count == 1 && !SimpleMenu)
+                if (itemPrices.Rows.Count == 1 && !SimpleMenu)
                 {
                     // The tag is read before the size and model lookups. Convert.ToInt32 gives 0
                     // for a null tag and throws for non-numeric text.
@@ -140,7 +140,7 @@ namespace MelroLor.Offers
                     NpgsqlCommand sizeCommand = new NpgsqlCommand(
                         "SELECT a.SIZENAME FROM TBLSIZE AS a where a.SIZENUMBER=@sizenumber",
                         DatabaseManager.fbcon);
-                    sizeCommand.Parameters.AddWithValue("sizenumber", dt1.Rows[0][1]);
+                    sizeCommand.Parameters.AddWithValue("sizenumber", itemPrices.Rows[0][1]);
                     NpgsqlDataReader sizeReader = sizeCommand.ExecuteReader();
                     // Stays "None" when there is no row or only empty names; the last non-empty
                     // name wins.
@@ -158,7 +158,7 @@ namespace MelroLor.Offers
                     NpgsqlCommand modelCommand = new NpgsqlCommand(
                         "SELECT a.MODELNAME FROM TBLMODEL AS a where a.MODELNUMBER=@modelnumber",
                         DatabaseManager.fbcon);
-                    modelCommand.Parameters.AddWithValue("modelnumber", dt1.Rows[0][2]);
+                    modelCommand.Parameters.AddWithValue("modelnumber", itemPrices.Rows[0][2]);
                     NpgsqlDataReader modelReader = modelCommand.ExecuteReader();
                     string modelname = "None";
                     while (modelReader.Read())
@@ -202,12 +202,12 @@ namespace MelroLor.Offers
                     // going into the cart.
                     if (sizeAndModelUnnamed == true && this.btnSwapItems.Image != null)
                     {
-                        this.SwapSizeno = dt1.Rows[0][1].ToString();
+                        this.SwapSizeno = itemPrices.Rows[0][1].ToString();
                         this.SwapTypeidnumber = dt.Rows[0][7].ToString();
-                        this.SwapModelno = dt1.Rows[0][2].ToString();
+                        this.SwapModelno = itemPrices.Rows[0][2].ToString();
                         label1.Text = ((Control)k).AccessibleDescription;
                         label2.Text = ((Control)k).Text;
-                        this.SwapPrice = Convert.ToDouble(dt1.Rows[0][3].ToString());
+                        this.SwapPrice = Convert.ToDouble(itemPrices.Rows[0][3].ToString());
                         this.SwapMenu_Load();
                     }
                     else
@@ -264,12 +264,12 @@ namespace MelroLor.Offers
                                 break;
                         }
 
-                        string itemnumber = "S" + dt1.Rows[0][1]
-                                                + "M" + dt1.Rows[0][2] + "A" + MainMenuId + "D" +
+                        string itemnumber = "S" + itemPrices.Rows[0][1]
+                                                + "M" + itemPrices.Rows[0][2] + "A" + MainMenuId + "D" +
                                                 modifier + "H0I" +
                                                 dt.Rows[0][1].ToString() + "TSPN";
 
-                        string price = dt1.Rows[0][3].ToString();
+                        string price = itemPrices.Rows[0][3].ToString();
                         var priceDouble = Convert.ToDouble(price);
                         // Discount type "0" is a percentage, "1" is a fixed amount off, and
                         // anything else is a fixed selling price. A price of 10.00 with discount
@@ -412,12 +412,12 @@ namespace MelroLor.Offers
                     var freetoppingname = new List<string>();
                     while (mainMenuItemsReader.Read())
                     {
-                        string temp2 = mainMenuItemsReader[0].ToString();
-                        string temp3 = mainMenuItemsReader[1].ToString();
-                        if (temp2 != "" && temp3 != "")
+                        string mainMenuNumber = mainMenuItemsReader[0].ToString();
+                        string mainMenuItems = mainMenuItemsReader[1].ToString();
+                        if (mainMenuNumber != "" && mainMenuItems != "")
                         {
-                            freetoppinglist.Add(temp2);
-                            freetoppingname.Add(temp3);
+                            freetoppinglist.Add(mainMenuNumber);
+                            freetoppingname.Add(mainMenuItems);
                         }
                     }
 

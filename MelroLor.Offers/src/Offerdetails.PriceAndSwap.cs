@@ -48,23 +48,23 @@ namespace MelroLor.Offers
                             cheapestOfferAmount = Convert.ToDouble(this.DgvCart[7, i].Value.ToString());
                         }
                     }
-                    NpgsqlDataReader npgsqlDataReader = new NpgsqlCommand("SELECT a.SPECIALOFFERTYPE, a.SPECIALOFFERDISCOUNTTYPE, a.SPECIALOFFERDISCOUNTVALUE FROM TBLSPECIALOFFER AS a where a.SPECIALOFFERNUMBER=" + this.SpecialOfferNumber.ToString(), DatabaseManager.fbcon).ExecuteReader();
+                    NpgsqlDataReader offerReader = new NpgsqlCommand("SELECT a.SPECIALOFFERTYPE, a.SPECIALOFFERDISCOUNTTYPE, a.SPECIALOFFERDISCOUNTVALUE FROM TBLSPECIALOFFER AS a where a.SPECIALOFFERNUMBER=" + this.SpecialOfferNumber.ToString(), DatabaseManager.fbcon).ExecuteReader();
                     string offerType = "";
                     int discountType = 0;
                     double discountValue = 0.0;
                     // If several rows come back, the last one with a non-empty type wins. With no
                     // row the type stays empty and the default rule applies.
-                    while (npgsqlDataReader.Read())
+                    while (offerReader.Read())
                     {
-                        string rowType = npgsqlDataReader[0].ToString();
+                        string rowType = offerReader[0].ToString();
                         if (rowType != "")
                         {
                             offerType = rowType;
-                            discountType = Convert.ToInt32(npgsqlDataReader[1].ToString());
-                            discountValue = Convert.ToDouble(npgsqlDataReader[2].ToString());
+                            discountType = Convert.ToInt32(offerReader[1].ToString());
+                            discountValue = Convert.ToDouble(offerReader[2].ToString());
                         }
                     }
-                    npgsqlDataReader.Close();
+                    offerReader.Close();
                     if (offerType != "3")
                     {
                         if (offerType != "4")
@@ -201,21 +201,21 @@ namespace MelroLor.Offers
                             }
                         }
                         string quantityText = totalQuantity.ToString();
-                        NpgsqlDataReader npgsqlDataReader = new NpgsqlCommand("SELECT a.SPECIALOFFERTYPE,a.SPECIALOFFERDISCOUNTTYPE, a.SPECIALOFFERDISCOUNTVALUE FROM TBLSPECIALOFFER AS a where a.SPECIALOFFERNUMBER=" + this.SpecialOfferNumber.ToString(), DatabaseManager.fbcon).ExecuteReader();
+                        NpgsqlDataReader offerReader = new NpgsqlCommand("SELECT a.SPECIALOFFERTYPE,a.SPECIALOFFERDISCOUNTTYPE, a.SPECIALOFFERDISCOUNTVALUE FROM TBLSPECIALOFFER AS a where a.SPECIALOFFERNUMBER=" + this.SpecialOfferNumber.ToString(), DatabaseManager.fbcon).ExecuteReader();
                         string offerType = "";
                         int discountType = 0;
                         double discountValue = 0.0;
-                        while (npgsqlDataReader.Read())
+                        while (offerReader.Read())
                         {
-                            string rowType = npgsqlDataReader[0].ToString();
+                            string rowType = offerReader[0].ToString();
                             if (rowType != "")
                             {
                                 offerType = rowType;
-                                discountType = Convert.ToInt32(npgsqlDataReader[1].ToString());
-                                discountValue = Convert.ToDouble(npgsqlDataReader[2].ToString());
+                                discountType = Convert.ToInt32(offerReader[1].ToString());
+                                discountValue = Convert.ToDouble(offerReader[2].ToString());
                             }
                         }
-                        npgsqlDataReader.Close();
+                        offerReader.Close();
 
                         // Same price rules as PriceRefresh. Here the surplus is also written into
                         // the receipt text as an "Extra Charge" line for the default rule and type
@@ -277,9 +277,9 @@ namespace MelroLor.Offers
                     }
                 }
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                ErrorManager.WriteToErrorLog(ex2.Message, ex2.StackTrace, "results in Offer Detail");
+                ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "results in Offer Detail");
             }
         }
 
@@ -297,20 +297,20 @@ namespace MelroLor.Offers
                 {
                     // Loads menu numbers and their item lists into two parallel lists. Rows with
                     // either value empty are skipped, so the indexes stay matched.
-                    NpgsqlDataReader npgsqlDataReader = new NpgsqlCommand("SELECT a.MMNUMBER, a.MMAMITEMS FROM TBLMAINMENUACTIVEMENU a ", DatabaseManager.fbcon).ExecuteReader();
-                    List<string> list = new List<string>();
-                    List<string> list2 = new List<string>();
-                    while (npgsqlDataReader.Read())
+                    NpgsqlDataReader activeMenuReader = new NpgsqlCommand("SELECT a.MMNUMBER, a.MMAMITEMS FROM TBLMAINMENUACTIVEMENU a ", DatabaseManager.fbcon).ExecuteReader();
+                    List<string> activeMenuNumbers = new List<string>();
+                    List<string> activeMenuItems = new List<string>();
+                    while (activeMenuReader.Read())
                     {
-                        string menuNumber = npgsqlDataReader[0].ToString();
-                        string menuItems = npgsqlDataReader[1].ToString();
+                        string menuNumber = activeMenuReader[0].ToString();
+                        string menuItems = activeMenuReader[1].ToString();
                         if (menuNumber != "" && menuItems != "")
                         {
-                            list.Add(menuNumber);
-                            list2.Add(menuItems);
+                            activeMenuNumbers.Add(menuNumber);
+                            activeMenuItems.Add(menuItems);
                         }
                     }
-                    npgsqlDataReader.Close();
+                    activeMenuReader.Close();
                     // A fresh array of 1000 slots: the swap categories leave one sized to their
                     // last category. At most 1000 buttons fit.
                     this.BtnArrayMenuItemName = new EasyPosButton[1000];
@@ -318,37 +318,37 @@ namespace MelroLor.Offers
                     {
                         this.BtnArrayMenuItemName[i] = null;
                     }
-                    DataTable dataTable = new DataTable();
-                    NpgsqlDataReader npgsqlDataReader2 = new NpgsqlCommand("SELECT a.MENUNUMBER, a.NAME FROM TBLMENU AS a where a.HIDE=0 and a.TYPENUMBER=" + this.SwapTypeidnumber + " order by a.MENUORDER", DatabaseManager.fbcon).ExecuteReader();
-                    dataTable.Load(npgsqlDataReader2);
-                    npgsqlDataReader2.Close();
+                    DataTable swapDishes = new DataTable();
+                    NpgsqlDataReader dishReader = new NpgsqlCommand("SELECT a.MENUNUMBER, a.NAME FROM TBLMENU AS a where a.HIDE=0 and a.TYPENUMBER=" + this.SwapTypeidnumber + " order by a.MENUORDER", DatabaseManager.fbcon).ExecuteReader();
+                    swapDishes.Load(dishReader);
+                    dishReader.Close();
                     int buttonLeft = 1;
                     int buttonTop = 1;
-                    if (dataTable.Rows.Count > 0)
+                    if (swapDishes.Rows.Count > 0)
                     {
                         int j = 0;
-                        for (int k = 0; k < dataTable.Rows.Count; k++)
+                        for (int k = 0; k < swapDishes.Rows.Count; k++)
                         {
                             // A menu number listed twice uses the first entry's items. The main
                             // menu id is looked for as a whole number in the stored item list.
-                            if (list.Contains(dataTable.Rows[k][0].ToString()) && MelroLor.SharedObjects.Helpers.HelperFunctions.ContainsNumber(list2[list.IndexOf(dataTable.Rows[k][0].ToString())], MainMenuId.ToString()))
+                            if (activeMenuNumbers.Contains(swapDishes.Rows[k][0].ToString()) && MelroLor.SharedObjects.Helpers.HelperFunctions.ContainsNumber(activeMenuItems[activeMenuNumbers.IndexOf(swapDishes.Rows[k][0].ToString())], MainMenuId.ToString()))
                             {
-                                NpgsqlDataReader npgsqlDataReader3 = new NpgsqlCommand("SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + dataTable.Rows[k][0].ToString(), DatabaseManager.fbcon).ExecuteReader();
-                                DataTable dataTable2 = new DataTable();
-                                dataTable2.Load(npgsqlDataReader3);
-                                npgsqlDataReader3.Close();
+                                NpgsqlDataReader priceReader = new NpgsqlCommand("SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + swapDishes.Rows[k][0].ToString(), DatabaseManager.fbcon).ExecuteReader();
+                                DataTable dishPrices = new DataTable();
+                                dishPrices.Load(priceReader);
+                                priceReader.Close();
                                 // Dishes with several price rows are left out even if one of them
                                 // matches.
-                                if (dataTable2.Rows.Count == 1 && dataTable2.Rows[0][1].ToString() == this.SwapSizeno && dataTable2.Rows[0][2].ToString() == this.SwapModelno)
+                                if (dishPrices.Rows.Count == 1 && dishPrices.Rows[0][1].ToString() == this.SwapSizeno && dishPrices.Rows[0][2].ToString() == this.SwapModelno)
                                 {
-                                    string dishName = dataTable.Rows[k][1].ToString();
+                                    string dishName = swapDishes.Rows[k][1].ToString();
                                     this.BtnArrayMenuItemName[j] = new EasyPosButton();
                                     this.BtnArrayMenuItemName[j].Name = "Panel2button" + j.ToString();
                                     this.BtnArrayMenuItemName[j].Width = 165;
                                     this.BtnArrayMenuItemName[j].Height = 40;
                                     // The menu number travels in AccessibleDescription and is read
                                     // back by the click handler.
-                                    this.BtnArrayMenuItemName[j].AccessibleDescription = dataTable.Rows[k][0].ToString();
+                                    this.BtnArrayMenuItemName[j].AccessibleDescription = swapDishes.Rows[k][0].ToString();
                                     // Places two buttons per row, each 165 wide, with rows 41
                                     // apart. Example: button 0 at (1,1), button 1 at (166,1),
                                     // button 2 at (1,42).
@@ -394,70 +394,70 @@ namespace MelroLor.Offers
                     string dressingFlag = "0";
                     // label1 must hold an existing detail number. With no row, Rows[0] throws and
                     // the swap is only logged.
-                    NpgsqlDataReader npgsqlDataReader = new NpgsqlCommand("SELECT a.SPDTLSQUANTITY, a.MENUNUMBER, a.SIZENUMBER, a.MODELNUMBER, a.FREEDRESSINGNUMBER, a.ORSTATUS, a.DISACOUNT, a.TYPE, a.DISACOUNTTYPE FROM TBLSPOFFERDETAILS AS a where a.SPDTLSNUMBER=" + detailNumber, DatabaseManager.fbcon).ExecuteReader();
-                    DataTable dataTable = new DataTable();
-                    dataTable.Load(npgsqlDataReader);
-                    npgsqlDataReader.Close();
+                    NpgsqlDataReader slotReader = new NpgsqlCommand("SELECT a.SPDTLSQUANTITY, a.MENUNUMBER, a.SIZENUMBER, a.MODELNUMBER, a.FREEDRESSINGNUMBER, a.ORSTATUS, a.DISACOUNT, a.TYPE, a.DISACOUNTTYPE FROM TBLSPOFFERDETAILS AS a where a.SPDTLSNUMBER=" + detailNumber, DatabaseManager.fbcon).ExecuteReader();
+                    DataTable slotDetails = new DataTable();
+                    slotDetails.Load(slotReader);
+                    slotReader.Close();
                     string priceSql;
                     // A size or model of -1 means any, so that filter is left out of the price
                     // query.
-                    if (dataTable.Rows[0][2].ToString() == "-1" && dataTable.Rows[0][3].ToString() == "-1")
+                    if (slotDetails.Rows[0][2].ToString() == "-1" && slotDetails.Rows[0][3].ToString() == "-1")
                     {
                         priceSql = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + menuNumber;
                     }
-                    else if (dataTable.Rows[0][2].ToString() == "-1")
+                    else if (slotDetails.Rows[0][2].ToString() == "-1")
                     {
-                        priceSql = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + menuNumber + " and a.MODELNUMBER=" + dataTable.Rows[0][3].ToString();
+                        priceSql = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + menuNumber + " and a.MODELNUMBER=" + slotDetails.Rows[0][3].ToString();
                     }
-                    else if (dataTable.Rows[0][3].ToString() == "-1")
+                    else if (slotDetails.Rows[0][3].ToString() == "-1")
                     {
-                        priceSql = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + menuNumber + " and a.SIZENUMBER=" + dataTable.Rows[0][2].ToString();
+                        priceSql = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + menuNumber + " and a.SIZENUMBER=" + slotDetails.Rows[0][2].ToString();
                     }
                     else
                     {
-                        priceSql = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + menuNumber + " and a.SIZENUMBER=" + dataTable.Rows[0][2].ToString() + " and a.MODELNUMBER=" + dataTable.Rows[0][3].ToString();
+                        priceSql = "SELECT a.PRICENUMBER, a.SIZENUMBER, a.MODELNUMBER, a.PRICE FROM TBLPRICE AS a where a.MENUNUMBER=" + menuNumber + " and a.SIZENUMBER=" + slotDetails.Rows[0][2].ToString() + " and a.MODELNUMBER=" + slotDetails.Rows[0][3].ToString();
                     }
-                    NpgsqlDataReader npgsqlDataReader2 = new NpgsqlCommand(priceSql, DatabaseManager.fbcon).ExecuteReader();
-                    DataTable dataTable2 = new DataTable();
-                    dataTable2.Load(npgsqlDataReader2);
-                    npgsqlDataReader2.Close();
+                    NpgsqlDataReader priceReader = new NpgsqlCommand(priceSql, DatabaseManager.fbcon).ExecuteReader();
+                    DataTable dishPrices = new DataTable();
+                    dishPrices.Load(priceReader);
+                    priceReader.Close();
                     // Dressing flag comes from the dish's type. It defaults to "0", and the last
                     // non-empty row wins.
-                    NpgsqlDataReader npgsqlDataReader3 = new NpgsqlCommand("SELECT a.YESNODRESSING, a.INC_HALF_OPTION FROM TBLMENUTYPE AS a where a.TYPENUMBER=" + dataTable.Rows[0][7].ToString(), DatabaseManager.fbcon).ExecuteReader();
-                    while (npgsqlDataReader3.Read())
+                    NpgsqlDataReader typeReader = new NpgsqlCommand("SELECT a.YESNODRESSING, a.INC_HALF_OPTION FROM TBLMENUTYPE AS a where a.TYPENUMBER=" + slotDetails.Rows[0][7].ToString(), DatabaseManager.fbcon).ExecuteReader();
+                    while (typeReader.Read())
                     {
-                        string yesNoDressing = npgsqlDataReader3[0].ToString();
+                        string yesNoDressing = typeReader[0].ToString();
                         if (yesNoDressing != "")
                         {
                             dressingFlag = yesNoDressing;
-                            string incHalfOption = npgsqlDataReader3[1].ToString();
+                            string incHalfOption = typeReader[1].ToString();
                         }
                     }
-                    npgsqlDataReader3.Close();
+                    typeReader.Close();
                     // The swap only happens when exactly one price row fits; otherwise nothing
                     // changes.
-                    if (dataTable2.Rows.Count == 1)
+                    if (dishPrices.Rows.Count == 1)
                     {
-                        NpgsqlDataReader npgsqlDataReader4 = new NpgsqlCommand("SELECT a.SIZENAME FROM TBLSIZE AS a where a.SIZENUMBER=" + dataTable2.Rows[0][1].ToString(), DatabaseManager.fbcon).ExecuteReader();
+                        NpgsqlDataReader sizeReader = new NpgsqlCommand("SELECT a.SIZENAME FROM TBLSIZE AS a where a.SIZENUMBER=" + dishPrices.Rows[0][1].ToString(), DatabaseManager.fbcon).ExecuteReader();
                         string sizeName = "None";
-                        while (npgsqlDataReader4.Read())
+                        while (sizeReader.Read())
                         {
-                            if (npgsqlDataReader4[0].ToString() != "")
+                            if (sizeReader[0].ToString() != "")
                             {
-                                sizeName = npgsqlDataReader4[0].ToString();
+                                sizeName = sizeReader[0].ToString();
                             }
                         }
-                        npgsqlDataReader4.Close();
-                        NpgsqlDataReader npgsqlDataReader5 = new NpgsqlCommand("SELECT a.MODELNAME FROM TBLMODEL AS a where a.MODELNUMBER=" + dataTable2.Rows[0][2].ToString(), DatabaseManager.fbcon).ExecuteReader();
+                        sizeReader.Close();
+                        NpgsqlDataReader modelReader = new NpgsqlCommand("SELECT a.MODELNAME FROM TBLMODEL AS a where a.MODELNUMBER=" + dishPrices.Rows[0][2].ToString(), DatabaseManager.fbcon).ExecuteReader();
                         string modelName = "None";
-                        while (npgsqlDataReader5.Read())
+                        while (modelReader.Read())
                         {
-                            if (npgsqlDataReader5[0].ToString() != "")
+                            if (modelReader[0].ToString() != "")
                             {
-                                modelName = npgsqlDataReader5[0].ToString();
+                                modelName = modelReader[0].ToString();
                             }
                         }
-                        npgsqlDataReader5.Close();
+                        modelReader.Close();
                         string itemLabel;
                         // Builds the label as "Name (Size/Model) ", dropping whichever part has no
                         // name.
@@ -490,9 +490,9 @@ namespace MelroLor.Offers
                         string encodedItem = string.Concat(new string[]
                         {
                             "S",
-                            dataTable2.Rows[0][1].ToString(),
+                            dishPrices.Rows[0][1].ToString(),
                             "M",
-                            dataTable2.Rows[0][2].ToString(),
+                            dishPrices.Rows[0][2].ToString(),
                             "A",
                             this.MainMenuId.ToString(),
                             "D",
@@ -501,33 +501,33 @@ namespace MelroLor.Offers
                             menuNumber,
                             "TSPN"
                         });
-                        string priceText = dataTable2.Rows[0][3].ToString();
+                        string priceText = dishPrices.Rows[0][3].ToString();
                         double dishPrice = Convert.ToDouble(priceText);
                         // Discount type "0" takes a percentage off and "1" a fixed amount. Any
                         // other type sets the price to the stored value. Example on 8.00: 25 under
                         // type "0" gives 6.00, 1.50 under type "1" gives 6.50, and 5 under another
                         // type gives 5.00. Types "0" and "1" leave the price alone when the value
                         // is zero or less.
-                        if (dataTable.Rows[0][8].ToString() == "0")
+                        if (slotDetails.Rows[0][8].ToString() == "0")
                         {
-                            if (Convert.ToDouble(dataTable.Rows[0][6].ToString()) > 0.0)
+                            if (Convert.ToDouble(slotDetails.Rows[0][6].ToString()) > 0.0)
                             {
-                                dishPrice -= dishPrice * (Convert.ToDouble(dataTable.Rows[0][6].ToString()) / 100.0);
-                                itemLabel = itemLabel + " " + Convert.ToDouble(dataTable.Rows[0][6].ToString()).ToString("0.00") + "% Discount ";
+                                dishPrice -= dishPrice * (Convert.ToDouble(slotDetails.Rows[0][6].ToString()) / 100.0);
+                                itemLabel = itemLabel + " " + Convert.ToDouble(slotDetails.Rows[0][6].ToString()).ToString("0.00") + "% Discount ";
                             }
                         }
-                        else if (dataTable.Rows[0][8].ToString() == "1")
+                        else if (slotDetails.Rows[0][8].ToString() == "1")
                         {
-                            if (Convert.ToDouble(dataTable.Rows[0][6].ToString()) > 0.0)
+                            if (Convert.ToDouble(slotDetails.Rows[0][6].ToString()) > 0.0)
                             {
-                                dishPrice -= Convert.ToDouble(dataTable.Rows[0][6].ToString());
-                                itemLabel = itemLabel + " " + Convert.ToDouble(dataTable.Rows[0][6].ToString()).ToString("0.00") + " Discount";
+                                dishPrice -= Convert.ToDouble(slotDetails.Rows[0][6].ToString());
+                                itemLabel = itemLabel + " " + Convert.ToDouble(slotDetails.Rows[0][6].ToString()).ToString("0.00") + " Discount";
                             }
                         }
                         else
                         {
-                            dishPrice = Convert.ToDouble(dataTable.Rows[0][6].ToString());
-                            itemLabel = itemLabel + " for " + Convert.ToDouble(dataTable.Rows[0][6].ToString()).ToString("0.00") + " ";
+                            dishPrice = Convert.ToDouble(slotDetails.Rows[0][6].ToString());
+                            itemLabel = itemLabel + " for " + Convert.ToDouble(slotDetails.Rows[0][6].ToString()).ToString("0.00") + " ";
                         }
                         priceText = dishPrice.ToString("0.00");
                         string swapPriceText = this.SwapPrice.ToString("0.00");
@@ -536,18 +536,18 @@ namespace MelroLor.Offers
                         int index = this.loadids.IndexOf(this.label1.Text);
                         string quantity = this.loadquantity[index];
                         string panelIds = this.loadpanels[index] + "AQ" + this.loadids[index];
-                        NpgsqlDataReader npgsqlDataReader6 = new NpgsqlCommand("SELECT b.SECTION_ORDER FROM TBLMENU a,REPORT_SECTIONS b where a.MMREPORTSECTION=b.SECTION_ID and a.MENUNUMBER=" + menuNumber, DatabaseManager.fbcon).ExecuteReader();
+                        NpgsqlDataReader sectionReader = new NpgsqlCommand("SELECT b.SECTION_ORDER FROM TBLMENU a,REPORT_SECTIONS b where a.MMREPORTSECTION=b.SECTION_ID and a.MENUNUMBER=" + menuNumber, DatabaseManager.fbcon).ExecuteReader();
                         // Fallback section order for a dish with no report section.
                         string sectionOrder = "9999";
-                        while (npgsqlDataReader6.Read())
+                        while (sectionReader.Read())
                         {
-                            if (npgsqlDataReader6[0].ToString() != "")
+                            if (sectionReader[0].ToString() != "")
                             {
-                                sectionOrder = npgsqlDataReader6[0].ToString();
+                                sectionOrder = sectionReader[0].ToString();
                                 break;
                             }
                         }
-                        npgsqlDataReader6.Close();
+                        sectionReader.Close();
                         // Column 8 starts with just this slot's panel and id. The full id list is
                         // written after the other slots on the panel are removed.
                         this.DgvCart.Rows.Add(new object[]

@@ -322,12 +322,12 @@ namespace MelroLor.Offers
                                 conn2.Open();
                                 string tempname = "";
                                 string temptag = "";
-                                using (NpgsqlDataReader dr2 = new NpgsqlCommand(sql2 + val2, DatabaseManager.fbcon).ExecuteReader())
+                                using (NpgsqlDataReader menuReader = new NpgsqlCommand(sql2 + val2, DatabaseManager.fbcon).ExecuteReader())
                                 {
-                                    while (dr2.Read())
+                                    while (menuReader.Read())
                                     {
-                                        temptag = dr2[1].ToString();
-                                        string abc = dr2[0].ToString();
+                                        temptag = menuReader[1].ToString();
+                                        string abc = menuReader[0].ToString();
                                         if (abc != "")
                                         {
                                             tempname = abc + sqlsiz;

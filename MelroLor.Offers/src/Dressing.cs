@@ -105,14 +105,14 @@ namespace MelroLor.Offers
                 if (DatabaseManager.ConnectToDataBase() == true)
                 {
 
-                    NpgsqlDataReader reader5 = new NpgsqlCommand(SQLCOMMAND2, DatabaseManager.fbcon).ExecuteReader();
-                    while (reader5.Read())
+                    NpgsqlDataReader defaultToppingReader = new NpgsqlCommand(SQLCOMMAND2, DatabaseManager.fbcon).ExecuteReader();
+                    while (defaultToppingReader.Read())
                     {
                         // Splitting on "AQ".ToCharArray() breaks at every 'A' and at every 'Q'
                         // separately, not at the pair, and empty pieces are dropped. "A12Q7A3"
                         // gives "12", "7" and "3", which are then matched as text against column 0
                         // of the first query.
-                        foreach (string item in (reader5[0].ToString()).Split("AQ".ToCharArray()))
+                        foreach (string item in (defaultToppingReader[0].ToString()).Split("AQ".ToCharArray()))
                         {
                             if (item != "")
                             {
@@ -120,37 +120,37 @@ namespace MelroLor.Offers
                             }
                         }
                     }
-                    reader5.Close();
+                    defaultToppingReader.Close();
                 }
                 int a = 1;
                 int k = 2;
                 int j = 0;
-                NpgsqlDataReader reader1 = new NpgsqlCommand(SQLCOMMAND, DatabaseManager.fbcon).ExecuteReader();
-                while (reader1.Read())
+                NpgsqlDataReader toppingReader = new NpgsqlCommand(SQLCOMMAND, DatabaseManager.fbcon).ExecuteReader();
+                while (toppingReader.Read())
                 {
-                    if (toppingButtonColumnIndex.Contains(reader1[0].ToString()))
+                    if (toppingButtonColumnIndex.Contains(toppingReader[0].ToString()))
                     {
                         SelectedToppingArray[j] = new EasyPosButton();
                         SelectedToppingArray[j].Name = "Panel2button" + j.ToString();
-                        if (!DBNull.Value.Equals(reader1["BUTTONWIDTH"]) && reader1["BUTTONWIDTH"].ToString() != "0" && reader1["BUTTONWIDTH"].ToString() != "")
+                        if (!DBNull.Value.Equals(toppingReader["BUTTONWIDTH"]) && toppingReader["BUTTONWIDTH"].ToString() != "0" && toppingReader["BUTTONWIDTH"].ToString() != "")
                         {
-                            SelectedToppingArray[j].Width = Convert.ToInt32(reader1["BUTTONWIDTH"]);
+                            SelectedToppingArray[j].Width = Convert.ToInt32(toppingReader["BUTTONWIDTH"]);
                         }
                         else
                         {
                             SelectedToppingArray[j].Width = 120;
                         }
-                        if (!DBNull.Value.Equals(reader1["BUTTONHEIGHT"]) && reader1["BUTTONHEIGHT"].ToString() != "0" && reader1["BUTTONHEIGHT"].ToString() != "")
+                        if (!DBNull.Value.Equals(toppingReader["BUTTONHEIGHT"]) && toppingReader["BUTTONHEIGHT"].ToString() != "0" && toppingReader["BUTTONHEIGHT"].ToString() != "")
                         {
-                            SelectedToppingArray[j].Height = Convert.ToInt32(reader1["BUTTONHEIGHT"]);
+                            SelectedToppingArray[j].Height = Convert.ToInt32(toppingReader["BUTTONHEIGHT"]);
                         }
                         else
                         {
                             SelectedToppingArray[j].Height = 45;
                         }
-                        if (!DBNull.Value.Equals(reader1["BUTTONFONTSIZE"]) && reader1["BUTTONFONTSIZE"].ToString() != "0" && reader1["BUTTONFONTSIZE"].ToString() != "")
+                        if (!DBNull.Value.Equals(toppingReader["BUTTONFONTSIZE"]) && toppingReader["BUTTONFONTSIZE"].ToString() != "0" && toppingReader["BUTTONFONTSIZE"].ToString() != "")
                         {
-                            SelectedToppingArray[j].Font = new Font("Arial", Convert.ToInt32(reader1["BUTTONFONTSIZE"]));
+                            SelectedToppingArray[j].Font = new Font("Arial", Convert.ToInt32(toppingReader["BUTTONFONTSIZE"]));
                         }
                         else
                         {
@@ -163,9 +163,9 @@ namespace MelroLor.Offers
                         SelectedToppingArray[j].ColorFillBlend.iPoint = btnfloat13;
                         SelectedToppingArray[j].TextShadowShow = false;
                         ExButton.CornersProperty a13 = new ExButton.CornersProperty();
-                        if (!DBNull.Value.Equals(reader1["BUTTONCORNER"]) && reader1["BUTTONCORNER"] != "")
+                        if (!DBNull.Value.Equals(toppingReader["BUTTONCORNER"]) && toppingReader["BUTTONCORNER"] != "")
                         {
-                            a13.All = Convert.ToInt32(reader1["BUTTONCORNER"]);
+                            a13.All = Convert.ToInt32(toppingReader["BUTTONCORNER"]);
                         }
                         else
                         {
@@ -187,13 +187,13 @@ namespace MelroLor.Offers
                         pnlSelectedDressing.Controls.Add(SelectedToppingArray[j]);
                         a = a + SelectedToppingArray[j].Width;
 
-                        SelectedToppingArray[j].Text = (reader1[1].ToString());
-                        SelectedToppingArray[j].AccessibleDescription = reader1[0].ToString();
+                        SelectedToppingArray[j].Text = (toppingReader[1].ToString());
+                        SelectedToppingArray[j].AccessibleDescription = toppingReader[0].ToString();
                         SelectedToppingArray[j].Click += SelectedDressingButton_Clicked;
 
-                        listBox28.Items.Add((reader1[0].ToString()));
-                        listBox29.Items.Add((reader1[1].ToString()));
-                        listBox30.Items.Add((reader1[4].ToString()));
+                        listBox28.Items.Add((toppingReader[0].ToString()));
+                        listBox29.Items.Add((toppingReader[1].ToString()));
+                        listBox30.Items.Add((toppingReader[4].ToString()));
 
                         string color;
                         // The first menutoppingnumber matched rows store the LightSkyBlue colour
@@ -201,7 +201,7 @@ namespace MelroLor.Offers
                         // button itself is painted DarkKhaki either way.
                         if (j >= menutoppingnumber)
                         {
-                            color = reader1[2].ToString();
+                            color = toppingReader[2].ToString();
                         }
                         else
                         {
@@ -210,12 +210,12 @@ namespace MelroLor.Offers
                         }
                         selectedToppingList.Add(new SelectedToppingList
                         {
-                            ButtonId = Convert.ToInt32(reader1[0]),
-                            ButtonName = reader1[1].ToString(),
+                            ButtonId = Convert.ToInt32(toppingReader[0]),
+                            ButtonName = toppingReader[1].ToString(),
                             ButtonColor = color,
-                            ButtonPiccture = reader1[3].ToString(),
-                            ButtonDescription = reader1[4].ToString(),
-                            SecondLanguageText = reader1["TOPPINGSECONDLANG"].ToString()
+                            ButtonPiccture = toppingReader[3].ToString(),
+                            ButtonDescription = toppingReader[4].ToString(),
+                            SecondLanguageText = toppingReader["TOPPINGSECONDLANG"].ToString()
                         });
 
                         // Tag j equals the entry's position in selectedToppingList and listBox21
@@ -226,7 +226,7 @@ namespace MelroLor.Offers
                         j++;
                     }
                 }
-                reader1.Close();
+                toppingReader.Close();
 
                 // Every entry in selectedToppingList at this point is recorded as a default,
                 // including any that was there before the load. SelectedDressingRefresh paints
@@ -333,8 +333,8 @@ namespace MelroLor.Offers
                 dataGridView1.Rows.Clear();
                 if (DatabaseManager.ConnectToDataBase() == true)
                 {
-                    NpgsqlDataReader reader1 = new NpgsqlCommand(sizemodelcommand, DatabaseManager.fbcon).ExecuteReader();
-                    while (reader1.Read())
+                    NpgsqlDataReader priceReader = new NpgsqlCommand(sizemodelcommand, DatabaseManager.fbcon).ExecuteReader();
+                    while (priceReader.Read())
                     {
                         int x = 0;
                         // Each data row fills six grid columns in query order: size, model, price,
@@ -342,20 +342,20 @@ namespace MelroLor.Offers
                         // least six columns.
                         int t = dataGridView1.Rows.Count;
                         dataGridView1.Rows.Add();
-                        dataGridView1[x, t].Value = (reader1[x].ToString());
+                        dataGridView1[x, t].Value = (priceReader[x].ToString());
                         x++;
-                        dataGridView1[x, t].Value = (reader1[x].ToString());
+                        dataGridView1[x, t].Value = (priceReader[x].ToString());
                         x++;
-                        dataGridView1[x, t].Value = (reader1[x].ToString());
+                        dataGridView1[x, t].Value = (priceReader[x].ToString());
                         x++;
-                        dataGridView1[x, t].Value = (reader1[x].ToString());
+                        dataGridView1[x, t].Value = (priceReader[x].ToString());
                         x++;
-                        dataGridView1[x, t].Value = (reader1[x].ToString());
+                        dataGridView1[x, t].Value = (priceReader[x].ToString());
                         x++;
-                        dataGridView1[x, t].Value = (reader1[x].ToString());
+                        dataGridView1[x, t].Value = (priceReader[x].ToString());
                         x++;
                     }
-                    reader1.Close();
+                    priceReader.Close();
                 }
 
                 // DISTINCT is needed because the join with TBLPRICE returns one row per price
@@ -424,9 +424,9 @@ ORDER BY a.MODELORDER;
                 if (DatabaseManager.ConnectToDataBase() == true)
                 {
                     DataTable dt = new DataTable();
-                    NpgsqlDataReader reader2 = new NpgsqlCommand(sqlcommand, DatabaseManager.fbcon).ExecuteReader();
-                    dt.Load(reader2);
-                    reader2.Close();
+                    NpgsqlDataReader sizeReader = new NpgsqlCommand(sqlcommand, DatabaseManager.fbcon).ExecuteReader();
+                    dt.Load(sizeReader);
+                    sizeReader.Close();
                     if (dt.Rows.Count > 0)
                     {
                         btnArrayin3 = new EasyPosButton[dt.Rows.Count];

@@ -472,19 +472,19 @@ namespace MelroLor.Offers
                         // listBox22 and listBox23 hold the markers for listBox13 and listBox17 by
                         // index. The first half is measured against menutoppingnumber and the
                         // second against the combo box value.
-                        int count1 = 0;
+                        int unmarkedCount = 0;
                         int menutoppingnumber1;
 
                         for (int i = 0; i < listBox22.Items.Count; i++)
-                            if (listBox22.Items[i].ToString() == "") count1++;
+                            if (listBox22.Items[i].ToString() == "") unmarkedCount++;
 
-                        if (count1 > menutoppingnumber)
+                        if (unmarkedCount > menutoppingnumber)
                         {
-                            count1 = 0;
+                            unmarkedCount = 0;
                             for (int i = 0; i < listBox13.Items.Count; i++)
                             {
-                                if (listBox22.Items[i].ToString() == "") count1++;
-                                if (count1 > menutoppingnumber && listBox22.Items[i].ToString() == "")
+                                if (listBox22.Items[i].ToString() == "") unmarkedCount++;
+                                if (unmarkedCount > menutoppingnumber && listBox22.Items[i].ToString() == "")
                                 {
                                     using (var cmd = new NpgsqlCommand(
                                         "SELECT a.PRICE FROM TBLTOPPINGPRICE AS a where a.SIZENUMBER=@size and a.TOPPINGNUMBER=@topping",
@@ -511,20 +511,20 @@ namespace MelroLor.Offers
                             }
                         }
 
-                        count1 = 0;
+                        unmarkedCount = 0;
 
                         for (int i = 0; i < listBox23.Items.Count; i++)
-                            if (listBox23.Items[i].ToString() == "") count1++;
+                            if (listBox23.Items[i].ToString() == "") unmarkedCount++;
 
                         menutoppingnumber1 = Convert.ToInt32(comboBox3.Items[cmbSecondPizza.SelectedIndex]);
 
-                        if (count1 > menutoppingnumber1)
+                        if (unmarkedCount > menutoppingnumber1)
                         {
-                            count1 = 0;
+                            unmarkedCount = 0;
                             for (int i = 0; i < listBox17.Items.Count; i++)
                             {
-                                if (listBox23.Items[i].ToString() == "") count1++;
-                                if (count1 > menutoppingnumber1 && listBox23.Items[i].ToString() == "")
+                                if (listBox23.Items[i].ToString() == "") unmarkedCount++;
+                                if (unmarkedCount > menutoppingnumber1 && listBox23.Items[i].ToString() == "")
                                 {
                                     using (var cmd = new NpgsqlCommand(
                                         "SELECT a.PRICE FROM TBLTOPPINGPRICE AS a where a.SIZENUMBER=@size and a.TOPPINGNUMBER=@topping",
@@ -648,8 +648,8 @@ namespace MelroLor.Offers
 
                 // Copies are used so that removing matched entries below leaves list13 and list17
                 // intact.
-                List<string> list3 = new List<string>(list13);
-                List<string> list4 = new List<string>(list17);
+                List<string> firstHalfDefaults = new List<string>(list13);
+                List<string> secondHalfDefaults = new List<string>(list17);
 
 
                 int BtnLeft1 = 1;
@@ -703,10 +703,10 @@ namespace MelroLor.Offers
                     // A topping found in list13 is shown DarkKhaki, otherwise Chocolate. Only the
                     // first match is removed, so a topping chosen twice but listed once colours
                     // just one button.
-                    if (list3.Contains(selectedToppingList[i].ButtonId.ToString()))
+                    if (firstHalfDefaults.Contains(selectedToppingList[i].ButtonId.ToString()))
                     {
                         SelectedToppingArray[i].BackColor = Color.DarkKhaki;
-                        list3.RemoveAt(list3.IndexOf(selectedToppingList[i].ButtonId.ToString()));
+                        firstHalfDefaults.RemoveAt(firstHalfDefaults.IndexOf(selectedToppingList[i].ButtonId.ToString()));
 
                     }
                     else
@@ -774,10 +774,10 @@ namespace MelroLor.Offers
                     SelectedToppingArray[Panel8buttoncount].ColorFillBlend.iPoint = iPoint1;
 
                     // Same matching as the first half, against list17.
-                    if (list4.Contains(selectedToppingList[i].ButtonId.ToString()))
+                    if (secondHalfDefaults.Contains(selectedToppingList[i].ButtonId.ToString()))
                     {
                         SelectedToppingArray[Panel8buttoncount].BackColor = Color.DarkKhaki;
-                        list4.RemoveAt(list4.IndexOf(selectedToppingList[i].ButtonId.ToString()));
+                        secondHalfDefaults.RemoveAt(secondHalfDefaults.IndexOf(selectedToppingList[i].ButtonId.ToString()));
 
                     }
                     else

@@ -83,8 +83,8 @@ namespace MelroLor.Offers
         // These are copies, so the defaults can be used up one match at a time without changing
         // list13 or list17. With two default entries for one code, only two buttons for that code
         // are marked as defaults.
-        List<string> List13 = new List<string>(list13);
-        List<string> List17 = new List<string>(list17);
+        List<string> firstHalfDefaults = new List<string>(list13);
+        List<string> secondHalfDefaults = new List<string>(list17);
         int FirstPoint = 1;
         int SecondPoint = 2;
         int SecondPanelpoint;
@@ -123,11 +123,11 @@ namespace MelroLor.Offers
 
           // Default toppings are drawn DarkKhaki and added ones Chocolate. The initial build in
           // comboBox2_SelectedIndexChanged uses LightSkyBlue and the stored colour instead.
-          if (List13.Contains(listBox13.Items[i].ToString()))
+          if (firstHalfDefaults.Contains(listBox13.Items[i].ToString()))
           {
             SelectedToppingArray[i].BackColor = System.Drawing.Color.DarkKhaki;
-            int locationInList13 = List13.IndexOf(listBox13.Items[i].ToString());
-            List13.RemoveAt(locationInList13);
+            int locationInList13 = firstHalfDefaults.IndexOf(listBox13.Items[i].ToString());
+            firstHalfDefaults.RemoveAt(locationInList13);
 
           }
           else
@@ -175,11 +175,11 @@ namespace MelroLor.Offers
           float[] blendPositions = new float[3] { 0.0f, 0.5f, 1.0f };
           SelectedToppingArray[SecondPanelpoint].ColorFillBlend.iColor = myBlend;
           SelectedToppingArray[SecondPanelpoint].ColorFillBlend.iPoint = blendPositions;
-          if (List17.Contains(listBox17.Items[i].ToString()))
+          if (secondHalfDefaults.Contains(listBox17.Items[i].ToString()))
           {
             SelectedToppingArray[SecondPanelpoint].BackColor = System.Drawing.Color.DarkKhaki;
-            int locationInList17 = List17.IndexOf(listBox17.Items[i].ToString());
-            List17.RemoveAt(locationInList17);
+            int locationInList17 = secondHalfDefaults.IndexOf(listBox17.Items[i].ToString());
+            secondHalfDefaults.RemoveAt(locationInList17);
 
           }
           else
@@ -218,7 +218,7 @@ namespace MelroLor.Offers
     {
       // The clearing below runs before the try, so the second-half lists are emptied even if
       // loading then fails.
-      List<string> List13 = new List<string>(list13);
+      List<string> firstHalfDefaults = new List<string>(list13);
       list17.Clear();
       listBox17.Items.Clear();
       listBox18.Items.Clear();
@@ -291,11 +291,11 @@ namespace MelroLor.Offers
           SelectedToppingArray[i].Top = SecondPoint;
 
           Color ColourCodes = ColorTranslator.FromHtml(listBox15.Items[i].ToString());
-          if (List13.Contains(listBox13.Items[i].ToString()))
+          if (firstHalfDefaults.Contains(listBox13.Items[i].ToString()))
           {
             SelectedToppingArray[i].BackColor = System.Drawing.Color.LightSkyBlue;
-            int locationInList13 = List13.IndexOf(listBox13.Items[i].ToString());
-            List13.RemoveAt(locationInList13);
+            int locationInList13 = firstHalfDefaults.IndexOf(listBox13.Items[i].ToString());
+            firstHalfDefaults.RemoveAt(locationInList13);
 
           }
           else

@@ -430,7 +430,6 @@ namespace MelroLor.Offers
                         if (yesNoDressing != "")
                         {
                             dressingFlag = yesNoDressing;
-                            string incHalfOption = typeReader[1].ToString();
                         }
                     }
                     typeReader.Close();

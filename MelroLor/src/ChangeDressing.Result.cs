@@ -165,7 +165,7 @@ namespace MelroLor.Forms
                         this.btnArrayin2[firstHalfIndex].BackColor = Color.Chocolate;
                         this.btnArrayin2[firstHalfIndex].ColorFillBlend.iColor = iColor;
                     }
-                    this.pnlFirstHalf.Controls.Add((System.Windows.Forms.Control)this.btnArrayin2[firstHalfIndex]);
+                    this.pnlFirstHalf.Controls.Add(this.btnArrayin2[firstHalfIndex]);
                     left += this.btnArrayin2[firstHalfIndex].Width;
                     // listBox22 holds the prefix for each first-half topping, empty for an added
                     // one. The prefix is put in front of the name from listBox14.
@@ -240,7 +240,7 @@ namespace MelroLor.Forms
                             this.btnArrayin2[secondHalfSlot].BackColor = Color.Chocolate;
                             this.btnArrayin2[secondHalfSlot].ColorFillBlend.iColor = iColor;
                         }
-                        this.pnlSecondHalf.Controls.Add((System.Windows.Forms.Control)this.btnArrayin2[secondHalfSlot]);
+                        this.pnlSecondHalf.Controls.Add(this.btnArrayin2[secondHalfSlot]);
                         left += this.btnArrayin2[secondHalfSlot].Width;
                         this.btnArrayin2[secondHalfSlot].Text = toppingReader[1].ToString();
                         this.btnArrayin2[secondHalfSlot].AccessibleDescription = toppingReader[0].ToString();

@@ -301,18 +301,11 @@ namespace MelroLor.Forms
                 {
                     if (dataReader[0].ToString() != "")
                     {
-                        string yesSign = dataReader[0].ToString();
-                        string colon = dataReader[1].ToString();
-                        string yesSingle = dataReader[2].ToString();
-                        string noSign = dataReader[3].ToString();
-                        string noSeparate = dataReader[4].ToString();
-                        string noSingle = dataReader[5].ToString();
-                        string singlePrefix = dataReader[6].ToString();
-                        yesPrefix = yesSign;
-                        yesPrefixesSeparate = colon;
-                        noPrefix = noSign;
-                        noPrefixesSeparate = noSeparate;
-                        allPrefixesSingle = singlePrefix;
+                        yesPrefix = dataReader[0].ToString();
+                        yesPrefixesSeparate = dataReader[1].ToString();
+                        noPrefix = dataReader[3].ToString();
+                        noPrefixesSeparate = dataReader[4].ToString();
+                        allPrefixesSingle = dataReader[6].ToString();
                     }
                 }
                 dataReader.Close();

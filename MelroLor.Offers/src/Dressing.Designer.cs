@@ -27,110 +27,110 @@ namespace MelroLor.Offers
         {
             try
             {
-                string commandText = "SELECT a.YES_PREFIX, a.YES_PREFIXES_SEPARATE, a.YES_PREFIXES_SINGLE,a.NO_PREFIX, a.NO_PREFIXES_SEPARATE, a.NO_PREFIXES_SINGLE, a.ALL_PREFIXES_SINGLE FROM SETTINGS a";
+                string settingsQuery = "SELECT a.YES_PREFIX, a.YES_PREFIXES_SEPARATE, a.YES_PREFIXES_SINGLE,a.NO_PREFIX, a.NO_PREFIXES_SEPARATE, a.NO_PREFIXES_SINGLE, a.ALL_PREFIXES_SINGLE FROM SETTINGS a";
                 string yesPrefix = "";
-                string yesseparate = "";
-                string yessingle = "";
+                string yesPrefixesSeparate = "";
+                string yesSingle = "";
                 string noPrefix = "";
-                string noseparate = "";
-                string nosingle = "";
-                string allsingle = "";
+                string noPrefixesSeparate = "";
+                string noSingle = "";
+                string allPrefixesSingle = "";
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    NpgsqlDataReader npgsqlDataReader = new NpgsqlCommand(commandText, DatabaseManager.fbcon).ExecuteReader();
-                    while (npgsqlDataReader.Read())
+                    NpgsqlDataReader settingsReader = new NpgsqlCommand(settingsQuery, DatabaseManager.fbcon).ExecuteReader();
+                    while (settingsReader.Read())
                     {
-                        if (npgsqlDataReader[0].ToString() != "")
+                        if (settingsReader[0].ToString() != "")
                         {
-                            yesPrefix = npgsqlDataReader[0].ToString();
-                            yesseparate = npgsqlDataReader[1].ToString();
-                            yessingle = npgsqlDataReader[2].ToString();
-                            noPrefix = npgsqlDataReader[3].ToString();
-                            noseparate = npgsqlDataReader[4].ToString();
-                            nosingle = npgsqlDataReader[5].ToString();
-                            allsingle = npgsqlDataReader[6].ToString();
+                            yesPrefix = settingsReader[0].ToString();
+                            yesPrefixesSeparate = settingsReader[1].ToString();
+                            yesSingle = settingsReader[2].ToString();
+                            noPrefix = settingsReader[3].ToString();
+                            noPrefixesSeparate = settingsReader[4].ToString();
+                            noSingle = settingsReader[5].ToString();
+                            allPrefixesSingle = settingsReader[6].ToString();
                         }
                     }
-                    npgsqlDataReader.Close();
+                    settingsReader.Close();
                 }
-                string YES_NEW_LINE = "";
-                string NO_NEW_LINE = "";
-                if (allsingle == "1")
+                string additionsBreak = "";
+                string removalsBreak = "";
+                if (allPrefixesSingle == "1")
                 {
-                    YES_NEW_LINE = Environment.NewLine;
+                    additionsBreak = Environment.NewLine;
                     yesPrefix = ", " + yesPrefix + " ";
                     noPrefix = ", " + noPrefix + " ";
                 }
                 else
                 {
-                    if (yesseparate == "1")
+                    if (yesPrefixesSeparate == "1")
                     {
                         yesPrefix = Environment.NewLine + ", " + yesPrefix + " ";
                     }
                     else
                     {
-                        YES_NEW_LINE = Environment.NewLine;
+                        additionsBreak = Environment.NewLine;
                         yesPrefix = ", " + yesPrefix + " ";
                     }
 
-                    if (noseparate == "1")
+                    if (noPrefixesSeparate == "1")
                     {
                         noPrefix = Environment.NewLine + ", " + noPrefix + " ";
                     }
                     else
                     {
                         noPrefix = ", " + noPrefix + " ";
-                        NO_NEW_LINE = Environment.NewLine;
+                        removalsBreak = Environment.NewLine;
                     }
                 }
 
                 this.dataGridViewResults.Rows.Clear();
                 if (this.DialogResult == DialogResult.OK)
                 {
-                    string text = string.Empty;
+                    string sizeModelText = string.Empty;
                     string secondlangsize_model = string.Empty;
                     if (this.label4.Text == "None" && this.label5.Text == "None" || (this.label4.Text == "" && this.label5.Text == ""))
                     {
-                        text = " ";
+                        sizeModelText = " ";
                     }
                     else if (this.label4.Text == "None")
                     {
-                        text = " (" + this.label5.Text + ") ";
+                        sizeModelText = " (" + this.label5.Text + ") ";
                     }
                     else if (this.label5.Text == "None")
                     {
-                        text = " (" + this.label4.Text + ") ";
+                        sizeModelText = " (" + this.label4.Text + ") ";
                     }
                     else
                     {
-                        text = " (" + this.label4.Text + "/" + this.label5.Text + ") ";
+                        sizeModelText = " (" + this.label4.Text + "/" + this.label5.Text + ") ";
                         secondlangsize_model = " (" + this.secondLangSize + "/" + this.secondLangModel + ") ";
                     }
-                    this.orderdesc = this.ActiveItemName + text;
+                    this.orderdesc = this.ActiveItemName + sizeModelText;
                     this.secondLang = string.Empty;
                     this.secondLang = this.ActiveItemSecondLang + secondlangsize_model;
-                    string text2 = "";
-                    string text3 = "";
-                    string text4 = "";
-                    string text5 = "";
-                    string text6 = "";
-                    string text7 = "";
-                    string text8 = "";
-                    string text9 = "";
-                    bool flag = true;
+                    string toppingCodes = "";
+                    string secondHalfToppingCodes = "";
+                    string addedDesc = "";
+                    string firstHalfAddedDesc = "";
+                    string secondHalfAddedDesc = "";
+                    string removedDesc = "";
+                    string firstHalfRemovedDesc = "";
+                    string secondHalfRemovedDesc = "";
+                    bool breakPending = true;
                     if (!this.halfoption)
                     {
                         if (this.yesnodressing == "0")
                         {
                             for (int i = 0; i < this.selectedToppingList.Count; i++)
                             {
-                                text2 = text2 + "+" + this.selectedToppingList[i].ButtonId;
+                                toppingCodes = toppingCodes + "+" + this.selectedToppingList[i].ButtonId;
                                 if (!this.listBox28.Items.Contains(this.selectedToppingList[i].ButtonId.ToString()))
                                 {
-                                    if (flag)
+                                    if (breakPending)
                                     {
-                                        this.orderdesc += YES_NEW_LINE;
-                                        flag = false;
+                                        this.orderdesc += additionsBreak;
+                                        breakPending = false;
                                     }
                                     if (this.selectedToppingList[i].ButtonDescription.ToString() == "")
                                     {
@@ -144,22 +144,22 @@ namespace MelroLor.Offers
                                 }
                                 else
                                 {
-                                    int index = this.listBox28.Items.IndexOf(this.selectedToppingList[i].ButtonId.ToString());
-                                    this.listBox28.Items.RemoveAt(index);
-                                    this.listBox29.Items.RemoveAt(index);
-                                    this.listBox30.Items.RemoveAt(index);
+                                    int defaultIndex = this.listBox28.Items.IndexOf(this.selectedToppingList[i].ButtonId.ToString());
+                                    this.listBox28.Items.RemoveAt(defaultIndex);
+                                    this.listBox29.Items.RemoveAt(defaultIndex);
+                                    this.listBox30.Items.RemoveAt(defaultIndex);
                                 }
                             }
-                            flag = true;
+                            breakPending = true;
                             if (this.listBox28.Items.Count > 0)
                             {
                                 for (int i = 0; i < this.listBox28.Items.Count; i++)
                                 {
-                                    text2 = text2 + "-" + this.listBox28.Items[i];
-                                    if (flag)
+                                    toppingCodes = toppingCodes + "-" + this.listBox28.Items[i];
+                                    if (breakPending)
                                     {
-                                        this.orderdesc += NO_NEW_LINE;
-                                        flag = false;
+                                        this.orderdesc += removalsBreak;
+                                        breakPending = false;
                                     }
                                     if (this.listBox30.Items[i].ToString() == "")
                                     {
@@ -178,36 +178,36 @@ namespace MelroLor.Offers
                             {
                                 if (this.listBox21.Items[i].ToString() == "")
                                 {
-                                    text2 = text2 + "+" + this.selectedToppingList[i].ButtonId;
+                                    toppingCodes = toppingCodes + "+" + this.selectedToppingList[i].ButtonId;
                                     if (!this.listBox28.Items.Contains(this.selectedToppingList[i].ButtonId.ToString()))
                                     {
                                         if (this.selectedToppingList[i].ButtonDescription == "")
                                         {
-                                            text4 = text4 + yesPrefix + this.selectedToppingList[i].ButtonName;
+                                            addedDesc = addedDesc + yesPrefix + this.selectedToppingList[i].ButtonName;
                                         }
                                         else
                                         {
-                                            text4 = text4 + yesPrefix + this.selectedToppingList[i].ButtonDescription;
+                                            addedDesc = addedDesc + yesPrefix + this.selectedToppingList[i].ButtonDescription;
                                         }
                                     }
                                     else
                                     {
-                                        int index = this.listBox28.Items.IndexOf(this.selectedToppingList[i].ButtonId.ToString());
-                                        this.listBox28.Items.RemoveAt(index);
-                                        this.listBox29.Items.RemoveAt(index);
-                                        this.listBox30.Items.RemoveAt(index);
+                                        int defaultIndex = this.listBox28.Items.IndexOf(this.selectedToppingList[i].ButtonId.ToString());
+                                        this.listBox28.Items.RemoveAt(defaultIndex);
+                                        this.listBox29.Items.RemoveAt(defaultIndex);
+                                        this.listBox30.Items.RemoveAt(defaultIndex);
                                     }
                                 }
                                 else
                                 {
-                                    text2 = text2 + "-" + this.selectedToppingList[i].ButtonId;
+                                    toppingCodes = toppingCodes + "-" + this.selectedToppingList[i].ButtonId;
                                     if (this.selectedToppingList[i].ButtonDescription == "")
                                     {
-                                        text7 = text7 + noPrefix + this.selectedToppingList[i].ButtonName;
+                                        removedDesc = removedDesc + noPrefix + this.selectedToppingList[i].ButtonName;
                                     }
                                     else
                                     {
-                                        text7 = text7 + noPrefix + this.selectedToppingList[i].ButtonDescription;
+                                        removedDesc = removedDesc + noPrefix + this.selectedToppingList[i].ButtonDescription;
                                     }
                                 }
                             }
@@ -215,14 +215,14 @@ namespace MelroLor.Offers
                             {
                                 for (int i = 0; i < this.listBox28.Items.Count; i++)
                                 {
-                                    text2 = text2 + "-" + this.listBox28.Items[i];
+                                    toppingCodes = toppingCodes + "-" + this.listBox28.Items[i];
                                     if (this.listBox30.Items[i].ToString() == "")
                                     {
-                                        text7 = text7 + noPrefix + this.listBox29.Items[i];
+                                        removedDesc = removedDesc + noPrefix + this.listBox29.Items[i];
                                     }
                                     else
                                     {
-                                        text7 = text7 + noPrefix + this.listBox30.Items[i];
+                                        removedDesc = removedDesc + noPrefix + this.listBox30.Items[i];
                                     }
                                 }
                             }
@@ -242,34 +242,34 @@ namespace MelroLor.Offers
                     "I",
                     this.menuid.ToString(),
                     "T",
-                    text2
+                    toppingCodes
                         });
-                        if (text4 != "" && flag)
+                        if (addedDesc != "" && breakPending)
                         {
-                            this.orderdesc += YES_NEW_LINE;
+                            this.orderdesc += additionsBreak;
                         }
-                        this.orderdesc += text4;
-                        if (text7 != "")
+                        this.orderdesc += addedDesc;
+                        if (removedDesc != "")
                         {
-                            this.orderdesc += NO_NEW_LINE;
+                            this.orderdesc += removalsBreak;
                         }
-                        this.orderdesc += text7;
+                        this.orderdesc += removedDesc;
                     }
                     else
                     {
-                        string text10 = this.comboBox1.Items[this.cmbSecondPizza.SelectedIndex].ToString();
-                        flag = true;
+                        string secondMenuId = this.comboBox1.Items[this.cmbSecondPizza.SelectedIndex].ToString();
+                        breakPending = true;
                         if (this.yesnodressing == "0")
                         {
                             for (int i = 0; i < this.listBox13.Items.Count; i++)
                             {
-                                text2 = text2 + "+" + this.listBox13.Items[i];
+                                toppingCodes = toppingCodes + "+" + this.listBox13.Items[i];
                                 if (!this.listBox31.Items.Contains(this.listBox13.Items[i].ToString()))
                                 {
-                                    if (flag)
+                                    if (breakPending)
                                     {
-                                        this.orderdesc += YES_NEW_LINE;
-                                        flag = false;
+                                        this.orderdesc += additionsBreak;
+                                        breakPending = false;
                                     }
                                     if (this.listBox26.Items[i].ToString() == "")
                                     {
@@ -282,22 +282,22 @@ namespace MelroLor.Offers
                                 }
                                 else
                                 {
-                                    int index = this.listBox31.Items.IndexOf(this.listBox13.Items[i].ToString());
-                                    this.listBox31.Items.RemoveAt(index);
-                                    this.listBox32.Items.RemoveAt(index);
-                                    this.listBox33.Items.RemoveAt(index);
+                                    int defaultIndex = this.listBox31.Items.IndexOf(this.listBox13.Items[i].ToString());
+                                    this.listBox31.Items.RemoveAt(defaultIndex);
+                                    this.listBox32.Items.RemoveAt(defaultIndex);
+                                    this.listBox33.Items.RemoveAt(defaultIndex);
                                 }
                             }
-                            flag = true;
+                            breakPending = true;
                             if (this.listBox31.Items.Count > 0)
                             {
                                 for (int i = 0; i < this.listBox31.Items.Count; i++)
                                 {
-                                    text2 = text2 + "-" + this.listBox31.Items[i];
-                                    if (flag)
+                                    toppingCodes = toppingCodes + "-" + this.listBox31.Items[i];
+                                    if (breakPending)
                                     {
-                                        this.orderdesc += NO_NEW_LINE;
-                                        flag = false;
+                                        this.orderdesc += removalsBreak;
+                                        breakPending = false;
                                     }
                                     if (this.listBox33.Items[i].ToString() == "")
                                     {
@@ -310,17 +310,17 @@ namespace MelroLor.Offers
                                 }
                             }
                             this.orderdesc = "1/2 " + this.orderdesc;
-                            this.orderdesc = this.orderdesc + Environment.NewLine + "1/2 " + this.cmbSecondPizza.SelectedItem.ToString() + text;
-                            flag = true;
+                            this.orderdesc = this.orderdesc + Environment.NewLine + "1/2 " + this.cmbSecondPizza.SelectedItem.ToString() + sizeModelText;
+                            breakPending = true;
                             for (int i = 0; i < this.listBox17.Items.Count; i++)
                             {
-                                text3 = text3 + "+" + this.listBox17.Items[i];
+                                secondHalfToppingCodes = secondHalfToppingCodes + "+" + this.listBox17.Items[i];
                                 if (!this.listBox34.Items.Contains(this.listBox17.Items[i].ToString()))
                                 {
-                                    if (flag)
+                                    if (breakPending)
                                     {
-                                        this.orderdesc += YES_NEW_LINE;
-                                        flag = false;
+                                        this.orderdesc += additionsBreak;
+                                        breakPending = false;
                                     }
                                     if (this.listBox27.Items[i].ToString() == "")
                                     {
@@ -333,23 +333,23 @@ namespace MelroLor.Offers
                                 }
                                 else
                                 {
-                                    int index = this.listBox34.Items.IndexOf(this.listBox17.Items[i].ToString());
-                                    this.listBox34.Items.RemoveAt(index);
-                                    this.listBox35.Items.RemoveAt(index);
-                                    this.listBox36.Items.RemoveAt(index);
+                                    int defaultIndex = this.listBox34.Items.IndexOf(this.listBox17.Items[i].ToString());
+                                    this.listBox34.Items.RemoveAt(defaultIndex);
+                                    this.listBox35.Items.RemoveAt(defaultIndex);
+                                    this.listBox36.Items.RemoveAt(defaultIndex);
                                 }
                             }
-                            flag = true;
+                            breakPending = true;
                             if (this.listBox34.Items.Count > 0)
                             {
                                 for (int i = 0; i < this.listBox34.Items.Count; i++)
                                 {
-                                    if (flag)
+                                    if (breakPending)
                                     {
-                                        this.orderdesc += NO_NEW_LINE;
-                                        flag = false;
+                                        this.orderdesc += removalsBreak;
+                                        breakPending = false;
                                     }
-                                    text3 = text3 + "-" + this.listBox34.Items[i];
+                                    secondHalfToppingCodes = secondHalfToppingCodes + "-" + this.listBox34.Items[i];
                                     if (this.listBox36.Items[i].ToString() == "")
                                     {
                                         this.orderdesc = this.orderdesc + noPrefix + this.listBox35.Items[i];
@@ -367,36 +367,36 @@ namespace MelroLor.Offers
                             {
                                 if (this.listBox22.Items[i].ToString() == "")
                                 {
-                                    text2 = text2 + "+" + this.listBox13.Items[i];
+                                    toppingCodes = toppingCodes + "+" + this.listBox13.Items[i];
                                     if (!this.listBox31.Items.Contains(this.listBox13.Items[i].ToString()))
                                     {
                                         if (this.listBox26.Items[i].ToString() == "")
                                         {
-                                            text5 = text5 + yesPrefix + this.listBox14.Items[i];
+                                            firstHalfAddedDesc = firstHalfAddedDesc + yesPrefix + this.listBox14.Items[i];
                                         }
                                         else
                                         {
-                                            text5 = text5 + yesPrefix + this.listBox26.Items[i];
+                                            firstHalfAddedDesc = firstHalfAddedDesc + yesPrefix + this.listBox26.Items[i];
                                         }
                                     }
                                     else
                                     {
-                                        int index = this.listBox31.Items.IndexOf(this.listBox13.Items[i].ToString());
-                                        this.listBox31.Items.RemoveAt(index);
-                                        this.listBox32.Items.RemoveAt(index);
-                                        this.listBox33.Items.RemoveAt(index);
+                                        int defaultIndex = this.listBox31.Items.IndexOf(this.listBox13.Items[i].ToString());
+                                        this.listBox31.Items.RemoveAt(defaultIndex);
+                                        this.listBox32.Items.RemoveAt(defaultIndex);
+                                        this.listBox33.Items.RemoveAt(defaultIndex);
                                     }
                                 }
                                 else
                                 {
-                                    text2 = text2 + "-" + this.listBox13.Items[i];
+                                    toppingCodes = toppingCodes + "-" + this.listBox13.Items[i];
                                     if (this.listBox26.Items[i].ToString() == "")
                                     {
-                                        text8 = text8 + noPrefix + this.listBox14.Items[i];
+                                        firstHalfRemovedDesc = firstHalfRemovedDesc + noPrefix + this.listBox14.Items[i];
                                     }
                                     else
                                     {
-                                        text8 = text8 + noPrefix + this.listBox26.Items[i];
+                                        firstHalfRemovedDesc = firstHalfRemovedDesc + noPrefix + this.listBox26.Items[i];
                                     }
                                 }
                             }
@@ -404,64 +404,64 @@ namespace MelroLor.Offers
                             {
                                 for (int i = 0; i < this.listBox31.Items.Count; i++)
                                 {
-                                    text2 = text2 + "-" + this.listBox31.Items[i];
+                                    toppingCodes = toppingCodes + "-" + this.listBox31.Items[i];
                                     if (this.listBox33.Items[i].ToString() == "")
                                     {
-                                        text8 = text8 + noPrefix + this.listBox32.Items[i];
+                                        firstHalfRemovedDesc = firstHalfRemovedDesc + noPrefix + this.listBox32.Items[i];
                                     }
                                     else
                                     {
-                                        text8 = text8 + noPrefix + this.listBox33.Items[i];
+                                        firstHalfRemovedDesc = firstHalfRemovedDesc + noPrefix + this.listBox33.Items[i];
                                     }
                                 }
                             }
-                            if (text5 != "" && flag)
+                            if (firstHalfAddedDesc != "" && breakPending)
                             {
-                                this.orderdesc += YES_NEW_LINE;
+                                this.orderdesc += additionsBreak;
                             }
-                            this.orderdesc += text5;
-                            if (text8 != "")
+                            this.orderdesc += firstHalfAddedDesc;
+                            if (firstHalfRemovedDesc != "")
                             {
-                                this.orderdesc += NO_NEW_LINE;
+                                this.orderdesc += removalsBreak;
                             }
-                            this.orderdesc += text8;
+                            this.orderdesc += firstHalfRemovedDesc;
                             this.orderdesc = "1/2 " + this.orderdesc;
-                            this.orderdesc = this.orderdesc + Environment.NewLine + "1/2 " + this.cmbSecondPizza.SelectedItem.ToString() + text;
-                            flag = true;
+                            this.orderdesc = this.orderdesc + Environment.NewLine + "1/2 " + this.cmbSecondPizza.SelectedItem.ToString() + sizeModelText;
+                            breakPending = true;
                             for (int i = 0; i < this.listBox17.Items.Count; i++)
                             {
                                 if (this.listBox23.Items[i].ToString() == "")
                                 {
-                                    text3 = text3 + "+" + this.listBox17.Items[i];
+                                    secondHalfToppingCodes = secondHalfToppingCodes + "+" + this.listBox17.Items[i];
                                     if (!this.listBox34.Items.Contains(this.listBox17.Items[i].ToString()))
                                     {
                                         if (this.listBox27.Items[i].ToString() == "")
                                         {
-                                            text6 = text6 + yesPrefix + this.listBox18.Items[i];
+                                            secondHalfAddedDesc = secondHalfAddedDesc + yesPrefix + this.listBox18.Items[i];
                                         }
                                         else
                                         {
-                                            text6 = text6 + yesPrefix + this.listBox27.Items[i];
+                                            secondHalfAddedDesc = secondHalfAddedDesc + yesPrefix + this.listBox27.Items[i];
                                         }
                                     }
                                     else
                                     {
-                                        int index = this.listBox34.Items.IndexOf(this.listBox17.Items[i].ToString());
-                                        this.listBox34.Items.RemoveAt(index);
-                                        this.listBox35.Items.RemoveAt(index);
-                                        this.listBox36.Items.RemoveAt(index);
+                                        int defaultIndex = this.listBox34.Items.IndexOf(this.listBox17.Items[i].ToString());
+                                        this.listBox34.Items.RemoveAt(defaultIndex);
+                                        this.listBox35.Items.RemoveAt(defaultIndex);
+                                        this.listBox36.Items.RemoveAt(defaultIndex);
                                     }
                                 }
                                 else
                                 {
-                                    text3 = text3 + "-" + this.listBox17.Items[i];
+                                    secondHalfToppingCodes = secondHalfToppingCodes + "-" + this.listBox17.Items[i];
                                     if (this.listBox27.Items[i].ToString() == "")
                                     {
-                                        text9 = text9 + noPrefix + this.listBox18.Items[i];
+                                        secondHalfRemovedDesc = secondHalfRemovedDesc + noPrefix + this.listBox18.Items[i];
                                     }
                                     else
                                     {
-                                        text9 = text9 + noPrefix + this.listBox27.Items[i];
+                                        secondHalfRemovedDesc = secondHalfRemovedDesc + noPrefix + this.listBox27.Items[i];
                                     }
                                 }
                             }
@@ -469,27 +469,27 @@ namespace MelroLor.Offers
                             {
                                 for (int i = 0; i < this.listBox34.Items.Count; i++)
                                 {
-                                    text3 = text3 + "-" + this.listBox34.Items[i];
+                                    secondHalfToppingCodes = secondHalfToppingCodes + "-" + this.listBox34.Items[i];
                                     if (this.listBox36.Items[i].ToString() == "")
                                     {
-                                        text9 = text9 + noPrefix + this.listBox35.Items[i];
+                                        secondHalfRemovedDesc = secondHalfRemovedDesc + noPrefix + this.listBox35.Items[i];
                                     }
                                     else
                                     {
-                                        text9 = text9 + noPrefix + this.listBox36.Items[i];
+                                        secondHalfRemovedDesc = secondHalfRemovedDesc + noPrefix + this.listBox36.Items[i];
                                     }
                                 }
                             }
-                            if (text6 != "" && flag)
+                            if (secondHalfAddedDesc != "" && breakPending)
                             {
-                                this.orderdesc += YES_NEW_LINE;
+                                this.orderdesc += additionsBreak;
                             }
-                            this.orderdesc += text6;
-                            if (text9 != "")
+                            this.orderdesc += secondHalfAddedDesc;
+                            if (secondHalfRemovedDesc != "")
                             {
-                                this.orderdesc += NO_NEW_LINE;
+                                this.orderdesc += removalsBreak;
                             }
-                            this.orderdesc += text9;
+                            this.orderdesc += secondHalfRemovedDesc;
                         }
                         this.order = string.Concat(new string[]
                         {
@@ -506,57 +506,57 @@ namespace MelroLor.Offers
                     "I",
                     this.menuid.ToString(),
                     "T",
-                    text2
+                    toppingCodes
                         });
-                        this.order = this.order + "I" + text10 + "T" + text3;
+                        this.order = this.order + "I" + secondMenuId + "T" + secondHalfToppingCodes;
                     }
                     this.dataGridViewResults.Rows.Add();
-                    int num = this.dataGridViewResults.Rows.Count - 1;
-                    int num2 = 0;
+                    int rowIndex = this.dataGridViewResults.Rows.Count - 1;
+                    int columnIndex = 0;
                     this.order = this.order + "SPN" + this.txtExtraNotes.Text.ToString();
                     if (this.txtExtraNotes.Text.ToString() != "")
                     {
                         this.orderdesc = this.orderdesc + Environment.NewLine + this.txtExtraNotes.Text.ToString();
                     }
-                    string text11;
-                    string text12;
-                    string text13;
+                    string price;
+                    string takeawayPrice;
+                    string eatInPrice;
                     if (this.halfoption)
                     {
-                        text11 = Math.Round(Convert.ToDouble(this.txtPrice.Text) + Convert.ToDouble(this.txtExtraCharge.Text), 2).ToString("0.00");
-                        text12 = Math.Round(Convert.ToDouble(this.txtTakeawayPrice.Text) + Convert.ToDouble(this.txtExtraCharge.Text), 2).ToString("0.00");
-                        text13 = Math.Round(Convert.ToDouble(this.txtEatInPrice.Text) + Convert.ToDouble(this.txtExtraCharge.Text), 2).ToString("0.00");
+                        price = Math.Round(Convert.ToDouble(this.txtPrice.Text) + Convert.ToDouble(this.txtExtraCharge.Text), 2).ToString("0.00");
+                        takeawayPrice = Math.Round(Convert.ToDouble(this.txtTakeawayPrice.Text) + Convert.ToDouble(this.txtExtraCharge.Text), 2).ToString("0.00");
+                        eatInPrice = Math.Round(Convert.ToDouble(this.txtEatInPrice.Text) + Convert.ToDouble(this.txtExtraCharge.Text), 2).ToString("0.00");
                         if (Convert.ToDouble(this.txtExtraCharge.Text.ToString()) > 0.0)
                         {
-                            this.orderdesc = this.orderdesc + YES_NEW_LINE + yesPrefix + "Half and Half Charge ";
+                            this.orderdesc = this.orderdesc + additionsBreak + yesPrefix + "Half and Half Charge ";
                         }
                     }
                     else
                     {
-                        text11 = Math.Round(Convert.ToDouble(this.txtPrice.Text.ToString()), 2).ToString("0.00");
-                        text12 = Math.Round(Convert.ToDouble(this.txtTakeawayPrice.Text.ToString()), 2).ToString("0.00");
-                        text13 = Math.Round(Convert.ToDouble(this.txtEatInPrice.Text.ToString()), 2).ToString("0.00");
+                        price = Math.Round(Convert.ToDouble(this.txtPrice.Text.ToString()), 2).ToString("0.00");
+                        takeawayPrice = Math.Round(Convert.ToDouble(this.txtTakeawayPrice.Text.ToString()), 2).ToString("0.00");
+                        eatInPrice = Math.Round(Convert.ToDouble(this.txtEatInPrice.Text.ToString()), 2).ToString("0.00");
                     }
-                    this.dataGridViewResults[num2, num].Value = this.order;
-                    num2++;
-                    this.dataGridViewResults[num2, num].Value = this.orderdesc;
-                    num2++;
-                    this.dataGridViewResults[num2, num].Value = text11;
-                    num2++;
-                    this.dataGridViewResults[num2, num].Value = this.txtExtraNotes.Text;
-                    num2++;
-                    this.dataGridViewResults[num2, num].Value = this.SelectedSize.ToString();
-                    num2++;
-                    this.dataGridViewResults[num2, num].Value = this.SelectedModel.ToString();
-                    num2++;
-                    this.dataGridViewResults[num2, num].Value = text11;
-                    num2++;
-                    this.dataGridViewResults[num2, num].Value = text12;
-                    num2++;
-                    this.dataGridViewResults[num2, num].Value = text13;
-                    num2++;
-                    this.dataGridViewResults[num2, num].Value = this.secondLang;
-                    num2++;
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = this.order;
+                    columnIndex++;
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = this.orderdesc;
+                    columnIndex++;
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = price;
+                    columnIndex++;
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = this.txtExtraNotes.Text;
+                    columnIndex++;
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = this.SelectedSize.ToString();
+                    columnIndex++;
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = this.SelectedModel.ToString();
+                    columnIndex++;
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = price;
+                    columnIndex++;
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = takeawayPrice;
+                    columnIndex++;
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = eatInPrice;
+                    columnIndex++;
+                    this.dataGridViewResults[columnIndex, rowIndex].Value = this.secondLang;
+                    columnIndex++;
                 }
                 else
                 {
@@ -585,16 +585,16 @@ namespace MelroLor.Offers
                     string commandText = "SELECT a.HANADH_PREC FROM SETTINGS a";
                     if (DatabaseManager.ConnectToDataBase())
                     {
-                        NpgsqlDataReader npgsqlDataReader = new NpgsqlCommand(commandText, DatabaseManager.fbcon).ExecuteReader();
-                        while (npgsqlDataReader.Read())
+                        NpgsqlDataReader halfChargeReader = new NpgsqlCommand(commandText, DatabaseManager.fbcon).ExecuteReader();
+                        while (halfChargeReader.Read())
                         {
-                            string text = npgsqlDataReader[0].ToString();
-                            if (text != "")
+                            string halfCharge = halfChargeReader[0].ToString();
+                            if (halfCharge != "")
                             {
-                                this.txtExtraCharge.Text = Convert.ToDouble(text.ToString()).ToString("0.00");
+                                this.txtExtraCharge.Text = Convert.ToDouble(halfCharge.ToString()).ToString("0.00");
                             }
                         }
-                        npgsqlDataReader.Close();
+                        halfChargeReader.Close();
                     }
                     this.loadfirstSecondhalf();
                     this.pnlHalfHalfDressing.Visible = true;
@@ -607,9 +607,9 @@ namespace MelroLor.Offers
                     this.halfoption = false;
                     this.btnActivateHalfnHalf.Image = null;
                     this.SelectedDressingRefresh();
-                    foreach (object obj in this.pnlAvailableDressing.Controls)
+                    foreach (object item in this.pnlAvailableDressing.Controls)
                     {
-                        Control control = (Control)obj;
+                        Control control = (Control)item;
                         if (control.Name == ("Panel1button" + this.buttonindex.ToString()).ToString())
                         {
                             ((EasyPosButtonLib.EasyPosButton)control).Image = null;

@@ -30,10 +30,8 @@ namespace MelroLor.Offers
                 string settingsQuery = "SELECT a.YES_PREFIX, a.YES_PREFIXES_SEPARATE, a.YES_PREFIXES_SINGLE,a.NO_PREFIX, a.NO_PREFIXES_SEPARATE, a.NO_PREFIXES_SINGLE, a.ALL_PREFIXES_SINGLE FROM SETTINGS a";
                 string yesPrefix = "";
                 string yesPrefixesSeparate = "";
-                string yesSingle = "";
                 string noPrefix = "";
                 string noPrefixesSeparate = "";
-                string noSingle = "";
                 string allPrefixesSingle = "";
                 if (DatabaseManager.ConnectToDataBase())
                 {
@@ -44,10 +42,8 @@ namespace MelroLor.Offers
                         {
                             yesPrefix = settingsReader[0].ToString();
                             yesPrefixesSeparate = settingsReader[1].ToString();
-                            yesSingle = settingsReader[2].ToString();
                             noPrefix = settingsReader[3].ToString();
                             noPrefixesSeparate = settingsReader[4].ToString();
-                            noSingle = settingsReader[5].ToString();
                             allPrefixesSingle = settingsReader[6].ToString();
                         }
                     }

@@ -558,9 +558,10 @@ namespace MelroLor.Forms
                     NpgsqlDataReader reader = queryOrderDet.ExecuteReader(CommandBehavior.Default);
                     orderlistTable.Load(reader);
                     reader.Close();
-                    // The renames below go by position, so the SELECT column order and this
-                    // removal must stay in step with them.
+                    // The renames below go by position, so the SELECT column order and these
+                    // removals must stay in step with them.
                     orderlistTable.Columns.Remove("ORDDETAILSNUMBER");
+                    orderlistTable.Columns.Remove("ORDER_HEADER_ID");
                     orderlistTable.Columns[0].ColumnName = " Item Descrition";
                     orderlistTable.Columns[1].ColumnName = " Price";
                     orderlistTable.Columns[2].ColumnName = " QTY";

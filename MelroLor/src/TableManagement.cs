@@ -1270,9 +1270,9 @@ namespace MelroLor.Forms
                 int sourceOrderId = GetOrderId(sourceTableId);
                 int destOrderId = GetOrderId(destinationTableId);
 
-                // With no order on the source nothing is moved; the destination keeps its own
-                // order unchanged.
-                if (sourceOrderId > 0)
+                // With no order on the source or on the destination nothing is moved; each table
+                // keeps its own order unchanged.
+                if (sourceOrderId > 0 && destOrderId > 0)
                 {
                     // Lines are re-pointed before the source header is deleted, so no line is left
                     // under a removed header.

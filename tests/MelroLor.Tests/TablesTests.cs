@@ -136,6 +136,18 @@ namespace MelroLor.Tests
             var order = DatabaseManager.ExecuteSelectStatement("SELECT ORDER_ID, TOTAL, NETT_VALUE FROM ORDER_HEADER").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { 10, 35m, 35m }, order.ItemArray);
             Assert.Equal(3, Convert.ToInt32(DatabaseManager.ExecuteScalar("SELECT COUNT(*) FROM TBLORDERDETAILS WHERE ORDER_HEADER_ID = 10")));
+
+            // Joining the occupied T2 onto the free T1 keeps T2's order and its lines.
+            using (var form = new TableManagement { OrderInProgress = false })
+            {
+                Ui.Show(form);
+                Ui.Click(form, "btnMerge");
+                Tap(form, "T1");
+                Tap(form, "T2");
+                Ui.Click(form, "btnMerge");
+            }
+            Assert.Equal(1, Table(2)["MERGED"]);
+            Assert.Equal(3, Convert.ToInt32(DatabaseManager.ExecuteScalar("SELECT COUNT(*) FROM TBLORDERDETAILS d JOIN ORDER_HEADER h ON h.ORDER_ID = d.ORDER_HEADER_ID WHERE h.ORDER_ID = 10")));
         }
 
         [Fact]

@@ -227,6 +227,11 @@ namespace MelroLor.Tests
             try
             {
                 Assert.True(connected.Wait(10000), "PAT connected");
+                // A second start of the same engine must not take the payment twice.
+                connected.Reset();
+                pat.StopPatEngine();
+                pat.StartPatEngine();
+                Assert.True(connected.Wait(10000), "PAT connected again");
                 var receipt = _terminals.PaymentSense.PayAtTable(null, 250).Result.Select(l => l.value).ToList();
                 Assert.Contains("Table  T7  ", receipt);
                 Assert.Contains("2 x Lasagne  18.00", receipt);

@@ -66,21 +66,21 @@ namespace MelroLor.SharedObjects.PatManager.Engine
         
         private void InitializePaymentSense()
         {
-            // The connection object is made once, but the handlers are added on every call, so a
-            // second StartPatEngine makes each event fire twice.
+            // The connection object and its handlers are made once, so a second StartPatEngine
+            // does not make each event fire twice.
             if (_paymentSenseConnect == null)
             {
                 _requestMessageBuilder = new RequestMessageBuilder();
                 _paymentSenseConnect   = new PaymentSenseConnect(_requestMessageBuilder);
+                _paymentSenseConnect.ErrorNotificationResponseMessageEvent  += this.OnErrorNotificationResponseMessageEvent;
+                _paymentSenseConnect.POSReceiptRequestMessageEvent          += this.OnPosReceiptRequestMessageMessage;
+                _paymentSenseConnect.TableListRequestMessageEvent           += this.OnTableListRequestMessage;
+                _paymentSenseConnect.TableLockRequestMessageEvent           += this.OnTableLockRequestMessage;
+                _paymentSenseConnect.ReportNotificationResponseMessageEvent += this.OnReportNotificationResponseMessage;
+                _paymentSenseConnect.TableUnlockNotificationResponseMessageEvent += this.OnTableUnlockNotificationResponseMessage;
+                _paymentSenseConnect.PatTransactionNotificationResponseMessageEvent += this.OnPatTransactionNotificationResponseMessage;
+                _paymentSenseConnect.ConnectionStatusChangedEvent += OnPsConnectionStatusChanged;
             }
-            _paymentSenseConnect.ErrorNotificationResponseMessageEvent  += this.OnErrorNotificationResponseMessageEvent;
-            _paymentSenseConnect.POSReceiptRequestMessageEvent          += this.OnPosReceiptRequestMessageMessage;
-            _paymentSenseConnect.TableListRequestMessageEvent           += this.OnTableListRequestMessage;
-            _paymentSenseConnect.TableLockRequestMessageEvent           += this.OnTableLockRequestMessage;
-            _paymentSenseConnect.ReportNotificationResponseMessageEvent += this.OnReportNotificationResponseMessage;
-            _paymentSenseConnect.TableUnlockNotificationResponseMessageEvent += this.OnTableUnlockNotificationResponseMessage;
-            _paymentSenseConnect.PatTransactionNotificationResponseMessageEvent += this.OnPatTransactionNotificationResponseMessage;
-            _paymentSenseConnect.ConnectionStatusChangedEvent += OnPsConnectionStatusChanged;
         }
         private void FeedbackUser(ushort code)
         {

@@ -125,6 +125,8 @@ namespace MelroLor.Tests
             Assert.Contains("Subject: Your order 1042", message);
             Assert.Contains("text/html", message);
             Assert.Contains("<p>Your order is on its way.</p>", Body(message));
+            // A mail that cannot go out tells its caller so.
+            Assert.Throws<FormatException>(() => new EmailManager { ToList = "ann at example.com", Subject = "Your order 1043" }.SendEmail());
         }
 
         /// <summary>The body of a stored one-part message, undoing its transfer encoding.</summary>

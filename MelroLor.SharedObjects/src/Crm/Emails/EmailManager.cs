@@ -5,8 +5,8 @@ using System.Net.Mail;
 namespace MelroLor.SharedObjects.Crm.Emails
 {
     /// <summary>
-    /// Sends one HTML message built from the properties. Every failure is logged, not thrown, so
-    /// callers cannot tell whether it went out.
+    /// Sends one HTML message built from the properties. Every failure is logged and thrown on, so
+    /// callers can tell that it did not go out.
     /// </summary>
     public class EmailManager:IEmailManager
     {
@@ -70,6 +70,7 @@ namespace MelroLor.SharedObjects.Crm.Emails
             catch (Exception ex)
             {
                 ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "SendEmail in Email Manager");
+                throw;
             }
         }
 

@@ -95,6 +95,30 @@ namespace MelroLor.Tests
                 Ui.Click(form, "btnSave");
             }
             Assert.Equal("0100 300", DatabaseManager.ExecuteSelectStatement($"SELECT TELEPHONE FROM TBLSUPPLIERS WHERE ID = {id}").Rows[0][0]);
+
+            // With the database out of reach a new entry is not saved: the till says so and the entry stays
+            // on screen; an edit that could not load the supplier cannot save blanks over it.
+            DatabaseManager.fbcon?.Close();
+            DatabaseManager.ConnectionString = "Host=localhost;Port=1;Username=postgres;Password=YOUR_DB_PASSWORD;Database=POSDB;Timeout=2;";
+            try
+            {
+                using (var form = new AddEditSuppliers())
+                {
+                    Ui.Show(form);
+                    Ui.Find<TextBox>(form, "txtSupplierName").Text = "Dairy Co";
+                    Assert.Equal(new[] { "Supplier could not be saved" }, Ui.AnswerDialogs(() => Ui.Click(form, "btnSave")));
+                    Assert.True(form.Visible);
+                }
+                using (var form = new AddEditSuppliers { IsEditMode = true, SelectedSupplierid = id })
+                {
+                    Ui.Show(form);
+                    Assert.False(Ui.Find<Control>(form, "btnSave").Enabled);
+                }
+            }
+            finally
+            {
+                TestDatabase.Connect();
+            }
         }
     
         [Fact]

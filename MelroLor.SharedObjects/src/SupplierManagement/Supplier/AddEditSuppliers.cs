@@ -97,11 +97,15 @@ namespace MelroLor.SharedObjects.SupplierManagement.Supplier
                     _supplierManagement = new SupplierManagement();
                 }
 
+                // Save stays off until the supplier is loaded, so a failed load cannot blank the
+                // stored supplier.
+                btnSave.Enabled = false;
                 var supplieDetail = _supplierManagement.GetSupplierDetail(SelectedSupplierid);
                 // When no row matches the id, the fields keep their designer defaults, which are
                 // empty.
                 if (supplieDetail != null)
                 {
+                    btnSave.Enabled = true;
                     this.txtSupplierName.Text = supplieDetail.Name;
                     this.txtSupplierTelephone.Text = supplieDetail.Telephone;
                     this.txtSupplierFax.Text = supplieDetail.Fax;
@@ -116,24 +120,28 @@ namespace MelroLor.SharedObjects.SupplierManagement.Supplier
         }
 
         /// <summary>
-        /// Add and Edit log and swallow their own exceptions, so the form closes whether or not the
-        /// save reached the database.
+        /// Add and Edit log and show their own exceptions, and the form closes only once the save
+        /// has reached the database, so a failed entry stays on screen.
         /// </summary>
         private void SaveSupplierDetail()
         {
+            bool saved;
             if (!IsEditMode)
             {
-                AddSupplierInfo();
+                saved = AddSupplierInfo();
             }
             else
             {
-                EditSupplierInfo();
+                saved = EditSupplierInfo();
             }
 
-            this.Close();
+            if (saved)
+            {
+                this.Close();
+            }
         }
 
-        private void AddSupplierInfo()
+        private bool AddSupplierInfo()
         {
             try
             {
@@ -153,14 +161,17 @@ namespace MelroLor.SharedObjects.SupplierManagement.Supplier
                 }
 
                 _supplierManagement.AddSupplier(supplierDetail);
+                return true;
             }
             catch (Exception ex)
             {
                 ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "AddSupplierInfo");
+                MessageManager.ShowMessageBox("Supplier could not be saved");
+                return false;
             }
         }
 
-        private void EditSupplierInfo()
+        private bool EditSupplierInfo()
         {
             try
             {
@@ -182,10 +193,13 @@ namespace MelroLor.SharedObjects.SupplierManagement.Supplier
                 }
 
                 _supplierManagement.EditSupplier(supplierDetail);
+                return true;
             }
             catch (Exception ex)
             {
                 ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "EditSupplierInfo");
+                MessageManager.ShowMessageBox("Supplier could not be saved");
+                return false;
             }
         }
 

@@ -12,12 +12,14 @@ namespace MelroLor.SharedObjects.SupplierManagement.Supplier
         {
             // Each value goes inside single quotes, so EscapeSql must wrap every text field. A
             // null value concatenates as empty, giving ''.
-            DatabaseManager.ExecuteInsertStatement("Insert Into TBLSUPPLIERS (Name,Address,Telephone,Fax,Email) values('" + EscapeSql(supplierDetail.Name) + "','" + EscapeSql(supplierDetail.Address) + "','" + EscapeSql(supplierDetail.Telephone) + "','" + EscapeSql(supplierDetail.Fax) + "','" + EscapeSql(supplierDetail.Email) + "')");
+            if (!DatabaseManager.ExecuteInsertStatement("Insert Into TBLSUPPLIERS (Name,Address,Telephone,Fax,Email) values('" + EscapeSql(supplierDetail.Name) + "','" + EscapeSql(supplierDetail.Address) + "','" + EscapeSql(supplierDetail.Telephone) + "','" + EscapeSql(supplierDetail.Fax) + "','" + EscapeSql(supplierDetail.Email) + "')"))
+                throw new InvalidOperationException("The supplier was not saved.");
         }
 
         public void EditSupplier(SupplierDetail supplierDetail)
         {
-            DatabaseManager.ExecuteUpdateStatement("Update TBLSUPPLIERS Set Name='" + EscapeSql(supplierDetail.Name) + "',Address='" + EscapeSql(supplierDetail.Address) + "',Telephone='" + EscapeSql(supplierDetail.Telephone) + "',Fax='" + EscapeSql(supplierDetail.Fax) + "',Email='" + EscapeSql(supplierDetail.Email) + "' where Id=" + supplierDetail.Id.ToString());
+            if (!DatabaseManager.ExecuteUpdateStatement("Update TBLSUPPLIERS Set Name='" + EscapeSql(supplierDetail.Name) + "',Address='" + EscapeSql(supplierDetail.Address) + "',Telephone='" + EscapeSql(supplierDetail.Telephone) + "',Fax='" + EscapeSql(supplierDetail.Fax) + "',Email='" + EscapeSql(supplierDetail.Email) + "' where Id=" + supplierDetail.Id.ToString()))
+                throw new InvalidOperationException("The supplier was not saved.");
         }
 
         public void DeleteSupplier(int supplierId)

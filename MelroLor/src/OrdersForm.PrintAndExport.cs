@@ -437,6 +437,7 @@ ORDER BY oh.ORDER_DATE";
                                 break;
                             case OrderStatus.Paid:
                             case OrderStatus.OverAllPaidOrders:
+                            case OrderStatus.OverPaidOrders:
                                 pgCmd.CommandText = @"
 SELECT oh.ORDER_ID, oh.ORDER_DATE, oh.CUSTOMER_ID, oh.driver_id, 
        oh.ORDER_TYPE, oh.ORDER_COMPLETED, oh.TOTAL, oh.MONEY_TAKEN, 
@@ -467,6 +468,7 @@ ORDER BY oh.ORDER_DATE";
                                 pgCmd.Parameters.Add("@ORDERTYPE", NpgsqlTypes.NpgsqlDbType.Text).Value = OrderType;
                                 break;
                             case OrderStatus.Unpaid:
+                            case OrderStatus.OverNotPaidOrders:
                             case OrderStatus.OverAllNotPaidOrders:
                                 pgCmd.CommandText = @"
 SELECT oh.ORDER_ID, oh.ORDER_DATE, oh.CUSTOMER_ID, oh.driver_id, 

@@ -541,7 +541,8 @@ namespace MelroLor.Forms
             }
         }
         /// <summary>
-        /// Adds a "Tips" row and sets _totalTips from the query below.
+        /// Adds a "Tips" row and sets _totalTips from the query below: the expenses booked under the
+        /// cash (99999) and card (99998) tips sections.
         /// </summary>
         private void CalculateTips()
         {
@@ -550,7 +551,7 @@ namespace MelroLor.Forms
                 _tipsTable = new DataTable();
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    var reader = new NpgsqlCommand("select sum(a.EXP_VALUE) Total_Expenses from EXPENSES_TBL a,EXPENSES_SECTIONS b where a.EXPENSES_ID= b.EXPENSES_ID and a.EXP_DATE between '" + _sDate.ToString("yyyy/MM/dd HH:mm") + "'  and '" + _eDate.ToString("yyyy/MM/dd HH:mm") + "'", DatabaseManager.fbcon).ExecuteReader();
+                    var reader = new NpgsqlCommand("select sum(a.EXP_VALUE) Total_Expenses from EXPENSES_TBL a,EXPENSES_SECTIONS b where a.EXPENSES_ID= b.EXPENSES_ID and a.EXPENSES_ID in (99998, 99999) and a.EXP_DATE between '" + _sDate.ToString("yyyy/MM/dd HH:mm") + "'  and '" + _eDate.ToString("yyyy/MM/dd HH:mm") + "'", DatabaseManager.fbcon).ExecuteReader();
                     _tipsTable.Load(reader);
                     reader.Close();
                     if (_tipsTable.Rows.Count > 0 && !DBNull.Value.Equals(_tipsTable.Rows[0]["Total_Expenses"]))

@@ -80,10 +80,9 @@ namespace MelroLor.Forms
                                 case DatabaseState.Subscription_Error:
                                 case DatabaseState.OutDated:
                                     SplashScreen.SetStatus("Oops, Can not update database...");
-                                    // The version is stamped even when the update failed, so the
-                                    // next start compares against the new assembly version and no
-                                    // longer sees the database as outdated.
-                                    UpdateDatabaseStatus(AssemblyVersion);
+                                    // A failed update keeps the version the database had, so the
+                                    // next start still sees it as outdated and tries again.
+                                    UpdateDatabaseStatus(Settings.Software_Version);
                                     break;
 
                                 case DatabaseState.UpToDate:

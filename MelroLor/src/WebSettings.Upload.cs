@@ -35,6 +35,13 @@ namespace MelroLor.Forms
                     this.client = new EasyposSyncServiceClient(b, ep);
                 }
 
+                // The server's menu is cleared only once the local database is reached, so that it
+                // can be copied again; otherwise the upload stops with the error below.
+                if (!DatabaseManager.ConnectToDataBase())
+                {
+                    throw new InvalidOperationException("The local database could not be reached.");
+                }
+
                 bgUploadMenu.ReportProgress(1, "Clearing existing data............");
                 // Everything on the server is cleared before any table is copied. If a later step
                 // throws, the server keeps only the tables copied up to that point.

@@ -182,6 +182,28 @@ INSERT INTO TBLMENU (MENUNUMBER, NAME, DESCRIPTION, TYPENUMBER, MENUORDER) VALUE
                             System.Threading.Thread.Sleep(50);
                         }
                         Assert.True(sync.Enabled);
+
+                        // With the till's database out of reach the web shop keeps its menu, and the screen says the upload failed.
+                        DatabaseManager.fbcon?.Close();
+                        DatabaseManager.ConnectionString = "Host=localhost;Port=1;Username=postgres;Password=YOUR_DB_PASSWORD;Database=POSDB;Timeout=2;";
+                        try
+                        {
+                            var upload = (System.ComponentModel.BackgroundWorker)typeof(WebSettings).GetField("bgUploadMenu", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                            var shown = new List<string>();
+                            upload.ProgressChanged += (s, e) => shown.Add((string)e.UserState);
+                            upload.RunWorkerAsync();
+                            for (int i = 0; i < 600 && upload.IsBusy; i++)
+                            {
+                                Application.DoEvents();
+                                System.Threading.Thread.Sleep(50);
+                            }
+                            Application.DoEvents();
+                            Assert.Equal(new[] { "Menu syncronization engine has met technical error, please contact MelroLor team............" }, shown);
+                        }
+                        finally
+                        {
+                            TestDatabase.Connect();
+                        }
                     }
                 }
             }

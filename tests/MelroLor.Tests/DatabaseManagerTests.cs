@@ -86,17 +86,11 @@ namespace MelroLor.Tests
         [Fact]
         public void ConnectFailsQuietlyWhenTheServerCannotBeReached()
         {
-            DatabaseManager.fbcon?.Close();
-            DatabaseManager.ConnectionString = "Host=localhost;Port=1;Username=postgres;Password=YOUR_DB_PASSWORD;Database=POSDB;Timeout=2;";
-            try
+            TestDatabase.OutOfReach(() =>
             {
                 Assert.False(DatabaseManager.ConnectToDataBase());
                 Assert.Empty(DatabaseManager.ExecuteSelectStatement("SELECT 1").Rows);
-            }
-            finally
-            {
-                TestDatabase.Connect();
-            }
+            });
         }
     }
 }

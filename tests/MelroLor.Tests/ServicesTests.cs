@@ -184,9 +184,7 @@ INSERT INTO TBLMENU (MENUNUMBER, NAME, DESCRIPTION, TYPENUMBER, MENUORDER) VALUE
                         Assert.True(sync.Enabled);
 
                         // With the till's database out of reach the web shop keeps its menu, and the screen says the upload failed.
-                        DatabaseManager.fbcon?.Close();
-                        DatabaseManager.ConnectionString = "Host=localhost;Port=1;Username=postgres;Password=YOUR_DB_PASSWORD;Database=POSDB;Timeout=2;";
-                        try
+                        TestDatabase.OutOfReach(() =>
                         {
                             var upload = (System.ComponentModel.BackgroundWorker)typeof(WebSettings).GetField("bgUploadMenu", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
                             var shown = new List<string>();
@@ -199,11 +197,7 @@ INSERT INTO TBLMENU (MENUNUMBER, NAME, DESCRIPTION, TYPENUMBER, MENUORDER) VALUE
                             }
                             Application.DoEvents();
                             Assert.Equal(new[] { "Menu syncronization engine has met technical error, please contact MelroLor team............" }, shown);
-                        }
-                        finally
-                        {
-                            TestDatabase.Connect();
-                        }
+                        });
                     }
                 }
             }

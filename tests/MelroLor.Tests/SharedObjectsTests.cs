@@ -98,9 +98,7 @@ namespace MelroLor.Tests
 
             // With the database out of reach a new entry is not saved: the till says so and the entry stays
             // on screen; an edit that could not load the supplier cannot save blanks over it.
-            DatabaseManager.fbcon?.Close();
-            DatabaseManager.ConnectionString = "Host=localhost;Port=1;Username=postgres;Password=YOUR_DB_PASSWORD;Database=POSDB;Timeout=2;";
-            try
+            TestDatabase.OutOfReach(() =>
             {
                 using (var form = new AddEditSuppliers())
                 {
@@ -114,11 +112,7 @@ namespace MelroLor.Tests
                     Ui.Show(form);
                     Assert.False(Ui.Find<Control>(form, "btnSave").Enabled);
                 }
-            }
-            finally
-            {
-                TestDatabase.Connect();
-            }
+            });
         }
     
         [Fact]

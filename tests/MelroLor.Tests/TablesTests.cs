@@ -118,19 +118,24 @@ namespace MelroLor.Tests
             Assert.Equal(new object[] { 1, 0, "" }, Table(3).ItemArray);
         }
 
-        [Fact]
-        public void JoiningTwoTablesCombinesTheirOrdersOnTheFirst()
+        /// <summary>Joins the tables on the tables screen, in the order given; returns the tables it then shows.</summary>
+        private static string[] Join(string first, string second)
         {
             using (var form = new TableManagement { OrderInProgress = false })
             {
                 Ui.Show(form);
                 Ui.Click(form, "btnMerge");
-                Tap(form, "T2");
-                Tap(form, "T3");
+                Tap(form, first);
+                Tap(form, second);
                 Ui.Click(form, "btnMerge");
-
-                Assert.Equal(new[] { "T1", "T2" }, Tables(form).Select(b => b.Text));
+                return Tables(form).Select(b => b.Text).ToArray();
             }
+        }
+
+        [Fact]
+        public void JoiningTwoTablesCombinesTheirOrdersOnTheFirst()
+        {
+            Assert.Equal(new[] { "T1", "T2" }, Join("T2", "T3"));
             Assert.Equal(new object[] { 0, 0, "3" }, Table(2).ItemArray);
             Assert.Equal(1, Table(3)["MERGED"]);
             var order = DatabaseManager.ExecuteSelectStatement("SELECT ORDER_ID, TOTAL, NETT_VALUE FROM ORDER_HEADER").Rows.Cast<DataRow>().Single();
@@ -138,14 +143,7 @@ namespace MelroLor.Tests
             Assert.Equal(3, Convert.ToInt32(DatabaseManager.ExecuteScalar("SELECT COUNT(*) FROM TBLORDERDETAILS WHERE ORDER_HEADER_ID = 10")));
 
             // Joining the occupied T2 onto the free T1 keeps T2's order and its lines.
-            using (var form = new TableManagement { OrderInProgress = false })
-            {
-                Ui.Show(form);
-                Ui.Click(form, "btnMerge");
-                Tap(form, "T1");
-                Tap(form, "T2");
-                Ui.Click(form, "btnMerge");
-            }
+            Join("T1", "T2");
             Assert.Equal(1, Table(2)["MERGED"]);
             Assert.Equal(3, Convert.ToInt32(DatabaseManager.ExecuteScalar("SELECT COUNT(*) FROM TBLORDERDETAILS d JOIN ORDER_HEADER h ON h.ORDER_ID = d.ORDER_HEADER_ID WHERE h.ORDER_ID = 10")));
         }

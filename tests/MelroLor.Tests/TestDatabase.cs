@@ -18,6 +18,21 @@ namespace MelroLor.Tests
             DatabaseManager.ConnectionString = $"Host={DatabaseManager.ServerName};Username=postgres;Password=YOUR_DB_PASSWORD;Database=POSDB;";
         }
 
+        /// <summary>Runs the action with the database out of reach, then points the connection back at it.</summary>
+        public static void OutOfReach(System.Action action)
+        {
+            DatabaseManager.fbcon?.Close();
+            DatabaseManager.ConnectionString = "Host=localhost;Port=1;Username=postgres;Password=YOUR_DB_PASSWORD;Database=POSDB;Timeout=2;";
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Connect();
+            }
+        }
+
         /// <summary>A port nothing listens on now, for a stand-in server.</summary>
         public static int FreePort()
         {

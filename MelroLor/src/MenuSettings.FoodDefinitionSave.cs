@@ -114,11 +114,6 @@ namespace MelroLor.Forms
 					else
 					{
 
-						button35.Enabled = true;
-						button29.Enabled = true;
-						button35.BackColor = Color.Transparent;
-						button29.BackColor = Color.Transparent;
-
 						strDb = " INSERT INTO TBLMENU (NAME,DESCRIPTION, MENUSECONDLANG, MENUQUICKFIND, TOPPING, MENUCOLOUR,TYPENUMBER, TOPPINGDETAILS, MMKITCHENPRINTER, MMREPORTSECTION, MMFOODDRINK, MMVATSETTINGS, PRINTLABEL, HIDE, MMPRINTFIRST, MENUPICTURE,BUTTONWIDTH,BUTTONHEIGHT,BUTTONCORNER,BUTTONCOLOR1,BUTTONCOLOR2,BUTTONCOLOR3,BUTTONFONTSIZE,MENULABELPRINTER,KITCHEN_SCREEN,REMARKS) VALUES ( '" +
 								txtFoodTitle.Text.ToString().Replace("'", "''") + "', '" +
 								txtMenuAbbriviation.Text.ToString().Replace("'", "''") + "', '" +
@@ -222,6 +217,11 @@ namespace MelroLor.Forms
 							ko.Close();
 							cmd = new NpgsqlCommand("INSERT INTO TBLPRICE ( STYLENUMBER, MENUNUMBER, MODELNUMBER, PRICE, SIZENUMBER) VALUES (0, " + fl + ", " + stt.ToString() + " , " + df.ToString() + " , " + sno.ToString() + " )", DatabaseManager.fbcon);
 							cmd.ExecuteNonQuery();
+							// The new item's buttons are switched on only once it is saved.
+							button35.Enabled = true;
+							button29.Enabled = true;
+							button35.BackColor = Color.Transparent;
+							button29.BackColor = Color.Transparent;
 							tab3pizza3panel_load(sender, e);
 							MessageBox.Show(" Details Updated");
 						}
@@ -232,6 +232,7 @@ namespace MelroLor.Forms
 			{
 				
 				ErrorManager.WriteToErrorLog(ex.Message, ex.StackTrace, "FoodDefintab_save");
+				MessageBox.Show(" Details could not be saved");
 			}
 		}
 		private decimal GetVatAmount(int vatId)
@@ -288,7 +289,10 @@ namespace MelroLor.Forms
 		{
 			var mek = new Keyboard(nudFreeTopping.Value.ToString());
 			mek.ShowDialog();
-			nudFreeTopping.Value = Convert.ToDecimal(mek.value);
+			// Text that is not a number leaves the count as it was; a number is kept within the box's range.
+			decimal freeToppings;
+			if (decimal.TryParse(mek.value, out freeToppings))
+				nudFreeTopping.Value = Math.Max(nudFreeTopping.Minimum, Math.Min(nudFreeTopping.Maximum, freeToppings));
 			mek.Dispose();
 		}
 
@@ -311,8 +315,11 @@ namespace MelroLor.Forms
 
 			int i = lbmenuitems.SelectedIndex;
 			int i2 = lbmenuitems.SelectedIndex - 1;
-			int or = Convert.ToInt32(listBox12.Items[i]);
-			int or2 = Convert.ToInt32(listBox12.Items[i2]);
+			// The first item, or none, has nothing above it to swap with.
+			if (i2 < 0) return;
+			// A new item has no order yet (empty), which counts as 0 below.
+			int or = ToInt(listBox12.Items[i], 0);
+			int or2 = ToInt(listBox12.Items[i2], 0);
 			if (or == or2)
 			{
 				or2 = lbmenuitems.SelectedIndex;
@@ -354,8 +361,11 @@ namespace MelroLor.Forms
 		{
 			int i = lbmenuitems.SelectedIndex;
 			int i2 = lbmenuitems.SelectedIndex + 1;
-			int or = Convert.ToInt32(listBox12.Items[i]);
-			int or2 = Convert.ToInt32(listBox12.Items[i2]);
+			// The last item, or none, has nothing below it to swap with.
+			if (i < 0 || i2 >= lbmenuitems.Items.Count) return;
+			// A new item has no order yet (empty), which counts as 0 below.
+			int or = ToInt(listBox12.Items[i], 0);
+			int or2 = ToInt(listBox12.Items[i2], 0);
 			if (or == or2)
 			{
 				or = lbmenuitems.SelectedIndex;

@@ -146,7 +146,14 @@ namespace MelroLor.Tests
                 Ui.Find<TextBox>(form, "txtFoodTitle").Text = "Margherita";
                 Ui.Find<TextBox>(form, "txtMenuAbbriviation").Text = "Marg";
                 Ui.Find<NumericUpDown>(form, "nudFreeTopping").Value = 2;
+                // Letters typed on the free-dressing keyboard leave the count as it was.
+                SharedFormsTests.WithDialogs(() => Ui.Click(form, "button26"), keyboard => { Ui.Click(keyboard, "btnA"); Ui.Click(keyboard, "btnOK"); });
+                Assert.Equal(2, Ui.Find<NumericUpDown>(form, "nudFreeTopping").Value);
                 Assert.Equal(new[] { " Details Updated" }, Ui.AnswerDialogs(() => Ui.Click(form, "button36")));
+                Assert.Equal("Margherita", Ui.Find<ListBox>(form, "lbmenuitems").SelectedItem);
+                // The only item can be moved neither up nor down.
+                Ui.Click(form, "button41");
+                Ui.Click(form, "button40");
                 Assert.Equal("Margherita", Ui.Find<ListBox>(form, "lbmenuitems").SelectedItem);
 
                 ShowTab(form, "tabControl2", "tabPage15");

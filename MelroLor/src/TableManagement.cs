@@ -643,7 +643,7 @@ namespace MelroLor.Forms
                             // The merge list is a '|'-separated string with a trailing '|', e.g.
                             // after tapping tables 12 then 15 it reads "12|15|". The first id
                             // tapped becomes the destination in StopMergeTables.
-                            if (!_mergeTableList.Contains(SelectedTableId.ToString()))
+                            if (!("|" + _mergeTableList).Contains("|" + SelectedTableId + "|"))
                             {
                                 _mergeTableList = _mergeTableList + SelectedTableId.ToString() + "|";
                             }
@@ -661,8 +661,9 @@ namespace MelroLor.Forms
 
                             // The first table tapped is the source and the second the destination;
                             // on the second tap the move runs at once, with no further button
-                            // press.
-                            _moveTableList.Add(newMoveTable);
+                            // press. Tapping the source again is not a destination.
+                            if (_moveTableList.Count == 0 || _moveTableList[0].TableId != SelectedTableId)
+                                _moveTableList.Add(newMoveTable);
 
                             if (_moveTableList.Count > 1)
                             {

@@ -146,6 +146,26 @@ namespace MelroLor.Tests
             Join("T1", "T2");
             Assert.Equal(1, Table(2)["MERGED"]);
             Assert.Equal(3, Convert.ToInt32(DatabaseManager.ExecuteScalar("SELECT COUNT(*) FROM TBLORDERDETAILS d JOIN ORDER_HEADER h ON h.ORDER_ID = d.ORDER_HEADER_ID WHERE h.ORDER_ID = 10")));
+
+            // A table whose id lies inside the first one's (1 in 12) is joined as well.
+            TestDatabase.Run("INSERT INTO EATIN_TABLES (EATIN_TABLES_ID, TABLE_NAME, XPOS, YPOS, WIDTH, HEIGHT, TABLE_SHAPE, TABLE_COLOR, TABLE_STATUS, TABLE_SEATS, IS_LOCKED, IS_ACTIVE, MERGED, MERGED_WITH, AREA_ID, TABLE_POSITION) VALUES " +
+                "(12, 'T12', 280, 10, 80, 80, '', '', 1, 2, 0, 1, 0, '', 1, 4)");
+            Join("T12", "T1");
+            Assert.Equal(1, Table(1)["MERGED"]);
+        }
+
+        [Fact]
+        public void MovingATableTakesItsOrderToTheNextTableTapped()
+        {
+            using (var form = new TableManagement { OrderInProgress = false })
+            {
+                Ui.Show(form);
+                Ui.Click(form, "btnMoveTable");
+                // Tapping the first table again does not make it the destination.
+                Ui.AnswerDialogs(() => { Tap(form, "T2"); Tap(form, "T2"); Tap(form, "T1"); }, DialogResult.Yes);
+            }
+            Assert.Equal(new object[] { 1, 20m }, DatabaseManager.ExecuteSelectStatement("SELECT TABLE_ID, TOTAL FROM ORDER_HEADER WHERE ORDER_ID = 10").Rows[0].ItemArray);
+            Assert.Equal(new object[] { 0, 1 }, new[] { Table(1)["TABLE_STATUS"], Table(2)["TABLE_STATUS"] });
         }
 
         [Fact]

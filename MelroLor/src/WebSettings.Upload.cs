@@ -319,7 +319,7 @@ namespace MelroLor.Forms
                         // WEBSITE_STATUS and WEBCARD_PAYMENT take their values from whether the
                         // two buttons are enabled.
                         qrystr = "INSERT INTO WEB_SETTINGS (SETTING_ID,WEBSITE_URL, ORDERSYNC_URL, MENUSYNC_URL, FTP_USER, FTP_PASSWORD, SMTP_SERVER, WEBSITE_STATUS, WEBCARD_PAYMENT, EMIL_CONFIRMATION, TEXT_CONFIRMATION, PLAY_SOUND_ORDER, PLAY_SOUND_INTERNET, AUTO_ACCEPT_ORDERS, SENDTO_GPRS_PRINTER, SENDTO_MOBILE, SENDTO_EMAIL, ORDER_MOBILE, ORDER_EMAIL, ORDER_REFRESH_TIME, CARD_CHARGES, MINIMUM_ORDER, ONLINE_DISCOUNT, DELIVERY_CHARGES, ORDER_WAIT_TIME) "
-                            + "VALUES (1,'" + SqlText(txtwebsiteurl.Text.Trim()) + "','" + SqlText(txtweb1url.Text.Trim()) + "','" + SqlText(txtweb2url.Text.Trim()) + "','" + SqlText(txtsmtpuser.Text.Trim()) + "','" + SqlText(txtsmtppassword.Text.Trim()) + "','" + SqlText(txtsmtpserver.Text.Trim()) + "'," + Convert.ToInt16(btnclosewebshop.Enabled).ToString() + "," + Convert.ToInt16(btndisablecardpayment.Enabled).ToString() + "," + Convert.ToInt16(chkemailconfirm.Checked).ToString() + "," + Convert.ToInt16(chktextconfirm.Checked).ToString() + "," + Convert.ToInt16(chkplayordersound.Checked).ToString() + "," + Convert.ToInt16(chkplayinternetsound.Checked).ToString() + "," + Convert.ToInt16(chkacceptorders.Checked).ToString() + "," + Convert.ToInt16(chksendtoGPRSprinter.Checked).ToString() + "," + Convert.ToInt16(chksendtomobile.Checked).ToString() + "," + Convert.ToInt16(chksendtoemail.Checked).ToString() + ",'" + SqlText(txtordermobilenumber.Text.Trim()) + "','" + SqlText(txtorderemail.Text.Trim()) + "'," + Convert.ToInt32(nudorderrefreshtime.Value).ToString() + "," + Convert.ToDouble(nudcardcharges.Value).ToString() + "," + Convert.ToDouble(nudminorder.Value).ToString() + "," + Convert.ToInt32(nudorderdiscount.Value).ToString() + "," + Convert.ToDouble(nuddeliverycharge.Value).ToString() + "," + Convert.ToInt32(nudorderwaittime.Value).ToString() + ")";
+                            + "VALUES (1,'" + SqlText(txtwebsiteurl.Text.Trim()) + "','" + SqlText(txtweb1url.Text.Trim()) + "','" + SqlText(txtweb2url.Text.Trim()) + "','" + SqlText(txtsmtpuser.Text.Trim()) + "','" + SqlText(txtsmtppassword.Text.Trim()) + "','" + SqlText(txtsmtpserver.Text.Trim()) + "'," + Convert.ToInt16(btnclosewebshop.Enabled).ToString() + "," + Convert.ToInt16(btndisablecardpayment.Enabled).ToString() + "," + Convert.ToInt16(chkemailconfirm.Checked).ToString() + "," + Convert.ToInt16(chktextconfirm.Checked).ToString() + "," + Convert.ToInt16(chkplayordersound.Checked).ToString() + "," + Convert.ToInt16(chkplayinternetsound.Checked).ToString() + "," + Convert.ToInt16(chkacceptorders.Checked).ToString() + "," + Convert.ToInt16(chksendtoGPRSprinter.Checked).ToString() + "," + Convert.ToInt16(chksendtomobile.Checked).ToString() + "," + Convert.ToInt16(chksendtoemail.Checked).ToString() + ",'" + SqlText(txtordermobilenumber.Text.Trim()) + "','" + SqlText(txtorderemail.Text.Trim()) + "'," + Convert.ToInt32(nudorderrefreshtime.Value).ToString() + "," + Convert.ToDouble(nudcardcharges.Value).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + Convert.ToDouble(nudminorder.Value).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + Convert.ToInt32(nudorderdiscount.Value).ToString() + "," + Convert.ToDouble(nuddeliverycharge.Value).ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + Convert.ToInt32(nudorderwaittime.Value).ToString() + ")";
                         this.client.UpdateWebSettings(qrystr);
                     }
                     // Closing here and setting the client to null makes each of the following
@@ -339,7 +339,8 @@ namespace MelroLor.Forms
                     this.Cursor = Cursors.Default;
 
                     // This is shown only when the local database connected and no step threw.
-                    // Upload failures inside the sub-methods are logged and do not stop it.
+                    // A failed collection timing upload throws to the catch below; failures in the
+                    // other two sub-methods are logged and do not stop it.
                     MessageManager.ShowMessageBox("Changes uploaded to server successfully");
                 }
 
@@ -446,6 +447,7 @@ namespace MelroLor.Forms
         /// </summary>
         private void UploadCollectionTiming()
         {
+            NpgsqlTransaction tx = null;
             try
             {
                 if (DatabaseManager.ConnectToDataBase())
@@ -459,6 +461,7 @@ namespace MelroLor.Forms
 
                 // The same delete text is run locally and passed to the server, so both copies are
                 // emptied before the seven inserts.
+                tx = DatabaseManager.fbcon.BeginTransaction();
                 string qrystr = "Delete from COLLECTION_TIMING";
                 NpgsqlCommand cmd = new NpgsqlCommand(qrystr, DatabaseManager.fbcon);
                 cmd.ExecuteNonQuery();
@@ -508,16 +511,22 @@ namespace MelroLor.Forms
                     cmd = new NpgsqlCommand(qrystr, DatabaseManager.fbcon);
                     cmd.ExecuteNonQuery();
                     this.client.UpdateShopTiming(qrystr);
+                    tx.Commit();
+                    tx = null;
                     this.client.Close();
                 }
             }
             catch (Exception ex)
             {
+                if (tx != null) tx.Rollback();
                 ErrorManager.WriteToErrorLog(ex.Message,
                     ex.StackTrace, "UploadCollectionTiming");
+                // The caller's catch then skips the success message.
+                this.client = null;
+                throw;
             }
-            // This is outside the try, so the client reference is dropped even after a failure. A
-            // half-used client is never reused by the next upload.
+            // The client reference is dropped after a success here and after a failure in the
+            // catch. A half-used client is never reused by the next upload.
             this.client = null;
         }
 

@@ -210,7 +210,7 @@ namespace MelroLor.Forms
             {
                 if (DatabaseManager.ConnectToDataBase())
                 {
-                    dr =new NpgsqlCommand("select * from COLLECTION_TIMING", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default); 
+                    dr =new NpgsqlCommand("select * from COLLECTION_TIMING order by TIME_ID", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default); 
                     if (dr.Read())
                     {
                         #region Monday
@@ -271,7 +271,7 @@ namespace MelroLor.Forms
                     dr.Close();
 
                     #region Delivery times
-                    dr = new NpgsqlCommand("select * from DELIVERY_TIMING", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
+                    dr = new NpgsqlCommand("select * from DELIVERY_TIMING order by TIME_ID", DatabaseManager.fbcon).ExecuteReader(CommandBehavior.Default);
                     if (dr.Read())
                     {
                         #region Monday

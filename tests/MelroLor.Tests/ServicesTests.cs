@@ -162,12 +162,26 @@ INSERT INTO TBLMENU (MENUNUMBER, NAME, DESCRIPTION, TYPENUMBER, MENUORDER) VALUE
                         Ui.Show(form);
                         Ui.Find<TextBox>(form, "txtPostCode").Text = "ab1";
                         Ui.Click(form, "btnAddPostCode");
+                        Ui.Find<NumericUpDown>(form, "nudcardcharges").Value = 2.5m;
                         var apply = (ToolStripButton)Ui.Find<ToolStrip>(form, "toolStrip1").Items["tsbUploadChanges"];
-                        Assert.Equal("Changes uploaded to server successfully", Ui.AnswerDialogs(() => apply.PerformClick()).First());
+                        // A till whose culture writes decimals with a comma.
+                        var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                        try
+                        {
+                            Assert.Equal("Changes uploaded to server successfully", Ui.AnswerDialogs(() => apply.PerformClick()).First());
+                        }
+                        finally
+                        {
+                            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                        }
                     }
+                    // Monday's hours, changed in place, are read back as Monday's.
+                    TestDatabase.Run("UPDATE COLLECTION_TIMING SET STARTTIME_1 = '09:00' WHERE TIME_ID = 1");
                     using (var form = new WebSettings())
                     {
                         Ui.Show(form);
+                        Assert.Equal(TimeSpan.FromHours(9), Ui.Find<DateTimePicker>(form, "MondaySTime1C").Value.TimeOfDay);
                         Ui.Find<ComboBox>(form, "cmbMenuSelection").SelectedValue = 9201;
                         SharedFormsTests.WithDialogs(() => Ui.Click(form, "btnSyncMenu"), login =>
                         {
@@ -210,6 +224,7 @@ INSERT INTO TBLMENU (MENUNUMBER, NAME, DESCRIPTION, TYPENUMBER, MENUORDER) VALUE
             var timings = Enumerable.Repeat("ClearShopTiming", 1).Concat(Enumerable.Repeat("UpdateShopTiming", 7));
             Assert.Equal(new[] { "UpdateWebSettings" }.Concat(timings).Concat(timings).Concat(new[] { "ClearPostCodeRange", "UpdatePostCodeRange" }), statements.Select(s => s[0]));
             Assert.Equal("INSERT INTO POSTCODE_RANGE (POSTCODE_ID, POSTCODE_DESC, REMARKS) VALUES (1,'AB1','')", statements.Last()[1]);
+            Assert.Contains(",2.5,", statements[0][1]);
             // The menu's web categories and its items are on the web shop.
             var categories = new DataSet();
             categories.ReadXml(Path.Combine(folder, "tables", "TBLMENUTYPE.xml"));

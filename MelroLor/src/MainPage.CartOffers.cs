@@ -283,7 +283,7 @@ namespace MelroLor.Forms
 
         /// <summary>
         /// Returns the base PRICE column for this item, size and model; returns 0 when no row
-        /// exists or the query fails.
+        /// exists, its PRICE is empty or the query fails.
         /// </summary>
         private double GetActualPrice(int menuId, int sizeNumber, int modelNumber)
         {
@@ -297,7 +297,7 @@ namespace MelroLor.Forms
                 NpgsqlDataReader mdr = cmd.ExecuteReader(CommandBehavior.Default);
                 if (mdr.Read())
                 {
-                    actualprice = Convert.ToDouble(mdr.GetValue(0));
+                    actualprice = DBNull.Value.Equals(mdr.GetValue(0)) ? 0 : Convert.ToDouble(mdr.GetValue(0));
                 }
                 mdr.Close();
             }

@@ -75,7 +75,8 @@ namespace MelroLor.Forms
                 od.SpecialOfferNumber = Convert.ToInt32(SpecialItemidnumber);
                 od.MainMenuId = MainMenuidnumber;
 
-                if (od.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                // A deal the dialog could not work out leaves its grid empty, and nothing is added.
+                if (od.ShowDialog() == System.Windows.Forms.DialogResult.OK && ((DataGridView)od.Controls["dataGridView1"]).Rows.Count > 0)
                 {
                     // Only the first row of the dialog's grid is read. It is taken as the summary
                     // of the chosen deal.

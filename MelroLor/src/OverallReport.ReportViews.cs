@@ -810,6 +810,10 @@ namespace MelroLor.Forms
                     case 8:
                         alpha = "H";
                         break;
+                    case 9: case 10: case 11: case 12: case 13: case 14: case 15: case 16:
+                    case 17: case 18: case 19: case 20: case 21: case 22: case 23: case 24:
+                        alpha = ((char)('A' + nID - 1)).ToString();
+                        break;
                     case 25:
                         alpha = "Y";
                         break;

@@ -164,17 +164,7 @@ INSERT INTO TBLMENU (MENUNUMBER, NAME, DESCRIPTION, TYPENUMBER, MENUORDER) VALUE
                         Ui.Click(form, "btnAddPostCode");
                         Ui.Find<NumericUpDown>(form, "nudcardcharges").Value = 2.5m;
                         var apply = (ToolStripButton)Ui.Find<ToolStrip>(form, "toolStrip1").Items["tsbUploadChanges"];
-                        // A till whose culture writes decimals with a comma.
-                        var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-                        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
-                        try
-                        {
-                            Assert.Equal("Changes uploaded to server successfully", Ui.AnswerDialogs(() => apply.PerformClick()).First());
-                        }
-                        finally
-                        {
-                            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
-                        }
+                        Ui.UnderCommaCulture(() => Assert.Equal("Changes uploaded to server successfully", Ui.AnswerDialogs(() => apply.PerformClick()).First()));
                     }
                     // Monday's hours, changed in place, are read back as Monday's.
                     TestDatabase.Run("UPDATE COLLECTION_TIMING SET STARTTIME_1 = '09:00' WHERE TIME_ID = 1");

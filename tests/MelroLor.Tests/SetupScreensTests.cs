@@ -130,21 +130,12 @@ namespace MelroLor.Tests
         [Fact]
         public void HourlyRateIsSavedWithAPointUnderACommaCulture()
         {
-            var culture = System.Globalization.CultureInfo.CurrentCulture;
             using (var form = new DatabaseSettings())
             {
                 Ui.AnswerDialogs(() => Ui.Show(form));
                 Ui.Find<ListBox>(form, "lbEmployees").SelectedItem = "Manager";
                 Ui.Find<NumericUpDown>(form, "OPEMPnumericUpDown1").Value = 7.50m;
-                try
-                {
-                    System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
-                    Assert.Equal(new[] { "Employee Updated Successfully" }, Ui.AnswerDialogs(() => Ui.Click(form, "OPEMPbutton5")));
-                }
-                finally
-                {
-                    System.Globalization.CultureInfo.CurrentCulture = culture;
-                }
+                Ui.UnderCommaCulture(() => Assert.Equal(new[] { "Employee Updated Successfully" }, Ui.AnswerDialogs(() => Ui.Click(form, "OPEMPbutton5"))));
             }
             Assert.Equal(7.50m, Row("SELECT HOURLY_RATE FROM EMPLOYEE WHERE EMPLOYEE_NAME = 'Manager'")[0]);
         }

@@ -50,6 +50,21 @@ namespace MelroLor.Tests
             return shown;
         }
 
+        /// <summary>Runs the action as on a till whose culture writes decimals with a comma (de-DE).</summary>
+        public static void UnderCommaCulture(Action action)
+        {
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                action();
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = culture;
+            }
+        }
+
         public static void Show(Form form)
         {
             form.Show();
